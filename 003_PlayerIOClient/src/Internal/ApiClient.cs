@@ -1,0 +1,578 @@
+namespace PlayerIOClient.Internal {
+  public abstract partial class ApiClient {
+    /// <summary>
+    /// Blocking form of the request: sends args under the numbered method id and returns the
+    /// decoded reply. Every wrapper below passes a fixed id, so that id and the A/O type pair must
+    /// match what the backend expects for that method, or the reply will be decoded as the wrong
+    /// message type.
+    /// </summary>
+    public abstract O Call<A,O,E>(int methodId, A args) where A : PlayerIOClient.Internal.IMessage, new() where O : PlayerIOClient.Internal.IMessage, new() where E : System.Exception;
+    /// <summary>
+    /// Callback form of the same request. Wrappers pass null for success when the caller gave none,
+    /// so an implementation must accept a null success callback; the error callback is handed
+    /// through unchanged and may also be null.
+    /// </summary>
+    public abstract void Call<A,O,E>(int methodId, A args, Callback<O> success, Callback<E> error) where A : PlayerIOClient.Internal.IMessage, new() where O : PlayerIOClient.Internal.IMessage, new() where E : System.Exception;
+    /// <summary>
+    /// Method 216. Returns the whole reply object rather than one field, so callers can read the
+    /// version and endpoint data together.
+    /// </summary>
+    public GetPushTokenOutput NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<PushEndpoint> endpoints) {
+      var output = Call<GetPushTokenInput,GetPushTokenOutput,PlayerIOError>(216, new GetPushTokenInput() { lastVersion = lastVersion, endpoints = endpoints });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 216. The success lambda is built only when onSuccess is non-null, so
+    /// Call never receives a wrapper that would invoke a null delegate.
+    /// </summary>
+    public void NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<PushEndpoint> endpoints, Callback<GetPushTokenOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<GetPushTokenInput,GetPushTokenOutput,PlayerIOError>(216, new GetPushTokenInput() { lastVersion = lastVersion, endpoints = endpoints }, onSuccess == null ? null : new Callback<GetPushTokenOutput>(new System.Action<GetPushTokenOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 219. The reply carries nothing the caller needs, so it is dropped and the method
+    /// returns void; errors still surface through Call.
+    /// </summary>
+    public void NotificationsSend(System.Collections.Generic.List<PushNotificationItem> notifications) {
+      Call<SendPushNotificationsInput,SendPushNotificationsOutput,PlayerIOError>(219, new SendPushNotificationsInput() { notifications = notifications });
+    }
+    /// <summary>
+    /// The backend reply is discarded and onSuccess takes no arguments, matching the blocking form
+    /// that returns void.
+    /// </summary>
+    public void NotificationsSend(System.Collections.Generic.List<PushNotificationItem> notifications, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<SendPushNotificationsInput,SendPushNotificationsOutput,PlayerIOError>(219, new SendPushNotificationsInput() { notifications = notifications }, onSuccess == null ? null : new Callback<SendPushNotificationsOutput>(new System.Action<SendPushNotificationsOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 222. The same enabled flag applies to every selector in endpoints; lastVersion is
+    /// sent as given.
+    /// </summary>
+    public ToggleOutput NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, bool enabled) {
+      var output = Call<ToggleInput,ToggleOutput,PlayerIOError>(222, new ToggleInput() { lastVersion = lastVersion, endpoints = endpoints, enabled = enabled });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 222; the full ToggleOutput reaches onSuccess unchanged.
+    /// </summary>
+    public void NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, bool enabled, Callback<ToggleOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<ToggleInput,ToggleOutput,PlayerIOError>(222, new ToggleInput() { lastVersion = lastVersion, endpoints = endpoints, enabled = enabled }, onSuccess == null ? null : new Callback<ToggleOutput>(new System.Action<ToggleOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 225. Uses the same selector list type as the toggle call, so one selector list can be
+    /// reused for either request.
+    /// </summary>
+    public DeleteOutput NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints) {
+      var output = Call<DeleteInput,DeleteOutput,PlayerIOError>(225, new DeleteInput() { lastVersion = lastVersion, endpoints = endpoints });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 225; the DeleteOutput is passed through whole.
+    /// </summary>
+    public void NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, Callback<DeleteOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<DeleteInput,DeleteOutput,PlayerIOError>(225, new DeleteInput() { lastVersion = lastVersion, endpoints = endpoints }, onSuccess == null ? null : new Callback<DeleteOutput>(new System.Action<DeleteOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 241. requestData goes through Converter.Convert because the input message does not
+    /// hold a plain Dictionary; a dictionary with no entries is converted just like any other.
+    /// </summary>
+    public void GameRequestsSend(string requestType, System.Collections.Generic.Dictionary<string,string> requestData, System.Collections.Generic.List<string> requestRecipients) {
+      Call<SendRequestsInput,SendRequestsOutput,PlayerIOError>(241, new SendRequestsInput() { requestType = requestType, requestData = Converter.Convert(requestData), requestRecipients = requestRecipients });
+    }
+    /// <summary>
+    /// Both this and the blocking form run the same conversion, so the two send identical payloads
+    /// for the same arguments.
+    /// </summary>
+    public void GameRequestsSend(string requestType, System.Collections.Generic.Dictionary<string,string> requestData, System.Collections.Generic.List<string> requestRecipients, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<SendRequestsInput,SendRequestsOutput,PlayerIOError>(241, new SendRequestsInput() { requestType = requestType, requestData = Converter.Convert(requestData), requestRecipients = requestRecipients }, onSuccess == null ? null : new Callback<SendRequestsOutput>(new System.Action<SendRequestsOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 244. Returns the full reply object for the given playCodes.
+    /// </summary>
+    public GetRequestsOutput GameRequestsRefresh(System.Collections.Generic.List<string> playCodes) {
+      var output = Call<GetRequestsInput,GetRequestsOutput,PlayerIOError>(244, new GetRequestsInput() { playCodes = playCodes });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 244; the GetRequestsOutput is passed through whole.
+    /// </summary>
+    public void GameRequestsRefresh(System.Collections.Generic.List<string> playCodes, Callback<GetRequestsOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<GetRequestsInput,GetRequestsOutput,PlayerIOError>(244, new GetRequestsInput() { playCodes = playCodes }, onSuccess == null ? null : new Callback<GetRequestsOutput>(new System.Action<GetRequestsOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 247. The ids are sent as given; the returned reply is left for the caller to inspect.
+    /// </summary>
+    public DeleteRequestsOutput GameRequestsDelete(System.Collections.Generic.List<string> requestIds) {
+      var output = Call<DeleteRequestsInput,DeleteRequestsOutput,PlayerIOError>(247, new DeleteRequestsInput() { requestIds = requestIds });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 247.
+    /// </summary>
+    public void GameRequestsDelete(System.Collections.Generic.List<string> requestIds, Callback<DeleteRequestsOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<DeleteRequestsInput,DeleteRequestsOutput,PlayerIOError>(247, new DeleteRequestsInput() { requestIds = requestIds }, onSuccess == null ? null : new Callback<DeleteRequestsOutput>(new System.Action<DeleteRequestsOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 271. lastVersion is sent so the backend can compare it with its own state; the full
+    /// RefreshOutput is returned.
+    /// </summary>
+    public RefreshOutput AchievementsRefresh(string lastVersion) {
+      var output = Call<RefreshInput,RefreshOutput,PlayerIOError>(271, new RefreshInput() { lastVersion = lastVersion });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 271.
+    /// </summary>
+    public void AchievementsRefresh(string lastVersion, Callback<RefreshOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<RefreshInput,RefreshOutput,PlayerIOError>(271, new RefreshInput() { lastVersion = lastVersion }, onSuccess == null ? null : new Callback<RefreshOutput>(new System.Action<RefreshOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 274. Unlike most wrappers this unwraps the reply and returns only results, so the
+    /// rest of LoadOutput never reaches the caller.
+    /// </summary>
+    public System.Collections.Generic.List<UserAchievements> AchievementsLoad(System.Collections.Generic.List<string> userIds) {
+      var output = Call<LoadInput,LoadOutput,PlayerIOError>(274, new LoadInput() { userIds = userIds });
+      return output.results;
+    }
+    /// <summary>
+    /// The callback receives only results, matching the blocking form, so both variants give
+    /// callers the same list type.
+    /// </summary>
+    public void AchievementsLoad(System.Collections.Generic.List<string> userIds, Callback<System.Collections.Generic.List<UserAchievements>> onSuccess, Callback<PlayerIOError> onError) {
+      Call<LoadInput,LoadOutput,PlayerIOError>(274, new LoadInput() { userIds = userIds }, onSuccess == null ? null : new Callback<LoadOutput>(new System.Action<LoadOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.results);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 277 sets the absolute progress value. Compare 280 (adds a delta) and 283 (uses the
+    /// given value as a maximum); the three differ only in id and input type, so using the wrong
+    /// one silently changes the meaning.
+    /// </summary>
+    public SetOutput AchievementsProgressSet(string achievementId, int progress) {
+      var output = Call<SetInput,SetOutput,PlayerIOError>(277, new SetInput() { achievementId = achievementId, progress = progress });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 277.
+    /// </summary>
+    public void AchievementsProgressSet(string achievementId, int progress, Callback<SetOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<SetInput,SetOutput,PlayerIOError>(277, new SetInput() { achievementId = achievementId, progress = progress }, onSuccess == null ? null : new Callback<SetOutput>(new System.Action<SetOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 280. progressDelta is relative, so repeating the call after a failure can count the
+    /// same progress twice.
+    /// </summary>
+    public AddOutput AchievementsProgressAdd(string achievementId, int progressDelta) {
+      var output = Call<AddInput,AddOutput,PlayerIOError>(280, new AddInput() { achievementId = achievementId, progressDelta = progressDelta });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 280; the same caution about repeats applies.
+    /// </summary>
+    public void AchievementsProgressAdd(string achievementId, int progressDelta, Callback<AddOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<AddInput,AddOutput,PlayerIOError>(280, new AddInput() { achievementId = achievementId, progressDelta = progressDelta }, onSuccess == null ? null : new Callback<AddOutput>(new System.Action<AddOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 283. Sends progress as an absolute value, like 277, but through its own input type,
+    /// MaxInput.
+    /// </summary>
+    public MaxOutput AchievementsProgressMax(string achievementId, int progress) {
+      var output = Call<MaxInput,MaxOutput,PlayerIOError>(283, new MaxInput() { achievementId = achievementId, progress = progress });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 283.
+    /// </summary>
+    public void AchievementsProgressMax(string achievementId, int progress, Callback<MaxOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<MaxInput,MaxOutput,PlayerIOError>(283, new MaxInput() { achievementId = achievementId, progress = progress }, onSuccess == null ? null : new Callback<MaxOutput>(new System.Action<MaxOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 286. Takes only the achievement id; no progress value is sent.
+    /// </summary>
+    public CompleteOutput AchievementsProgressComplete(string achievementId) {
+      var output = Call<CompleteInput,CompleteOutput,PlayerIOError>(286, new CompleteInput() { achievementId = achievementId });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 286.
+    /// </summary>
+    public void AchievementsProgressComplete(string achievementId, Callback<CompleteOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<CompleteInput,CompleteOutput,PlayerIOError>(286, new CompleteInput() { achievementId = achievementId }, onSuccess == null ? null : new Callback<CompleteOutput>(new System.Action<CompleteOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 301. The input has no fields; only the playerInsight part of the reply is returned.
+    /// </summary>
+    public PlayerInsightState PlayerInsightRefresh() {
+      var output = Call<RefreshPlayerInsightInput,RefreshPlayerInsightOutput,PlayerIOError>(301, new RefreshPlayerInsightInput());
+      return output.playerInsight;
+    }
+    /// <summary>
+    /// Callback form of method 301; onSuccess gets only playerInsight.
+    /// </summary>
+    public void PlayerInsightRefresh(Callback<PlayerInsightState> onSuccess, Callback<PlayerIOError> onError) {
+      Call<RefreshPlayerInsightInput,RefreshPlayerInsightOutput,PlayerIOError>(301, new RefreshPlayerInsightInput(), onSuccess == null ? null : new Callback<RefreshPlayerInsightOutput>(new System.Action<RefreshPlayerInsightOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.playerInsight);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 304. The given segments are sent, and the updated insight state from the reply is
+    /// returned.
+    /// </summary>
+    public PlayerInsightState PlayerInsightSetSegments(System.Collections.Generic.List<string> segments) {
+      var output = Call<PlayerInsightSetSegmentsInput,PlayerInsightSetSegmentsOutput,PlayerIOError>(304, new PlayerInsightSetSegmentsInput() { segments = segments });
+      return output.playerInsight;
+    }
+    /// <summary>
+    /// Callback form of method 304; onSuccess gets only playerInsight.
+    /// </summary>
+    public void PlayerInsightSetSegments(System.Collections.Generic.List<string> segments, Callback<PlayerInsightState> onSuccess, Callback<PlayerIOError> onError) {
+      Call<PlayerInsightSetSegmentsInput,PlayerInsightSetSegmentsOutput,PlayerIOError>(304, new PlayerInsightSetSegmentsInput() { segments = segments }, onSuccess == null ? null : new Callback<PlayerInsightSetSegmentsOutput>(new System.Action<PlayerInsightSetSegmentsOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.playerInsight);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 307. The reply is discarded, so callers can learn nothing beyond success or error.
+    /// </summary>
+    public void PlayerInsightTrackInvitedBy(string invitingUserId, string invitationChannel) {
+      Call<PlayerInsightTrackInvitedByInput,PlayerInsightTrackInvitedByOutput,PlayerIOError>(307, new PlayerInsightTrackInvitedByInput() { invitingUserId = invitingUserId, invitationChannel = invitationChannel });
+    }
+    /// <summary>
+    /// Callback form of method 307; onSuccess takes no arguments.
+    /// </summary>
+    public void PlayerInsightTrackInvitedBy(string invitingUserId, string invitationChannel, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<PlayerInsightTrackInvitedByInput,PlayerInsightTrackInvitedByOutput,PlayerIOError>(307, new PlayerInsightTrackInvitedByInput() { invitingUserId = invitingUserId, invitationChannel = invitationChannel }, onSuccess == null ? null : new Callback<PlayerInsightTrackInvitedByOutput>(new System.Action<PlayerInsightTrackInvitedByOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 311. Sends the whole events list in one request, so if the request fails, none of the
+    /// events in that batch are recorded.
+    /// </summary>
+    public void PlayerInsightTrackEvents(System.Collections.Generic.List<TrackEventsParamsItem> events) {
+      Call<TrackEventsInput,TrackEventsOutput,PlayerIOError>(311, new TrackEventsInput() { events = events });
+    }
+    /// <summary>
+    /// Callback form of method 311.
+    /// </summary>
+    public void PlayerInsightTrackEvents(System.Collections.Generic.List<TrackEventsParamsItem> events, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<TrackEventsInput,TrackEventsOutput,PlayerIOError>(311, new TrackEventsInput() { events = events }, onSuccess == null ? null : new Callback<TrackEventsOutput>(new System.Action<TrackEventsOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 314. amount is an int and is sent as given; currency is a free string passed through.
+    /// </summary>
+    public void PlayerInsightTrackExternalPayment(string currency, int amount) {
+      Call<TrackExternalPaymentInput,TrackExternalPaymentOutput,PlayerIOError>(314, new TrackExternalPaymentInput() { currency = currency, amount = amount });
+    }
+    /// <summary>
+    /// Callback form of method 314.
+    /// </summary>
+    public void PlayerInsightTrackExternalPayment(string currency, int amount, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<TrackExternalPaymentInput,TrackExternalPaymentOutput,PlayerIOError>(314, new TrackExternalPaymentInput() { currency = currency, amount = amount }, onSuccess == null ? null : new Callback<TrackExternalPaymentOutput>(new System.Action<TrackExternalPaymentOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 317. An empty request whose only effect is reaching the backend; the reply is
+    /// ignored.
+    /// </summary>
+    public void PlayerInsightSessionKeepAlive() {
+      Call<PlayerInsightSessionKeepAliveInput,PlayerInsightSessionKeepAliveOutput,PlayerIOError>(317, new PlayerInsightSessionKeepAliveInput());
+    }
+    /// <summary>
+    /// Callback form of method 317.
+    /// </summary>
+    public void PlayerInsightSessionKeepAlive(Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<PlayerInsightSessionKeepAliveInput,PlayerInsightSessionKeepAliveOutput,PlayerIOError>(317, new PlayerInsightSessionKeepAliveInput(), onSuccess == null ? null : new Callback<PlayerInsightSessionKeepAliveOutput>(new System.Action<PlayerInsightSessionKeepAliveOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 320. An empty request; the reply is ignored.
+    /// </summary>
+    public void PlayerInsightSessionStop() {
+      Call<PlayerInsightSessionStopInput,PlayerInsightSessionStopOutput,PlayerIOError>(320, new PlayerInsightSessionStopInput());
+    }
+    /// <summary>
+    /// Callback form of method 320.
+    /// </summary>
+    public void PlayerInsightSessionStop(Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<PlayerInsightSessionStopInput,PlayerInsightSessionStopOutput,PlayerIOError>(320, new PlayerInsightSessionStopInput(), onSuccess == null ? null : new Callback<PlayerInsightSessionStopOutput>(new System.Action<PlayerInsightSessionStopOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 351. Returns only results from the reply.
+    /// </summary>
+    public System.Collections.Generic.List<OneScore> OneScoreLoad(System.Collections.Generic.List<string> userIds) {
+      var output = Call<OneScoreLoadInput,OneScoreLoadOutput,PlayerIOError>(351, new OneScoreLoadInput() { userIds = userIds });
+      return output.results;
+    }
+    /// <summary>
+    /// Callback form of method 351; onSuccess gets the results list.
+    /// </summary>
+    public void OneScoreLoad(System.Collections.Generic.List<string> userIds, Callback<System.Collections.Generic.List<OneScore>> onSuccess, Callback<PlayerIOError> onError) {
+      Call<OneScoreLoadInput,OneScoreLoadOutput,PlayerIOError>(351, new OneScoreLoadInput() { userIds = userIds }, onSuccess == null ? null : new Callback<OneScoreLoadOutput>(new System.Action<OneScoreLoadOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.results);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 354. Returns the single result score from the reply.
+    /// </summary>
+    public OneScore OneScoreSet(int score) {
+      var output = Call<OneScoreSetInput,OneScoreSetOutput,PlayerIOError>(354, new OneScoreSetInput() { score = score });
+      return output.result;
+    }
+    /// <summary>
+    /// Callback form of method 354; onSuccess gets result only.
+    /// </summary>
+    public void OneScoreSet(int score, Callback<OneScore> onSuccess, Callback<PlayerIOError> onError) {
+      Call<OneScoreSetInput,OneScoreSetOutput,PlayerIOError>(354, new OneScoreSetInput() { score = score }, onSuccess == null ? null : new Callback<OneScoreSetOutput>(new System.Action<OneScoreSetOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.result);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 357. Shares the score parameter name with 354 but uses a different input type and id;
+    /// as with the progress calls, choosing the wrong one changes the meaning.
+    /// </summary>
+    public OneScore OneScoreAdd(int score) {
+      var output = Call<OneScoreAddInput,OneScoreAddOutput,PlayerIOError>(357, new OneScoreAddInput() { score = score });
+      return output.result;
+    }
+    /// <summary>
+    /// Callback form of method 357.
+    /// </summary>
+    public void OneScoreAdd(int score, Callback<OneScore> onSuccess, Callback<PlayerIOError> onError) {
+      Call<OneScoreAddInput,OneScoreAddOutput,PlayerIOError>(357, new OneScoreAddInput() { score = score }, onSuccess == null ? null : new Callback<OneScoreAddOutput>(new System.Action<OneScoreAddOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.result);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 360. The input is empty and the result is unwrapped.
+    /// </summary>
+    public OneScore OneScoreRefresh() {
+      var output = Call<OneScoreRefreshInput,OneScoreRefreshOutput,PlayerIOError>(360, new OneScoreRefreshInput());
+      return output.result;
+    }
+    /// <summary>
+    /// Callback form of method 360.
+    /// </summary>
+    public void OneScoreRefresh(Callback<OneScore> onSuccess, Callback<PlayerIOError> onError) {
+      Call<OneScoreRefreshInput,OneScoreRefreshOutput,PlayerIOError>(360, new OneScoreRefreshInput(), onSuccess == null ? null : new Callback<OneScoreRefreshOutput>(new System.Action<OneScoreRefreshOutput>(
+        (p0_1) => {
+          onSuccess(p0_1.result);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 400. clientInfo is converted like requestData; the password is placed in the input
+    /// message as given.
+    /// </summary>
+    public SimpleConnectUserOutput SimpleConnect(string gameId, string usernameOrEmail, string password, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo) {
+      var output = Call<SimpleConnectInput,SimpleConnectUserOutput,PlayerIOError>(400, new SimpleConnectInput() { gameId = gameId, usernameOrEmail = usernameOrEmail, password = password, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 400.
+    /// </summary>
+    public void SimpleConnect(string gameId, string usernameOrEmail, string password, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo, Callback<SimpleConnectUserOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<SimpleConnectInput,SimpleConnectUserOutput,PlayerIOError>(400, new SimpleConnectInput() { gameId = gameId, usernameOrEmail = usernameOrEmail, password = password, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) }, onSuccess == null ? null : new Callback<SimpleConnectUserOutput>(new System.Action<SimpleConnectUserOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 403. This is the only call typed with PlayerIORegistrationError instead of
+    /// PlayerIOError, so its error path must be handled with that type. Both extraData and
+    /// clientInfo are converted.
+    /// </summary>
+    public SimpleRegisterUserOutput SimpleRegister(string gameId, string username, string password, string email, string captchaKey, string captchaValue, System.Collections.Generic.Dictionary<string,string> extraData, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo) {
+      var output = Call<SimpleRegisterInput,SimpleRegisterUserOutput,PlayerIORegistrationError>(403, new SimpleRegisterInput() { gameId = gameId, username = username, password = password, email = email, captchaKey = captchaKey, captchaValue = captchaValue, extraData = Converter.Convert(extraData), partnerId = partnerId, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) });
+      return output;
+    }
+    /// <summary>
+    /// The onError callback is typed Callback&lt;PlayerIORegistrationError&gt;, not the
+    /// PlayerIOError callback used everywhere else, so callers cannot reuse a generic error handler
+    /// here.
+    /// </summary>
+    public void SimpleRegister(string gameId, string username, string password, string email, string captchaKey, string captchaValue, System.Collections.Generic.Dictionary<string,string> extraData, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo, Callback<SimpleRegisterUserOutput> onSuccess, Callback<PlayerIORegistrationError> onError) {
+      Call<SimpleRegisterInput,SimpleRegisterUserOutput,PlayerIORegistrationError>(403, new SimpleRegisterInput() { gameId = gameId, username = username, password = password, email = email, captchaKey = captchaKey, captchaValue = captchaValue, extraData = Converter.Convert(extraData), partnerId = partnerId, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) }, onSuccess == null ? null : new Callback<SimpleRegisterUserOutput>(new System.Action<SimpleRegisterUserOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 406. The reply is discarded.
+    /// </summary>
+    public void SimpleRecoverPassword(string gameId, string usernameOrEmail) {
+      Call<SimpleRecoverPasswordInput,SimpleRecoverPasswordOutput,PlayerIOError>(406, new SimpleRecoverPasswordInput() { gameId = gameId, usernameOrEmail = usernameOrEmail });
+    }
+    /// <summary>
+    /// Callback form of method 406.
+    /// </summary>
+    public void SimpleRecoverPassword(string gameId, string usernameOrEmail, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<SimpleRecoverPasswordInput,SimpleRecoverPasswordOutput,PlayerIOError>(406, new SimpleRecoverPasswordInput() { gameId = gameId, usernameOrEmail = usernameOrEmail }, onSuccess == null ? null : new Callback<SimpleRecoverPasswordOutput>(new System.Action<SimpleRecoverPasswordOutput>(
+        (p0_1) => {
+          onSuccess();
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 412. gameAuthToken is sent as given; the full reply is returned.
+    /// </summary>
+    public KongregateConnectOutput KongregateConnect(string gameId, string userId, string gameAuthToken, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo) {
+      var output = Call<KongregateConnectInput,KongregateConnectOutput,PlayerIOError>(412, new KongregateConnectInput() { gameId = gameId, userId = userId, gameAuthToken = gameAuthToken, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 412.
+    /// </summary>
+    public void KongregateConnect(string gameId, string userId, string gameAuthToken, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo, Callback<KongregateConnectOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<KongregateConnectInput,KongregateConnectOutput,PlayerIOError>(412, new KongregateConnectInput() { gameId = gameId, userId = userId, gameAuthToken = gameAuthToken, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) }, onSuccess == null ? null : new Callback<KongregateConnectOutput>(new System.Action<KongregateConnectOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 415. width and height are sent unchanged; nothing here checks their range.
+    /// </summary>
+    public SimpleGetCaptchaOutput SimpleGetCaptcha(string gameId, int width, int height) {
+      var output = Call<SimpleGetCaptchaInput,SimpleGetCaptchaOutput,PlayerIOError>(415, new SimpleGetCaptchaInput() { gameId = gameId, width = width, height = height });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 415.
+    /// </summary>
+    public void SimpleGetCaptcha(string gameId, int width, int height, Callback<SimpleGetCaptchaOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<SimpleGetCaptchaInput,SimpleGetCaptchaOutput,PlayerIOError>(415, new SimpleGetCaptchaInput() { gameId = gameId, width = width, height = height }, onSuccess == null ? null : new Callback<SimpleGetCaptchaOutput>(new System.Action<SimpleGetCaptchaOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 418. Carries partnerId just as SimpleRegister does; the access token is sent as
+    /// given.
+    /// </summary>
+    public FacebookOAuthConnectOutput FacebookOAuthConnect(string gameId, string accessToken, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo) {
+      var output = Call<FacebookOAuthConnectInput,FacebookOAuthConnectOutput,PlayerIOError>(418, new FacebookOAuthConnectInput() { gameId = gameId, accessToken = accessToken, partnerId = partnerId, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 418.
+    /// </summary>
+    public void FacebookOAuthConnect(string gameId, string accessToken, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo, Callback<FacebookOAuthConnectOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<FacebookOAuthConnectInput,FacebookOAuthConnectOutput,PlayerIOError>(418, new FacebookOAuthConnectInput() { gameId = gameId, accessToken = accessToken, partnerId = partnerId, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) }, onSuccess == null ? null : new Callback<FacebookOAuthConnectOutput>(new System.Action<FacebookOAuthConnectOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 421. steamAppId is a string here, not a number.
+    /// </summary>
+    public SteamConnectOutput SteamConnect(string gameId, string steamAppId, string steamSessionTicket, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo) {
+      var output = Call<SteamConnectInput,SteamConnectOutput,PlayerIOError>(421, new SteamConnectInput() { gameId = gameId, steamAppId = steamAppId, steamSessionTicket = steamSessionTicket, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) });
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 421.
+    /// </summary>
+    public void SteamConnect(string gameId, string steamAppId, string steamSessionTicket, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string,string> clientInfo, Callback<SteamConnectOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<SteamConnectInput,SteamConnectOutput,PlayerIOError>(421, new SteamConnectInput() { gameId = gameId, steamAppId = steamAppId, steamSessionTicket = steamSessionTicket, playerInsightSegments = playerInsightSegments, clientAPI = clientAPI, clientInfo = Converter.Convert(clientInfo) }, onSuccess == null ? null : new Callback<SteamConnectOutput>(new System.Action<SteamConnectOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+    /// <summary>
+    /// Method 424. Sends an empty input and returns the full reply.
+    /// </summary>
+    public SimpleUserGetSecureLoginInfoOutput SimpleUserGetSecureLoginInfo() {
+      var output = Call<SimpleUserGetSecureLoginInfoInput,SimpleUserGetSecureLoginInfoOutput,PlayerIOError>(424, new SimpleUserGetSecureLoginInfoInput());
+      return output;
+    }
+    /// <summary>
+    /// Callback form of method 424.
+    /// </summary>
+    public void SimpleUserGetSecureLoginInfo(Callback<SimpleUserGetSecureLoginInfoOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<SimpleUserGetSecureLoginInfoInput,SimpleUserGetSecureLoginInfoOutput,PlayerIOError>(424, new SimpleUserGetSecureLoginInfoInput(), onSuccess == null ? null : new Callback<SimpleUserGetSecureLoginInfoOutput>(new System.Action<SimpleUserGetSecureLoginInfoOutput>(
+        (p0_1) => {
+          onSuccess(p0_1);
+        }
+      )), onError);
+    }
+  }
+} // namespace PlayerIOClient.Internal

@@ -1,0 +1,473 @@
+namespace PlayerIOClient.Internal
+{
+    public abstract partial class identifier117
+    {
+        private string url;
+
+        /// <summary>
+        /// Blocking form: returns the decoded reply of type O for the numbered remote method, or
+        /// raises E when the call fails. Every wrapper in this class passes PlayerIOError as E, so
+        /// callers of the blocking methods should expect that exception type.
+        /// </summary>
+        public abstract O Call<A, O, E>(int methodId, A args) where A : identifier1045, new() where O : identifier1045, new() where E : System.Exception;
+
+        /// <summary>
+        /// Callback form of the same call. Each wrapper passes either a null success callback or
+        /// one that adapts the raw reply O to what its own caller wants, and passes the error
+        /// callback through unchanged.
+        /// </summary>
+        public abstract void Call<A, O, E>(int methodId, A args, Callback<O> success, Callback<E> error) where A : identifier1045, new() where O : identifier1045, new() where E : System.Exception;
+
+        /// <summary>
+        /// Abstract property left to the implementing class; nothing in this file reads or writes
+        /// it.
+        /// </summary>
+        public abstract string identifier118 { get; set; }
+
+        // Connection
+
+        public identifier132 Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo)
+        {
+            // Method 10. Both Connect overloads must send the same id and the same field mapping,
+            // or the two forms would reach different server methods. clientInfo goes through
+            // identifier29.Convert rather than being sent as a dictionary, as every dictionary
+            // argument in this class does.
+            identifier132 output = Call<identifier120, identifier132, PlayerIOError>(10, new identifier120{identifier121 = gameId, identifier122 = connectionId, identifier123 = userId, identifier124 = auth, identifier125 = partnerId, identifier126 = playerInsightSegments, identifier127 = clientAPI, identifier128 = identifier29.Convert(clientInfo)});
+            // The whole reply object is returned, not a single field, unlike CreateRoom or the
+            // object store calls.
+            return output;
+        }
+        
+        public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, Callback<identifier132> onSuccess, Callback<PlayerIOError> onError)
+        {
+            // A null onSuccess is passed on as null instead of being wrapped, so the
+            // implementation can tell that no success handler was given. Wrapping a null delegate
+            // would instead throw when the reply arrived.
+            Call<identifier120, identifier132, PlayerIOError>(10, new identifier120{identifier121 = gameId, identifier122 = connectionId, identifier123 = userId, identifier124 = auth, identifier125 = partnerId, identifier126 = playerInsightSegments, identifier127 = clientAPI, identifier128 = identifier29.Convert(clientInfo)}, onSuccess == null ? null : new Callback<identifier132>(result => onSuccess(result)), onError);
+        }
+        
+        public identifier154 Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes)
+        {
+            // Method 13. authenticationArguments and clientInfo are converted, but the two string
+            // lists, playerInsightSegments and playCodes, are sent as they are.
+            identifier154 output = Call<identifier146, identifier154, PlayerIOError>(13, new identifier146{identifier147 = gameId, identifier148 = connectionId, identifier149 = identifier29.Convert(authenticationArguments), identifier150 = playerInsightSegments, identifier151 = clientAPI, identifier152 = identifier29.Convert(clientInfo), identifier153 = playCodes});
+            return output;
+        }
+        
+        public void Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes, Callback<identifier154> onSuccess, Callback<PlayerIOError> onError)
+        {
+            // Must stay in step with the blocking Authenticate: same id, same argument type, same
+            // field assignments.
+            Call<identifier146, identifier154, PlayerIOError>(13, new identifier146{identifier147 = gameId, identifier148 = connectionId, identifier149 = identifier29.Convert(authenticationArguments), identifier150 = playerInsightSegments, identifier151 = clientAPI, identifier152 = identifier29.Convert(clientInfo), identifier153 = playCodes}, onSuccess == null ? null : new Callback<identifier154>(result => onSuccess(result)), onError);
+        }
+
+        // Rooms
+
+        public string CreateRoom(string roomId, string roomType, bool visible, System.Collections.Generic.Dictionary<string, string> roomData, bool isDevRoom)
+        {
+            // Method 21. Only one field of the reply is handed back, so callers get a plain
+            // string.
+            identifier177 output = Call<identifier171, identifier177, PlayerIOError>(21, new identifier171{identifier172 = roomId, identifier173 = roomType, identifier174 = visible, identifier175 = identifier29.Convert(roomData), identifier176 = isDevRoom});
+            return output.identifier178;
+        }
+        
+        public void CreateRoom(string roomId, string roomType, bool visible, System.Collections.Generic.Dictionary<string, string> roomData, bool isDevRoom, Callback<string> onSuccess, Callback<PlayerIOError> onError)
+        {
+            // The adapter lambda unwraps the same field that the blocking form returns, so both
+            // forms give the caller the same value.
+            Call<identifier171, identifier177, PlayerIOError>(21, new identifier171{identifier172 = roomId, identifier173 = roomType, identifier174 = visible, identifier175 = identifier29.Convert(roomData), identifier176 = isDevRoom}, onSuccess == null ? null : new Callback<identifier177>(result => onSuccess(result.identifier178)), onError);
+        }
+
+        // JoinRoom
+
+        public identifier184 JoinRoom(string roomId, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom)
+        {
+            // Method 24. The full reply is returned, so callers read its fields themselves.
+            identifier184 output = Call<identifier180, identifier184, PlayerIOError>(24, new identifier180{identifier181 = roomId, identifier182 = identifier29.Convert(joinData), identifier183 = isDevRoom});
+            return output;
+        }
+        
+        public void JoinRoom(string roomId, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier184> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier180, identifier184, PlayerIOError>(24, new identifier180{identifier181 = roomId, identifier182 = identifier29.Convert(joinData), identifier183 = isDevRoom}, onSuccess == null ? null : new Callback<identifier184>(result => onSuccess(result)), onError);
+        }
+
+        // CreateJoinRoom
+
+        public identifier198 CreateJoinRoom(string roomId, string roomType, bool visible, System.Collections.Generic.Dictionary<string, string> roomData, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom)
+        {
+            // Method 27 carries both roomData and joinData, each converted separately. A null for
+            // one converts independently of the other.
+            identifier198 output = Call<identifier191, identifier198, PlayerIOError>(27, new identifier191{identifier192 = roomId, identifier193 = roomType, identifier194 = visible, identifier195 = identifier29.Convert(roomData), identifier196 = identifier29.Convert(joinData), identifier197 = isDevRoom});
+            return output;
+        }
+        
+        public void CreateJoinRoom(string roomId, string roomType, bool visible, System.Collections.Generic.Dictionary<string, string> roomData, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier198> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier191, identifier198, PlayerIOError>(27, new identifier191{identifier192 = roomId, identifier193 = roomType, identifier194 = visible, identifier195 = identifier29.Convert(roomData), identifier196 = identifier29.Convert(joinData), identifier197 = isDevRoom}, onSuccess == null ? null : new Callback<identifier198>(result => onSuccess(result)), onError);
+        }
+
+        // ListRooms
+
+        public RoomInfo[] ListRooms(string roomType, System.Collections.Generic.Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms)
+        {
+            // Method 30. resultLimit and resultOffset are sent without checks, so any range rule,
+            // including on zero or negative values, is enforced by the server. The reply's list is
+            // converted into a RoomInfo array before it is returned.
+            identifier209 output = Call<identifier203, identifier209, PlayerIOError>(30, new identifier203{identifier204 = roomType, identifier205 = identifier29.Convert(searchCriteria), identifier206 = resultLimit, identifier207 = resultOffset, identifier208 = onlyDevRooms});
+            return identifier29.Convert(output.identifier210);
+        }
+        
+        public void ListRooms(string roomType, System.Collections.Generic.Dictionary<string, string> searchCriteria, int resultLimit, int resultOffset, bool onlyDevRooms, Callback<RoomInfo[]> onSuccess, Callback<PlayerIOError> onError)
+        {
+            // The conversion runs inside the lambda, so it happens only when a success callback
+            // exists and the reply has arrived.
+            Call<identifier203, identifier209, PlayerIOError>(30, new identifier203{identifier204 = roomType, identifier205 = identifier29.Convert(searchCriteria), identifier206 = resultLimit, identifier207 = resultOffset, identifier208 = onlyDevRooms}, onSuccess == null ? null : new Callback<identifier209>(result => onSuccess(identifier29.Convert(result.identifier210))), onError);
+        }
+
+        // UserLeftRoom
+
+        public void UserLeftRoom(string extendedRoomId, int newPlayerCount, bool closed)
+        {
+            // Method 40. The reply is typed but discarded, so the blocking form only reports
+            // failure, through an exception.
+            Call<identifier217, identifier221, PlayerIOError>(40, new identifier217{identifier218 = extendedRoomId, identifier219 = newPlayerCount, identifier220 = closed});
+        }
+        
+        public void UserLeftRoom(string extendedRoomId, int newPlayerCount, bool closed, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            // The success callback takes no arguments. The lambda drops the reply so callers of
+            // the plain Callback never see its type.
+            Call<identifier217, identifier221, PlayerIOError>(40, new identifier217{identifier218 = extendedRoomId, identifier219 = newPlayerCount, identifier220 = closed}, onSuccess == null ? null : new Callback<identifier221>(result => onSuccess()), onError);
+        }
+        
+        // WriteError
+
+        public void WriteError(string source, string error, string details, string stacktrace, System.Collections.Generic.Dictionary<string, string> extraData)
+        {
+            // Method 50. Same shape as the other void calls: the reply is ignored and failures
+            // surface as PlayerIOError.
+            Call<identifier223, identifier229, PlayerIOError>(50, new identifier223{identifier224 = source, identifier225 = error, identifier226 = details, identifier227 = stacktrace, identifier228 = identifier29.Convert(extraData)});
+        }
+        
+        public void WriteError(string source, string error, string details, string stacktrace, System.Collections.Generic.Dictionary<string, string> extraData, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier223, identifier229, PlayerIOError>(50, new identifier223{identifier224 = source, identifier225 = error, identifier226 = details, identifier227 = stacktrace, identifier228 = identifier29.Convert(extraData)}, onSuccess == null ? null : new Callback<identifier229>(result => onSuccess()), onError);
+        }
+
+        // UpdateRoom
+
+        public void UpdateRoom(string extendedRoomId, int visible, System.Collections.Generic.Dictionary<string, string> roomData)
+        {
+            // Method 53. visible is an int here, not the bool used by CreateRoom, so any mapping
+            // of its values is decided by the server.
+            Call<identifier231, identifier235, PlayerIOError>(53, new identifier231{identifier232 = extendedRoomId, identifier233 = visible, identifier234 = identifier29.Convert(roomData)});
+        }
+        
+        public void UpdateRoom(string extendedRoomId, int visible, System.Collections.Generic.Dictionary<string, string> roomData, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier231, identifier235, PlayerIOError>(53, new identifier231{identifier232 = extendedRoomId, identifier233 = visible, identifier234 = identifier29.Convert(roomData)}, onSuccess == null ? null : new Callback<identifier235>(result => onSuccess()), onError);
+        }
+
+        // CreateObjects
+
+        public System.Collections.Generic.List<identifier265> CreateObjects(System.Collections.Generic.List<identifier240> objects, bool loadExisting)
+        {
+            // Method 82. loadExisting is passed through as given. The returned list comes straight
+            // from the reply field, without conversion or copying.
+            identifier263 output = Call<identifier237, identifier263, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting});
+            return output.identifier264;
+        }
+        
+        public void CreateObjects(System.Collections.Generic.List<identifier240> objects, bool loadExisting, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier237, identifier263, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting}, onSuccess == null ? null : new Callback<identifier263>(result => onSuccess(result.identifier264)), onError);
+        }
+
+        // LoadObjects
+
+        public System.Collections.Generic.List<identifier265> LoadObjects(System.Collections.Generic.List<identifier274> objectIds)
+        {
+            // Method 85. The ids are sent as given, so any handling of duplicates, missing ids or
+            // an empty list comes from the server.
+            identifier277 output = Call<identifier272, identifier277, PlayerIOError>(85, new identifier272{identifier273 = objectIds});
+            return output.identifier278;
+        }
+        
+        public void LoadObjects(System.Collections.Generic.List<identifier274> objectIds, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier272, identifier277, PlayerIOError>(85, new identifier272{identifier273 = objectIds}, onSuccess == null ? null : new Callback<identifier277>(result => onSuccess(result.identifier278)), onError);
+        }
+
+        // SaveObjectChanges
+
+        public System.Collections.Generic.List<string> SaveObjectChanges(identifier292 lockType, System.Collections.Generic.List<identifier284> changesets, bool createIfMissing)
+        {
+            // Method 88. lockType, changesets and createIfMissing go over in one call. The reply
+            // is a list of strings taken directly from the reply field.
+            identifier290 output = Call<identifier280, identifier290, PlayerIOError>(88, new identifier280{identifier281 = lockType, identifier282 = changesets, identifier283 = createIfMissing});
+            return output.identifier291;
+        }
+        
+        public void SaveObjectChanges(identifier292 lockType, System.Collections.Generic.List<identifier284> changesets, bool createIfMissing, Callback<System.Collections.Generic.List<string>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier280, identifier290, PlayerIOError>(88, new identifier280{identifier281 = lockType, identifier282 = changesets, identifier283 = createIfMissing}, onSuccess == null ? null : new Callback<identifier290>(result => onSuccess(result.identifier291)), onError);
+        }
+
+        // DeleteObjects
+
+        public void DeleteObjects(System.Collections.Generic.List<identifier274> objectIds)
+        {
+            // Method 91. Nothing is returned. The blocking form signals failure only by throwing.
+            Call<identifier294, identifier296, PlayerIOError>(91, new identifier294{identifier295 = objectIds});
+        }
+        
+        public void DeleteObjects(System.Collections.Generic.List<identifier274> objectIds, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier294, identifier296, PlayerIOError>(91, new identifier294{identifier295 = objectIds}, onSuccess == null ? null : new Callback<identifier296>(result => onSuccess()), onError);
+        }
+        
+        // LoadMatchingObjects
+
+        public System.Collections.Generic.List<identifier265> LoadMatchingObjects(string table, string index, System.Collections.Generic.List<identifier247> indexValue, int limit)
+        {
+            // Method 94. limit is sent unchecked, so its meaning when zero or negative is up to
+            // the server.
+            identifier303 output = Call<identifier298, identifier303, PlayerIOError>(94, new identifier298{identifier299 = table, identifier300 = index, identifier301 = indexValue, identifier302 = limit});
+            return output.identifier304;
+        }
+        
+        public void LoadMatchingObjects(string table, string index, System.Collections.Generic.List<identifier247> indexValue, int limit, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier298, identifier303, PlayerIOError>(94, new identifier298{identifier299 = table, identifier300 = index, identifier301 = indexValue, identifier302 = limit}, onSuccess == null ? null : new Callback<identifier303>(result => onSuccess(result.identifier304)), onError);
+        }
+        
+        // LoadIndexRange
+
+        public System.Collections.Generic.List<identifier265> LoadIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, int limit)
+        {
+            // Method 97. The start and stop values are lists, one entry per index part. They are
+            // forwarded without checking that the two lists have the same length or order.
+            identifier312 output = Call<identifier306, identifier312, PlayerIOError>(97, new identifier306{identifier307 = table, identifier308 = index, identifier309 = startIndexValue, identifier310 = stopIndexValue, identifier311 = limit});
+            return output.identifier313;
+        }
+        
+        public void LoadIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, int limit, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier306, identifier312, PlayerIOError>(97, new identifier306{identifier307 = table, identifier308 = index, identifier309 = startIndexValue, identifier310 = stopIndexValue, identifier311 = limit}, onSuccess == null ? null : new Callback<identifier312>(result => onSuccess(result.identifier313)), onError);
+        }
+        
+        // DeleteIndexRange
+
+        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue)
+        {
+            // Method 100 takes the same range shape as LoadIndexRange but returns nothing.
+            Call<identifier315, identifier320, PlayerIOError>(100, new identifier315{identifier316 = table, identifier317 = index, identifier318 = startIndexValue, identifier319 = stopIndexValue});
+        }
+        
+        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier315, identifier320, PlayerIOError>(100, new identifier315{identifier316 = table, identifier317 = index, identifier318 = startIndexValue, identifier319 = stopIndexValue}, onSuccess == null ? null : new Callback<identifier320>(result => onSuccess()), onError);
+        }
+        
+        // LoadMyPlayerObject
+
+        public identifier265 LoadMyPlayerObject()
+        {
+            // Method 103 takes an argument object with no fields. It is still created fresh,
+            // because Call requires an A instance.
+            identifier323 output = Call<identifier322, identifier323, PlayerIOError>(103, new identifier322{});
+            return output.identifier324;
+        }
+        
+        public void LoadMyPlayerObject(Callback<identifier265> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier322, identifier323, PlayerIOError>(103, new identifier322{}, onSuccess == null ? null : new Callback<identifier323>(result => onSuccess(result.identifier324)), onError);
+        }
+        
+        /************************/
+        /* PayVault             */
+        /************************/
+        
+        // PayVaultReadHistory
+
+        public System.Collections.Generic.List<identifier331> PayVaultReadHistory(uint page, uint pageSize)
+        {
+            // Method 160. page and pageSize are uint, so negative values cannot be sent, but zero
+            // can be, and the server decides what that means.
+            identifier329 output = Call<identifier326, identifier329, PlayerIOError>(160, new identifier326{identifier327 = page, identifier328 = pageSize});
+            return output.identifier330;
+        }
+
+        public void PayVaultReadHistory(uint page, uint pageSize, Callback<System.Collections.Generic.List<identifier331>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier326, identifier329, PlayerIOError>(160, new identifier326{identifier327 = page, identifier328 = pageSize}, onSuccess == null ? null : new Callback<identifier329>(result => onSuccess(result.identifier330)), onError);
+        }
+        
+        // PayVaultRefresh
+
+        public identifier344 PayVaultRefresh(string lastVersion)
+        {
+            // Method 163. lastVersion is passed through as given, and the wrapped state object
+            // from the reply is returned.
+            identifier342 output = Call<identifier340, identifier342, PlayerIOError>(163, new identifier340{identifier341 = lastVersion});
+            return output.identifier343;
+        }
+        
+        public void PayVaultRefresh(string lastVersion, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier340, identifier342, PlayerIOError>(163, new identifier340{identifier341 = lastVersion}, onSuccess == null ? null : new Callback<identifier342>(result => onSuccess(result.identifier343)), onError);
+        }
+        
+        // PayVaultConsume
+
+        public identifier344 PayVaultConsume(System.Collections.Generic.List<string> ids)
+        {
+            // Method 166. Like the other PayVault calls that change state, this returns the
+            // updated state object from the reply.
+            identifier356 output = Call<identifier354, identifier356, PlayerIOError>(166, new identifier354{identifier355 = ids});
+            return output.identifier357;
+        }
+        
+        public void PayVaultConsume(System.Collections.Generic.List<string> ids, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier354, identifier356, PlayerIOError>(166, new identifier354{identifier355 = ids}, onSuccess == null ? null : new Callback<identifier356>(result => onSuccess(result.identifier357)), onError);
+        }
+        
+        // PayVaultCredit
+
+        public identifier344 PayVaultCredit(uint amount, string reason)
+        {
+            // Method 169. Because amount is uint, debits cannot be expressed as negative credits;
+            // they go through the separate PayVaultDebit call.
+            identifier362 output = Call<identifier359, identifier362, PlayerIOError>(169, new identifier359{identifier360 = amount, identifier361 = reason});
+            return output.identifier363;
+        }
+        
+        public void PayVaultCredit(uint amount, string reason, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier359, identifier362, PlayerIOError>(169, new identifier359{identifier360 = amount, identifier361 = reason}, onSuccess == null ? null : new Callback<identifier362>(result => onSuccess(result.identifier363)), onError);
+        }
+
+        // PayVaultDebit
+
+        public identifier344 PayVaultDebit(uint amount, string reason)
+        {
+            // Method 172. What happens if the balance is not enough is reported by the server as a
+            // PlayerIOError.
+            identifier368 output = Call<identifier365, identifier368, PlayerIOError>(172, new identifier365{identifier366 = amount, identifier367 = reason});
+            return output.identifier369;
+        }
+        
+        public void PayVaultDebit(uint amount, string reason, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier365, identifier368, PlayerIOError>(172, new identifier365{identifier366 = amount, identifier367 = reason}, onSuccess == null ? null : new Callback<identifier368>(result => onSuccess(result.identifier369)), onError);
+        }
+        
+        // PayVaultBuy
+
+        public identifier344 PayVaultBuy(System.Collections.Generic.List<identifier374> items, bool storeItems)
+        {
+            // Method 175. storeItems is forwarded as is, and the reply's state object is returned.
+            identifier377 output = Call<identifier371, identifier377, PlayerIOError>(175, new identifier371{identifier372 = items, identifier373 = storeItems});
+            return output.identifier378;
+        }
+        
+        public void PayVaultBuy(System.Collections.Generic.List<identifier374> items, bool storeItems, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier371, identifier377, PlayerIOError>(175, new identifier371{identifier372 = items, identifier373 = storeItems}, onSuccess == null ? null : new Callback<identifier377>(result => onSuccess(result.identifier378)), onError);
+        }
+        
+        // PayVaultGive
+
+        public identifier344 PayVaultGive(System.Collections.Generic.List<identifier374> items)
+        {
+            // Method 178 has the same reply shape as Buy but sends only the item list.
+            identifier382 output = Call<identifier380, identifier382, PlayerIOError>(178, new identifier380{identifier381 = items});
+            return output.identifier383;
+        }
+        
+        public void PayVaultGive(System.Collections.Generic.List<identifier374> items, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier380, identifier382, PlayerIOError>(178, new identifier380{identifier381 = items}, onSuccess == null ? null : new Callback<identifier382>(result => onSuccess(result.identifier383)), onError);
+        }
+        
+        // PayVaultPaymentInfo
+
+        public System.Collections.Generic.Dictionary<string, string> PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<identifier374> items)
+        {
+            // Method 181. Dictionaries are converted in both directions: purchaseArguments going
+            // out, and the reply field coming back into a Dictionary<string, string>.
+            identifier389 output = Call<identifier385, identifier389, PlayerIOError>(181, new identifier385{identifier386 = provider, identifier387 = identifier29.Convert(purchaseArguments), identifier388 = items});
+            return identifier29.Convert(output.identifier390);
+        }
+        
+        public void PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<identifier374> items, Callback<System.Collections.Generic.Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier385, identifier389, PlayerIOError>(181, new identifier385{identifier386 = provider, identifier387 = identifier29.Convert(purchaseArguments), identifier388 = items}, onSuccess == null ? null : new Callback<identifier389>(result => onSuccess(identifier29.Convert(result.identifier390))), onError);
+        }
+        
+        // PayVaultUsePaymentInfo
+
+        public identifier395 PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments)
+        {
+            // Method 184 returns the whole reply rather than a single field.
+            identifier395 output = Call<identifier392, identifier395, PlayerIOError>(184, new identifier392{identifier393 = provider, identifier394 = identifier29.Convert(providerArguments)});
+            return output;
+        }
+        
+        public void PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments, Callback<identifier395> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier392, identifier395, PlayerIOError>(184, new identifier392{identifier393 = provider, identifier394 = identifier29.Convert(providerArguments)}, onSuccess == null ? null : new Callback<identifier395>(result => onSuccess(result)), onError);
+        }
+
+        /************************/
+        /* PartnerPay           */
+        /************************/
+        
+        // PartnerPayTrigger
+
+        public void PartnerPayTrigger(string key, uint count)
+        {
+            // Method 200. count is uint, so only zero or positive counts can be sent.
+            Call<identifier399, identifier402, PlayerIOError>(200, new identifier399{identifier400 = key, identifier401 = count});
+        }
+        
+        public void PartnerPayTrigger(string key, uint count, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier399, identifier402, PlayerIOError>(200, new identifier399{identifier400 = key, identifier401 = count}, onSuccess == null ? null : new Callback<identifier402>(result => onSuccess()), onError);
+        }
+        
+        // PartnerPaySetTag
+
+        public void PartnerPaySetTag(string partnerId)
+        {
+            // Method 203. The reply is ignored; only failure is observable.
+            Call<identifier404, identifier406, PlayerIOError>(203, new identifier404{identifier405 = partnerId});
+        }
+        
+        public void PartnerPaySetTag(string partnerId, Callback onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier404, identifier406, PlayerIOError>(203, new identifier404{identifier405 = partnerId}, onSuccess == null ? null : new Callback<identifier406>(result => onSuccess()), onError);
+        }
+
+        /************************/
+        /* Notifications        */
+        /************************/
+
+        // NotificationsRefresh
+
+        public identifier410 NotificationsRefresh(string lastVersion)
+        {
+            // Method 213. It follows the same lastVersion pattern as PayVaultRefresh but returns
+            // the full reply object.
+            identifier410 output = Call<identifier408, identifier410, PlayerIOError>(213, new identifier408{identifier409 = lastVersion});
+            return output;
+        }
+
+        public void NotificationsRefresh(string lastVersion, Callback<identifier410> onSuccess, Callback<PlayerIOError> onError)
+        {
+            Call<identifier408, identifier410, PlayerIOError>(213, new identifier408{identifier409 = lastVersion}, onSuccess == null ? null : new Callback<identifier410>(result => onSuccess(result)), onError);
+        }
+    }
+}
