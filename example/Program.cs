@@ -1,0 +1,1 @@
+NorlaRenExample.Run();
