@@ -14,7 +14,7 @@ namespace NorlaRen.Client
 		public void Invoke(SendOrPostCallback callback, object state)
 		{
 			if (context != null)
-				context.Post(callback, state);
+				context.Send(callback, state);
 			else
 				callback(state);
 		}
