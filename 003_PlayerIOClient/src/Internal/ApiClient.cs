@@ -1,18 +1,6 @@
+using Converter = PlayerIOClient.Internal.identifier29;
 namespace PlayerIOClient.Internal {
-  public abstract partial class ApiClient {
-    /// <summary>
-    /// Blocking form of the request: sends args under the numbered method id and returns the
-    /// decoded reply. Every wrapper below passes a fixed id, so that id and the A/O type pair must
-    /// match what the backend expects for that method, or the reply will be decoded as the wrong
-    /// message type.
-    /// </summary>
-    public abstract O Call<A,O,E>(int methodId, A args) where A : PlayerIOClient.Internal.IMessage, new() where O : PlayerIOClient.Internal.IMessage, new() where E : System.Exception;
-    /// <summary>
-    /// Callback form of the same request. Wrappers pass null for success when the caller gave none,
-    /// so an implementation must accept a null success callback; the error callback is handed
-    /// through unchanged and may also be null.
-    /// </summary>
-    public abstract void Call<A,O,E>(int methodId, A args, Callback<O> success, Callback<E> error) where A : PlayerIOClient.Internal.IMessage, new() where O : PlayerIOClient.Internal.IMessage, new() where E : System.Exception;
+  public abstract partial class identifier117 {
     /// <summary>
     /// Method 216. Returns the whole reply object rather than one field, so callers can read the
     /// version and endpoint data together.

@@ -1,6 +1,11 @@
+using IMessage = PlayerIOClient.Internal.identifier1045;
+using MessageReader = PlayerIOClient.Internal.identifier1069;
+using MessageWriter = PlayerIOClient.Internal.identifier1071;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
+using WireFormatType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal
 {
-    public abstract partial class Channel
+    public abstract partial class identifier117
     {
         public partial class DataObjectsSet
         {
@@ -84,7 +89,7 @@ namespace PlayerIOClient.Internal
                                 LastVersion = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "LastVersion");
+                                throw new identifier1064.identifier1065(1, "LastVersion");
                             break;
                         // Unknown tags are skipped rather than rejected, so fields added by the
                         // other side do not break reading. A known tag with the wrong wire type
@@ -179,7 +184,7 @@ namespace PlayerIOClient.Internal
                                 Version = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "Version");
+                                throw new identifier1064.identifier1065(1, "Version");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -196,7 +201,7 @@ namespace PlayerIOClient.Internal
                                 Endpoints.Add(reader.ReadMessage<Endpoint>(new Endpoint()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "Endpoints");
+                                throw new identifier1064.identifier1065(2, "Endpoints");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -302,7 +307,7 @@ namespace PlayerIOClient.Internal
                                 Type = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "Type");
+                                throw new identifier1064.identifier1065(1, "Type");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -310,7 +315,7 @@ namespace PlayerIOClient.Internal
                                 Identifier = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "Identifier");
+                                throw new identifier1064.identifier1065(2, "Identifier");
                             break;
                         case 3:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -324,7 +329,7 @@ namespace PlayerIOClient.Internal
                                 Configuration.Add(reader.ReadMessage<PlayerIOClient.Internal.Channel.KeyValue>(new PlayerIOClient.Internal.Channel.KeyValue()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(3, "Configuration");
+                                throw new identifier1064.identifier1065(3, "Configuration");
                             break;
                         case 4:
                             if (fieldType == WireFormatType.Varint)
@@ -334,7 +339,7 @@ namespace PlayerIOClient.Internal
                                 Enabled = reader.ReadBool();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(4, "Enabled");
+                                throw new identifier1064.identifier1065(4, "Enabled");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -397,7 +402,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Channel used for the command.
             /// </summary>
-            public Channel Channel;
+            public identifier117 Channel;
 
             /// <summary>
             /// Is the caller in use?
@@ -507,7 +512,7 @@ namespace PlayerIOClient.Internal
                                 LastVersion = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "LastVersion");
+                                throw new identifier1064.identifier1065(1, "LastVersion");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -519,7 +524,7 @@ namespace PlayerIOClient.Internal
                                 Endpoints.Add(reader.ReadMessage<Endpoint>(new Endpoint()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "Endpoints");
+                                throw new identifier1064.identifier1065(2, "Endpoints");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -608,7 +613,7 @@ namespace PlayerIOClient.Internal
                                 Version = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "Version");
+                                throw new identifier1064.identifier1065(1, "Version");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -620,7 +625,7 @@ namespace PlayerIOClient.Internal
                                 Endpoints.Add(reader.ReadMessage<Endpoint>(new Endpoint()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "Endpoints");
+                                throw new identifier1064.identifier1065(2, "Endpoints");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -669,7 +674,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Channel used for the command.
             /// </summary>
-            public Channel Channel;
+            public identifier117 Channel;
 
             /// <summary>
             /// Is the caller in use?
@@ -783,7 +788,7 @@ namespace PlayerIOClient.Internal
                                 Notifications.Add(reader.ReadMessage<NotificationEnvelope>(new NotificationEnvelope()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "Notifications");
+                                throw new identifier1064.identifier1065(1, "Notifications");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -890,7 +895,7 @@ namespace PlayerIOClient.Internal
                                 Recipient = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "Recipient");
+                                throw new identifier1064.identifier1065(1, "Recipient");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -898,7 +903,7 @@ namespace PlayerIOClient.Internal
                                 EndpointType = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "EndpointType");
+                                throw new identifier1064.identifier1065(2, "EndpointType");
                             break;
                         case 3:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -910,7 +915,7 @@ namespace PlayerIOClient.Internal
                                 OldKeyValueData.Add(reader.ReadMessage<PlayerIOClient.Internal.Channel.KeyValue>(new PlayerIOClient.Internal.Channel.KeyValue()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(3, "OldKeyValueData");
+                                throw new identifier1064.identifier1065(3, "OldKeyValueData");
                             break;
                         case 4:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -923,7 +928,7 @@ namespace PlayerIOClient.Internal
                                 Data.Add(reader.ReadMessage<Notification>(new Notification()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(4, "Data");
+                                throw new identifier1064.identifier1065(4, "Data");
                             break;
                         default:
                             reader.Skip(tag, fieldType);
@@ -1031,7 +1036,7 @@ namespace PlayerIOClient.Internal
             /// <summary>
             /// Channel used for the command.
             /// </summary>
-            public Channel Channel;
+            public identifier117 Channel;
 
             /// <summary>
             /// Is the caller in use?
@@ -1140,7 +1145,7 @@ namespace PlayerIOClient.Internal
                                 LastVersion = reader.ReadString();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(1, "LastVersion");
+                                throw new identifier1064.identifier1065(1, "LastVersion");
                             break;
                         case 2:
                             if (fieldType == WireFormatType.LengthDelimited)
@@ -1154,7 +1159,7 @@ namespace PlayerIOClient.Internal
                                 Endpoints.Add(reader.ReadMessage<NamingEndpoint>(new NamingEndpoint()));
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(2, "Endpoints");
+                                throw new identifier1064.identifier1065(2, "Endpoints");
                             break;
                         case 3:
                             if (fieldType == WireFormatType.Varint)
@@ -1162,7 +1167,7 @@ namespace PlayerIOClient.Internal
                                 Enabled = reader.ReadBool();
                             }
                             else
-                                throw new ProtocolBufferException.InvalidProtocolBufferType(3, "Enabled");
+                                throw new identifier1064.identifier1065(3, "Enabled");
                             break;
                         default:
                             reader.Skip(tag, fieldType);

@@ -1,5 +1,11 @@
+using Converter = PlayerIOClient.Internal.identifier29;
+using WireMessage = PlayerIOClient.Internal.identifier1045;
+using ReadBuffer = PlayerIOClient.Internal.identifier1069;
+using WriteBuffer = PlayerIOClient.Internal.identifier1071;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
-  public abstract partial class Messages {
+  public abstract partial class identifier117 {
     #region unknown.proto
 	public class PagePaidContent : WireMessage {
       private object cachedSizeId = null;
@@ -41,7 +47,7 @@ namespace PlayerIOClient.Internal {
               } else {
                 // A known key with the wrong wire type is treated as corrupt input and aborts the
                 // whole read rather than being skipped.
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "Items");
+                throw new identifier1064.identifier1065(1, "Items");
               }
               break;
             default:
@@ -110,7 +116,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 ItemKey = reader.ReadString();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "ItemKey");
+                throw new identifier1064.identifier1065(1, "ItemKey");
               }
               break;
             case 2:
@@ -120,7 +126,7 @@ namespace PlayerIOClient.Internal {
                 if (Payload == null) Payload = new System.Collections.Generic.List<Messages.ObjectPropertyMessage>();
                 Payload.Add(reader.ReadMessage<Messages.ObjectPropertyMessage>(new Messages.ObjectPropertyMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(2, "Payload");
+                throw new identifier1064.identifier1065(2, "Payload");
               }
               break;
             default:
@@ -180,7 +186,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "VaultContents");
+                throw new identifier1064.identifier1065(1, "VaultContents");
               }
               break;
             default:
@@ -207,7 +213,7 @@ namespace PlayerIOClient.Internal {
 	/// for the reply, while CallAsync reports through callbacks.
 	/// </summary>
 	public abstract class LoadPaidItemsCall<T> {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback<T> onSuccess = null;
       public System.Collections.Generic.List<LoadPaidItemsMessage> Items;
@@ -267,7 +273,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "VaultContents");
+                throw new identifier1064.identifier1065(1, "VaultContents");
               }
               break;
             default:
@@ -294,7 +300,7 @@ namespace PlayerIOClient.Internal {
 	/// the GetItemsMessage reply.
 	/// </summary>
 	public abstract class GetItemsCall<T> {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback<T> onSuccess = null;
       public System.Collections.Generic.List<LoadPaidItemsMessage> Items;
@@ -377,7 +383,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 Provider = reader.ReadString();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "Provider");
+                throw new identifier1064.identifier1065(1, "Provider");
               }
               break;
             case 2:
@@ -385,7 +391,7 @@ namespace PlayerIOClient.Internal {
                 if (PurchaseArguments == null) PurchaseArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
                 PurchaseArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(2, "PurchaseArguments");
+                throw new identifier1064.identifier1065(2, "PurchaseArguments");
               }
               break;
             case 3:
@@ -393,7 +399,7 @@ namespace PlayerIOClient.Internal {
                 if (Items == null) Items = new System.Collections.Generic.List<Messages.LoadPaidItemsMessage>();
                 Items.Add(reader.ReadMessage<Messages.LoadPaidItemsMessage>(new Messages.LoadPaidItemsMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(3, "Items");
+                throw new identifier1064.identifier1065(3, "Items");
               }
               break;
             default:
@@ -464,7 +470,7 @@ namespace PlayerIOClient.Internal {
                 if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
                 ProviderArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "ProviderArguments");
+                throw new identifier1064.identifier1065(1, "ProviderArguments");
               }
               break;
             default:
@@ -496,7 +502,7 @@ namespace PlayerIOClient.Internal {
 	/// a request already made.
 	/// </summary>
 	public abstract class CloudPaymentCall<T> {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback<T> onSuccess = null;
       public string Provider;
@@ -562,7 +568,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 Provider = reader.ReadString();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "Provider");
+                throw new identifier1064.identifier1065(1, "Provider");
               }
               break;
             case 2:
@@ -570,7 +576,7 @@ namespace PlayerIOClient.Internal {
                 if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
                 ProviderArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(2, "ProviderArguments");
+                throw new identifier1064.identifier1065(2, "ProviderArguments");
               }
               break;
             default:
@@ -642,14 +648,14 @@ namespace PlayerIOClient.Internal {
                 if (ProviderResults == null) ProviderResults = new System.Collections.Generic.List<Messages.PropertyMessage>();
                 ProviderResults.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "ProviderResults");
+                throw new identifier1064.identifier1065(1, "ProviderResults");
               }
               break;
             case 2:
               if (type == WireType.LengthDelimited) {
                 VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(2, "VaultContents");
+                throw new identifier1064.identifier1065(2, "VaultContents");
               }
               break;
             default:
@@ -682,7 +688,7 @@ namespace PlayerIOClient.Internal {
 	/// This caller sends request 184 with the arguments converted from the dictionary.
 	/// </summary>
 	public abstract class CloudDataCall<T> {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback<T> onSuccess = null;
       public string Provider;
@@ -742,7 +748,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 Key = reader.ReadString();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "Key");
+                throw new identifier1064.identifier1065(1, "Key");
               }
               break;
             case 2:
@@ -750,7 +756,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.Varint) {
                 Count = reader.ReadUInt32();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(2, "Count");
+                throw new identifier1064.identifier1065(2, "Count");
               }
               break;
             default:
@@ -811,7 +817,7 @@ namespace PlayerIOClient.Internal {
 	/// arguments.
 	/// </summary>
 	public class IncItemCountCall {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback onSuccess = null;
       public string Key;
@@ -860,7 +866,7 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 PartnerId = reader.ReadString();
               } else {
-                throw new ProtocolBufferException.InvalidProtocolBufferException(1, "PartnerId");
+                throw new identifier1064.identifier1065(1, "PartnerId");
               }
               break;
             default:
@@ -911,7 +917,7 @@ namespace PlayerIOClient.Internal {
 
     #region unknown.proto
 	public partial class FacebookCreditsGetSettingsCall {
-      public Messages Channel;
+      public identifier117 Channel;
       private bool inUse = false;
       private Callback onSuccess = null;
       public string PartnerId;

@@ -2,12 +2,15 @@ using System;
 using PlayerIOClient.Internal;
 using System.Collections.Generic;
 
+using Converter = PlayerIOClient.Internal.identifier29;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public partial class NotificationsEndpointId : global::PlayerIOClient.Internal.GeneratedMessage {
+		public partial class NotificationsEndpointId : global::PlayerIOClient.Internal.identifier1045 {
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (Type != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(Type);
@@ -18,7 +21,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -28,7 +31,7 @@ namespace PlayerIOClient.Internal {
 						this.Type = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "Type");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Type");
 					}
 					break;
 					case 2:
@@ -36,7 +39,7 @@ namespace PlayerIOClient.Internal {
 						this.Identifier = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "Identifier");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Identifier");
 					}
 					break;
 					default:
@@ -71,27 +74,27 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class NotificationsToggleEndpointsOutput : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class NotificationsToggleEndpointsOutput : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
 
 			private string version;
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint> endpoints;
+			private List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> endpoints;
 
 			public string Version {
 				get { return this.version; }
 				set { this.version = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint> Endpoints {
+			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> Endpoints {
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (Version != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(Version);
@@ -99,7 +102,7 @@ namespace PlayerIOClient.Internal {
 			// A null list and an empty list both write nothing, so after a round trip an empty
 			// Endpoints comes back as null.
 			if (this.Endpoints != null && this.Endpoints.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint subMessage in Endpoints) {
+				foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint subMessage in Endpoints) {
 				// Null entries are dropped rather than written, and CalculateSize skips them the
 				// same way, so the computed size and the written bytes keep matching.
 				if (subMessage == null) {
@@ -113,7 +116,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			// Reading stops when ReadHeader returns false; a field not present leaves its property
@@ -127,20 +130,20 @@ namespace PlayerIOClient.Internal {
 					else {
 					    // A known field arriving with the wrong wire type is treated as an error
 					    // instead of being skipped.
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "Version");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Version");
 					}
 					break;
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Endpoints == null) {
-					    this.Endpoints = new List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint>();
+					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint>();
 					  }
 					  // Each field 2 record adds one endpoint, so repeated entries accumulate in
 					  // wire order; a list left from an earlier read is appended to, not replaced.
 					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpoint()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "Endpoints");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
 					}
 					break;
 					default:
@@ -163,7 +166,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint element in this.Endpoints) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint element in this.Endpoints) {
 			        	if (element != null) {
 			          		// Each element costs its own tag plus its length-prefixed body, so a
 			          		// list of three endpoints costs three tags.
@@ -181,31 +184,31 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
 		/// <summary>
 		/// One caller per request: Call blocks and returns the converted result, while CallAsync
 		/// may be started only once per instance.
 		/// </summary>
 		public abstract class NotificationsToggleEndpoints<T> {
-			public global::PlayerIOClient.Internal.GeneratedChannel Channel;
+			public identifier117 Channel;
 		
 			bool inUse;
 			Callback<T> onSuccess;
 		
 			public System.String LastVersion;
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId> Endpoints;
+			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId> Endpoints;
 			public bool Enabled;
 		
 			/// <summary>
 			/// Subclasses turn the raw reply into the result type handed to the caller.
 			/// </summary>
-			public abstract T Convert(global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsOutput output);
+			public abstract T Convert(global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput output);
 		
 			public T Call() {
 				// Request code 222 selects the toggle operation on the channel; the argument
 				// message is built fresh from the public fields at call time.
-				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }));
+				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
 				// inUse is set but never cleared, so a second CallAsync on the same instance
@@ -216,10 +219,10 @@ namespace PlayerIOClient.Internal {
 				inUse = true;
 				this.onSuccess = onSuccess;
 				// Errors go straight to onError; only success passes through Convert first.
-				Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }, success, onError);
+				Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }, success, onError);
 			}
 		
-			void success(global::PlayerIOClient.Internal.GeneratedChannel.NotificationsToggleEndpointsOutput output) {
+			void success(global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput output) {
 				var _result = Convert(output);
 		
 				// A null success callback is allowed; Convert still runs and its result is
@@ -232,34 +235,34 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class NotificationsDeleteEndpointsArgs : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class NotificationsDeleteEndpointsArgs : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
 
 			private string lastVersion;
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId> endpoints;
+			private List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId> endpoints;
 
 			public string LastVersion {
 				get { return this.lastVersion; }
 				set { this.lastVersion = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId> Endpoints {
+			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId> Endpoints {
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (LastVersion != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(LastVersion);
 			}
 			// Endpoint ids are written as repeated field 2, one tag per id, skipping null entries.
 			if (this.Endpoints != null && this.Endpoints.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId subMessage in Endpoints) {
+				foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId subMessage in Endpoints) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -269,7 +272,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -279,18 +282,18 @@ namespace PlayerIOClient.Internal {
 						this.LastVersion = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "LastVersion");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "LastVersion");
 					}
 					break;
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Endpoints == null) {
-					    this.Endpoints = new List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId>();
+					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId>();
 					  }
 					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpointId()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "Endpoints");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
 					}
 					break;
 					default:
@@ -311,7 +314,7 @@ namespace PlayerIOClient.Internal {
 			    // Must count exactly the entries Serialize writes, with the same null skipping, or
 			    // the length prefix would not match the bytes.
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId element in this.Endpoints) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId element in this.Endpoints) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -327,33 +330,33 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class NotificationsDeleteEndpointsOutput : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class NotificationsDeleteEndpointsOutput : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
 
 			private string version;
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint> endpoints;
+			private List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> endpoints;
 
 			public string Version {
 				get { return this.version; }
 				set { this.version = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint> Endpoints {
+			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> Endpoints {
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (Version != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(Version);
 			}
 			if (this.Endpoints != null && this.Endpoints.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint subMessage in Endpoints) {
+				foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint subMessage in Endpoints) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -363,7 +366,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -373,18 +376,18 @@ namespace PlayerIOClient.Internal {
 						this.Version = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "Version");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Version");
 					}
 					break;
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Endpoints == null) {
-					    this.Endpoints = new List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint>();
+					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint>();
 					  }
 					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpoint()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "Endpoints");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
 					}
 					break;
 					default:
@@ -403,7 +406,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpoint element in this.Endpoints) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint element in this.Endpoints) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -419,26 +422,26 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
 		/// <summary>
 		/// Same single-use caller shape as the toggle caller, sending only the version and endpoint
 		/// ids.
 		/// </summary>
 		public abstract class NotificationsDeleteEndpoints<T> {
-			public global::PlayerIOClient.Internal.GeneratedChannel Channel;
+			public identifier117 Channel;
 		
 			bool inUse;
 			Callback<T> onSuccess;
 		
 			public System.String LastVersion;
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsEndpointId> Endpoints;
+			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId> Endpoints;
 		
-			public abstract T Convert(global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsOutput output);
+			public abstract T Convert(global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsOutput output);
 		
 			public T Call() {
 				// Request code 225 selects the delete operation.
-				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsArgs, global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints }));
+				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints }));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
 				// The in-use flag is never reset, so each asynchronous delete needs a new caller.
@@ -447,10 +450,10 @@ namespace PlayerIOClient.Internal {
 				}
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsArgs, global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints }, success, onError);
+				Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsOutput, PlayerIOError>(225, new global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints }, success, onError);
 			}
 		
-			void success(global::PlayerIOClient.Internal.GeneratedChannel.NotificationsDeleteEndpointsOutput output) {
+			void success(global::PlayerIOClient.Internal.identifier117.NotificationsDeleteEndpointsOutput output) {
 				var _result = Convert(output);
 		
 				if (onSuccess != null) onSuccess(_result);
@@ -461,15 +464,15 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class GameRequestsSendArgs : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class GameRequestsSendArgs : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
 
 			private string requestType;
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue> requestData;
+			private List<global::PlayerIOClient.Internal.identifier117.KeyValue> requestData;
 			private List<string> requestRecipients;
 
 			public string RequestType {
@@ -477,7 +480,7 @@ namespace PlayerIOClient.Internal {
 				set { this.requestType = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue> RequestData {
+			public List<global::PlayerIOClient.Internal.identifier117.KeyValue> RequestData {
 				get { return this.requestData; }
 				set { this.requestData = value; }
 			}
@@ -487,14 +490,14 @@ namespace PlayerIOClient.Internal {
 				set { this.requestRecipients = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (RequestType != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(RequestType);
 			}
 			// Key/value pairs go out as repeated field 2 submessages, in list order.
 			if (this.RequestData != null && this.RequestData.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.KeyValue subMessage in RequestData) {
+				foreach (global::PlayerIOClient.Internal.identifier117.KeyValue subMessage in RequestData) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -515,7 +518,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -525,18 +528,18 @@ namespace PlayerIOClient.Internal {
 						this.RequestType = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "RequestType");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "RequestType");
 					}
 					break;
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.RequestData == null) {
-					    this.RequestData = new List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue>();
+					    this.RequestData = new List<global::PlayerIOClient.Internal.identifier117.KeyValue>();
 					  }
 					  this.RequestData.Add(reader.ReadMessage(new GeneratedChannel.KeyValue()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "RequestData");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "RequestData");
 					}
 					break;
 					case 3:
@@ -547,7 +550,7 @@ namespace PlayerIOClient.Internal {
 					  this.RequestRecipients.Add(reader.ReadString());
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(3, "RequestRecipients");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(3, "RequestRecipients");
 					}
 					break;
 					default:
@@ -566,7 +569,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.RequestType);
 			    }
 			    if (this.RequestData != null && this.RequestData.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.KeyValue element in this.RequestData) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValue element in this.RequestData) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -589,12 +592,12 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
 		/// <summary>
 		/// The reply carries no fields; the server's answer only signals success.
 		/// </summary>
-		public class GameRequestsSendOutput : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class GameRequestsSendOutput : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
@@ -602,10 +605,10 @@ namespace PlayerIOClient.Internal {
 			/// <summary>
 			/// Nothing is written, which matches the zero size from CalculateSize.
 			/// </summary>
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -633,13 +636,13 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
 		/// <summary>
 		/// Unlike the other callers this one has no result type, since the reply is empty.
 		/// </summary>
 		public class GameRequestsSend {
-			public global::PlayerIOClient.Internal.GeneratedChannel Channel;
+			public identifier117 Channel;
 		
 			bool inUse;
 			Callback onSuccess;
@@ -651,7 +654,7 @@ namespace PlayerIOClient.Internal {
 			public void Call() {
 				// Request code 241 selects sending a game request; the dictionary is converted
 				// into key/value messages before sending.
-				Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendArgs, global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendOutput, PlayerIOError>(241, new global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendArgs() { RequestType = RequestType, RequestData = Converter.Convert(RequestData), RequestRecipients = RequestRecipients });
+				Channel.Call<global::PlayerIOClient.Internal.identifier117.GameRequestsSendArgs, global::PlayerIOClient.Internal.identifier117.GameRequestsSendOutput, PlayerIOError>(241, new global::PlayerIOClient.Internal.identifier117.GameRequestsSendArgs() { RequestType = RequestType, RequestData = Converter.Convert(RequestData), RequestRecipients = RequestRecipients });
 			}
 			public void CallAsync(Callback onSuccess, Callback<PlayerIOError> onError) {
 				// The flag is never cleared, so this caller can only be used asynchronously once.
@@ -660,11 +663,11 @@ namespace PlayerIOClient.Internal {
 				}
 				inUse = true;
 				this.onSuccess = onSuccess;
-				Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendArgs, global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendOutput, PlayerIOError>(241, new global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendArgs() { RequestType = RequestType, RequestData = Converter.Convert(RequestData), RequestRecipients = RequestRecipients }, success, onError);
+				Channel.Call<global::PlayerIOClient.Internal.identifier117.GameRequestsSendArgs, global::PlayerIOClient.Internal.identifier117.GameRequestsSendOutput, PlayerIOError>(241, new global::PlayerIOClient.Internal.identifier117.GameRequestsSendArgs() { RequestType = RequestType, RequestData = Converter.Convert(RequestData), RequestRecipients = RequestRecipients }, success, onError);
 			}
 		
 		
-			void success(global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsSendOutput output) {
+			void success(global::PlayerIOClient.Internal.identifier117.GameRequestsSendOutput output) {
 		
 				// The empty reply is ignored and only the callback is fired, if set.
 				if (onSuccess != null) onSuccess();
@@ -675,9 +678,9 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class GameRequestsRefreshArgs : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class GameRequestsRefreshArgs : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
@@ -689,7 +692,7 @@ namespace PlayerIOClient.Internal {
 				set { this.playCodes = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			// Play codes are repeated field 1 strings; an empty or null list sends nothing.
 			if (this.PlayCodes != null && this.PlayCodes.Count > 0) {
 				foreach (string playCode in PlayCodes) {
@@ -702,7 +705,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -715,7 +718,7 @@ namespace PlayerIOClient.Internal {
 					  this.PlayCodes.Add(reader.ReadString());
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "PlayCodes");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "PlayCodes");
 					}
 					break;
 					default:
@@ -747,18 +750,18 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class GameRequestsRefreshOutput : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class GameRequestsRefreshOutput : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
 
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.WaitingGameRequest> requests;
+			private List<global::PlayerIOClient.Internal.identifier117.WaitingGameRequest> requests;
 			private Boolean moreRequestsWaiting;
 			private List<string> newPlayCodes;
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.WaitingGameRequest> Requests {
+			public List<global::PlayerIOClient.Internal.identifier117.WaitingGameRequest> Requests {
 				get { return this.requests; }
 				set { this.requests = value; }
 			}
@@ -773,9 +776,9 @@ namespace PlayerIOClient.Internal {
 				set { this.newPlayCodes = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (this.Requests != null && this.Requests.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.WaitingGameRequest subMessage in Requests) {
+				foreach (global::PlayerIOClient.Internal.identifier117.WaitingGameRequest subMessage in Requests) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -799,7 +802,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType type;
 			while (reader.ReadHeader(out num, out type)) {
@@ -807,12 +810,12 @@ namespace PlayerIOClient.Internal {
 					case 1:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Requests == null) {
-					    this.Requests = new List<global::PlayerIOClient.Internal.GeneratedChannel.WaitingGameRequest>();
+					    this.Requests = new List<global::PlayerIOClient.Internal.identifier117.WaitingGameRequest>();
 					  }
 					  this.Requests.Add(reader.ReadMessage(new GeneratedChannel.WaitingGameRequest()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "Requests");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Requests");
 					}
 					break;
 					case 2:
@@ -821,7 +824,7 @@ namespace PlayerIOClient.Internal {
 						this.MoreRequestsWaiting = reader.ReadBool();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "MoreRequestsWaiting");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "MoreRequestsWaiting");
 					}
 					break;
 					case 3:
@@ -832,7 +835,7 @@ namespace PlayerIOClient.Internal {
 					  this.NewPlayCodes.Add(reader.ReadString());
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(3, "NewPlayCodes");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(3, "NewPlayCodes");
 					}
 					break;
 					default:
@@ -848,7 +851,7 @@ namespace PlayerIOClient.Internal {
 				}
 				int sc = 0;
 			    if (this.Requests != null && this.Requests.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.WaitingGameRequest element in this.Requests) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.WaitingGameRequest element in this.Requests) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -876,9 +879,9 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
-		public class WaitingGameRequest : global::PlayerIOClient.Internal.GeneratedMessage {
+		public class WaitingGameRequest : global::PlayerIOClient.Internal.identifier1045 {
 
 			private object cachedSizeId;
 			private int cachedSize;
@@ -887,7 +890,7 @@ namespace PlayerIOClient.Internal {
 			private string type;
 			private string senderUserId;
 			private long created;
-			private List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue> data;
+			private List<global::PlayerIOClient.Internal.identifier117.KeyValue> data;
 
 			public string Id {
 				get { return this.id; }
@@ -909,12 +912,12 @@ namespace PlayerIOClient.Internal {
 				set { this.created = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue> Data {
+			public List<global::PlayerIOClient.Internal.identifier117.KeyValue> Data {
 				get { return this.data; }
 				set { this.data = value; }
 			}
 
-			public void Serialize(global::PlayerIOClient.Internal.Writer writer, object sizeCacheId) {
+			public void Serialize(global::PlayerIOClient.Internal.identifier1071 writer, object sizeCacheId) {
 			if (Id != null) {
 				writer.WriteTag(1, WireType.LengthDelimited);
 				writer.WriteString(Id);
@@ -934,7 +937,7 @@ namespace PlayerIOClient.Internal {
 				writer.WriteInt64(Created);
 			}
 			if (this.Data != null && this.Data.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.GeneratedChannel.KeyValue subMessage in Data) {
+				foreach (global::PlayerIOClient.Internal.identifier117.KeyValue subMessage in Data) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -944,7 +947,7 @@ namespace PlayerIOClient.Internal {
 			}
 			}
 
-			public void Deserialize(global::PlayerIOClient.Internal.Reader reader) {
+			public void Deserialize(global::PlayerIOClient.Internal.identifier1069 reader) {
 			int num;
 			WireType wireType;
 			while (reader.ReadHeader(out num, out wireType)) {
@@ -954,7 +957,7 @@ namespace PlayerIOClient.Internal {
 						this.Id = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(1, "Id");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Id");
 					}
 					break;
 					case 2:
@@ -962,7 +965,7 @@ namespace PlayerIOClient.Internal {
 						this.Type = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(2, "Type");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Type");
 					}
 					break;
 					case 3:
@@ -970,7 +973,7 @@ namespace PlayerIOClient.Internal {
 						this.SenderUserId = reader.ReadString();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(3, "SenderUserId");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(3, "SenderUserId");
 					}
 					break;
 					case 4:
@@ -980,18 +983,18 @@ namespace PlayerIOClient.Internal {
 						this.Created = reader.ReadInt64();
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(4, "Created");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(4, "Created");
 					}
 					break;
 					case 5:
 					if (wireType == WireType.LengthDelimited) {
 					  if (this.Data == null) {
-					    this.Data = new List<global::PlayerIOClient.Internal.GeneratedChannel.KeyValue>();
+					    this.Data = new List<global::PlayerIOClient.Internal.identifier117.KeyValue>();
 					  }
 					  this.Data.Add(reader.ReadMessage(new GeneratedChannel.KeyValue()));
 					}
 					else {
-					    throw new global::PlayerIOClient.Internal.MessageErrors.UnknownMessageException(5, "Data");
+					    throw new global::PlayerIOClient.identifier1064.identifier1065(5, "Data");
 					}
 					break;
 					default:
@@ -1021,7 +1024,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(4) + SizeCalculator.GetInt64Size(this.Created);
 			    }
 			    if (this.Data != null && this.Data.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.GeneratedChannel.KeyValue element in this.Data) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValue element in this.Data) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(5) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -1037,22 +1040,22 @@ namespace PlayerIOClient.Internal {
 }
 
 namespace PlayerIOClient.Internal {
-	public abstract partial class GeneratedChannel {
+	public abstract partial class identifier117 {
 	
 		public abstract partial class GameRequestsRefresh<T> {
-			public global::PlayerIOClient.Internal.GeneratedChannel Channel;
+			public identifier117 Channel;
 		
 			bool inUse;
 			Callback<T> onSuccess;
 		
 			public List<string> PlayCodes;
 		
-			public abstract T Convert(global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsRefreshOutput output);
+			public abstract T Convert(global::PlayerIOClient.Internal.identifier117.GameRequestsRefreshOutput output);
 		
 			public T Call() {
 				// Request code 244 selects refreshing waiting requests; the play codes sent are
 				// taken from the public field at call time.
-				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsRefreshArgs, global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsRefreshOutput, PlayerIOError>(244, new global::PlayerIOClient.Internal.GeneratedChannel.GameRequestsRefreshArgs() { PlayCodes = PlayCodes }));
+				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.identifier117.GameRequestsRefreshArgs, global::PlayerIOClient.Internal.identifier117.GameRequestsRefreshOutput, PlayerIOError>(244, new global::PlayerIOClient.Internal.identifier117.GameRequestsRefreshArgs() { PlayCodes = PlayCodes }));
 			}
 		}
 	

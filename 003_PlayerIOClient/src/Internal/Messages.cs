@@ -1,7 +1,12 @@
 using System;
 
+using PETImpl = PlayerIOClient.Internal.identifier1045;
+using PETInputStream = PlayerIOClient.Internal.identifier1069;
+using PETOutputStream = PlayerIOClient.Internal.identifier1071;
+using PETStream = PlayerIOClient.Internal.identifier1070;
+using PETWireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
-    public abstract partial class Messages {
+    public abstract partial class identifier117 {
 
         #region Message ItemVault.PlayerVault
         /// <summary>
@@ -48,7 +53,7 @@ namespace PlayerIOClient.Internal {
                                     // A known field index with the wrong wire type is treated as
                                     // corrupt input and stops decoding; unknown indexes are
                                     // skipped instead.
-                                    throw new PETException.InvalidWireType(1, "LastVersion");
+                                    throw new identifier1064.identifier1065(1, "LastVersion");
                                 }
 
                                 break;
@@ -123,7 +128,7 @@ namespace PlayerIOClient.Internal {
                                     VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "VaultContents");
+                                    throw new identifier1064.identifier1065(1, "VaultContents");
                                 }
 
                                 break;
@@ -225,7 +230,7 @@ namespace PlayerIOClient.Internal {
                                     Version = (string)reader.ReadString();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Version");
+                                    throw new identifier1064.identifier1065(1, "Version");
                                 }
 
                                 break;
@@ -237,7 +242,7 @@ namespace PlayerIOClient.Internal {
                                     Coins = (int)reader.ReadInt32();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(2, "Coins");
+                                    throw new identifier1064.identifier1065(2, "Coins");
                                 }
 
                                 break;
@@ -255,7 +260,7 @@ namespace PlayerIOClient.Internal {
                                     Items.Add(reader.ReadMessage<Messages.VaultItem>(new Messages.VaultItem()));
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(3, "Items");
+                                    throw new identifier1064.identifier1065(3, "Items");
                                 }
 
                                 break;
@@ -377,7 +382,7 @@ namespace PlayerIOClient.Internal {
                                     Id = (string)reader.ReadString();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Id");
+                                    throw new identifier1064.identifier1065(1, "Id");
                                 }
 
                                 break;
@@ -386,7 +391,7 @@ namespace PlayerIOClient.Internal {
                                     ItemKey = (string)reader.ReadString();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(2, "ItemKey");
+                                    throw new identifier1064.identifier1065(2, "ItemKey");
                                 }
 
                                 break;
@@ -395,7 +400,7 @@ namespace PlayerIOClient.Internal {
                                     PurchaseDate = (long)reader.ReadInt64();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(3, "PurchaseDate");
+                                    throw new identifier1064.identifier1065(3, "PurchaseDate");
                                 }
 
                                 break;
@@ -408,7 +413,7 @@ namespace PlayerIOClient.Internal {
                                     Properties.Add(reader.ReadMessage<Messages.Slot>(new Messages.Slot()));
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(4, "Properties");
+                                    throw new identifier1064.identifier1065(4, "Properties");
                                 }
 
                                 break;
@@ -464,7 +469,7 @@ namespace PlayerIOClient.Internal {
         /// is used.
         /// </summary>
         public abstract class PlayerVaultAction<T> {
-            public Messages Channel;
+            public identifier117 Channel;
             private bool inUse = false;
             private Callback<T> onSuccess;
 
@@ -552,7 +557,7 @@ namespace PlayerIOClient.Internal {
                                     Ids.Add(reader.ReadString());
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Ids");
+                                    throw new identifier1064.identifier1065(1, "Ids");
                                 }
 
                                 break;
@@ -622,7 +627,7 @@ namespace PlayerIOClient.Internal {
                                     VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "VaultContents");
+                                    throw new identifier1064.identifier1065(1, "VaultContents");
                                 }
 
                                 break;
@@ -658,7 +663,7 @@ namespace PlayerIOClient.Internal {
         #region Action ItemVault.PlayerVaultContents
 
         public abstract class PlayerVaultContentsAction<T> {
-            public Messages Channel;
+            public identifier117 Channel;
             private bool inUse = false;
             private Callback<T> onSuccess;
 
@@ -739,7 +744,7 @@ namespace PlayerIOClient.Internal {
                                     Amount = reader.ReadUInt32();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Amount");
+                                    throw new identifier1064.identifier1065(1, "Amount");
                                 }
 
                                 break;
@@ -748,7 +753,7 @@ namespace PlayerIOClient.Internal {
                                     Reason = reader.ReadString();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(2, "Reason");
+                                    throw new identifier1064.identifier1065(2, "Reason");
                                 }
 
                                 break;
@@ -818,7 +823,7 @@ namespace PlayerIOClient.Internal {
                                     VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "VaultContents");
+                                    throw new identifier1064.identifier1065(1, "VaultContents");
                                 }
 
                                 break;
@@ -854,7 +859,7 @@ namespace PlayerIOClient.Internal {
         #region Action ItemVault.CoinPurchase
 
         public abstract class CoinPurchaseAction<T> {
-            public Messages Channel;
+            public identifier117 Channel;
             private bool inUse = false;
             private Callback<T> onSuccess;
 
@@ -934,7 +939,7 @@ namespace PlayerIOClient.Internal {
                                     Amount = reader.ReadUInt32();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Amount");
+                                    throw new identifier1064.identifier1065(1, "Amount");
                                 }
 
                                 break;
@@ -943,7 +948,7 @@ namespace PlayerIOClient.Internal {
                                     Reason = reader.ReadString();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(2, "Reason");
+                                    throw new identifier1064.identifier1065(2, "Reason");
                                 }
 
                                 break;
@@ -1013,7 +1018,7 @@ namespace PlayerIOClient.Internal {
                                     VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "VaultContents");
+                                    throw new identifier1064.identifier1065(1, "VaultContents");
                                 }
 
                                 break;
@@ -1049,7 +1054,7 @@ namespace PlayerIOClient.Internal {
         #region Action ItemVault.CoinConsume
 
         public abstract class CoinConsumeAction<T> {
-            public Messages Channel;
+            public identifier117 Channel;
             private bool inUse = false;
             private Callback<T> onSuccess;
 
@@ -1142,7 +1147,7 @@ namespace PlayerIOClient.Internal {
                                     Items.Add(reader.ReadMessage<Messages.ItemPurchaseInfo>(new Messages.ItemPurchaseInfo()));
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(1, "Items");
+                                    throw new identifier1064.identifier1065(1, "Items");
                                 }
 
                                 break;
@@ -1151,7 +1156,7 @@ namespace PlayerIOClient.Internal {
                                     StoreItems = reader.ReadBool();
                                 }
                                 else {
-                                    throw new PETException.InvalidWireType(2, "StoreItems");
+                                    throw new identifier1064.identifier1065(2, "StoreItems");
                                 }
 
                                 break;

@@ -4,9 +4,15 @@ using System.Collections.Generic;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
 
+using ProtocolConverter = PlayerIOClient.Internal.identifier29;
+using IMessage = PlayerIOClient.Internal.identifier1045;
+using ProtoReader = PlayerIOClient.Internal.identifier1069;
+using ProtoWriter = PlayerIOClient.Internal.identifier1071;
+using ProtoSize = PlayerIOClient.Internal.identifier1070;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
 
-    public abstract partial class PlayerIOChannel {
+    public abstract partial class identifier117 {
 
         public partial class ConnectError : IMessage {
             /// <summary>
@@ -25,14 +31,14 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.Varint) {
                                 ErrorCode = reader.ReadInt32();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(1, "ErrorCode");
+                                throw new identifier1064.identifier1065(1, "ErrorCode");
                             }
                             break;
                         case 2:
                             if (type == WireType.LengthDelimited) {
                                 Message = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(2, "Message");
+                                throw new identifier1064.identifier1065(2, "Message");
                             }
                             break;
                     }
@@ -68,7 +74,7 @@ namespace PlayerIOClient.Internal {
         /// result type T in Convert.
         /// </summary>
         public abstract class ConnectCall<T> {
-            public PlayerIOChannel Channel;
+            public identifier117 Channel;
             /// <summary>
             /// Set on the first CallAsync and never cleared, so one instance serves at most one
             /// asynchronous call. Call() does not look at this flag.
@@ -263,14 +269,14 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.LengthDelimited) {
                                 GameId = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(1, "GameId");
+                                throw new identifier1064.identifier1065(1, "GameId");
                             }
                             break;
                         case 2:
                             if (type == WireType.LengthDelimited) {
                                 ConnectionId = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(2, "ConnectionId");
+                                throw new identifier1064.identifier1065(2, "ConnectionId");
                             }
                             break;
                         case 3:
@@ -280,7 +286,7 @@ namespace PlayerIOClient.Internal {
                                 if (_AuthenticationArguments == null) _AuthenticationArguments = new List<KeyValue>();
                                 _AuthenticationArguments.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(3, "AuthenticationArguments");
+                                throw new identifier1064.identifier1065(3, "AuthenticationArguments");
                             }
                             break;
                         case 4:
@@ -288,14 +294,14 @@ namespace PlayerIOClient.Internal {
                                 if (_PlayerInsightSegments == null) _PlayerInsightSegments = new List<string>();
                                 _PlayerInsightSegments.Add(reader.ReadString());
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(4, "PlayerInsightSegments");
+                                throw new identifier1064.identifier1065(4, "PlayerInsightSegments");
                             }
                             break;
                         case 5:
                             if (type == WireType.LengthDelimited) {
                                 ClientAPI = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(5, "ClientAPI");
+                                throw new identifier1064.identifier1065(5, "ClientAPI");
                             }
                             break;
                         case 6:
@@ -303,7 +309,7 @@ namespace PlayerIOClient.Internal {
                                 if (_ClientInfo == null) _ClientInfo = new List<KeyValue>();
                                 _ClientInfo.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(6, "ClientInfo");
+                                throw new identifier1064.identifier1065(6, "ClientInfo");
                             }
                             break;
                         case 7:
@@ -311,7 +317,7 @@ namespace PlayerIOClient.Internal {
                                 if (_PlayCodes == null) _PlayCodes = new List<string>();
                                 _PlayCodes.Add(reader.ReadString());
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(7, "PlayCodes");
+                                throw new identifier1064.identifier1065(7, "PlayCodes");
                             }
                             break;
                     }
@@ -523,28 +529,28 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.LengthDelimited) {
                                 Token = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(1, "Token");
+                                throw new identifier1064.identifier1065(1, "Token");
                             }
                             break;
                         case 2:
                             if (type == WireType.LengthDelimited) {
                                 UserId = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(2, "UserId");
+                                throw new identifier1064.identifier1065(2, "UserId");
                             }
                             break;
                         case 3:
                             if (type == WireType.Varint) {
                                 ShowBranding = reader.ReadBool();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(3, "ShowBranding");
+                                throw new identifier1064.identifier1065(3, "ShowBranding");
                             }
                             break;
                         case 4:
                             if (type == WireType.LengthDelimited) {
                                 GameFSRedirectMap = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(4, "GameFSRedirectMap");
+                                throw new identifier1064.identifier1065(4, "GameFSRedirectMap");
                             }
                             break;
                         case 5:
@@ -553,7 +559,7 @@ namespace PlayerIOClient.Internal {
                                 // merging into it.
                                 PlayerInsightState = reader.ReadMessage<PlayerInsight>(new PlayerInsight());
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(5, "PlayerInsightState");
+                                throw new identifier1064.identifier1065(5, "PlayerInsightState");
                             }
                             break;
                         case 6:
@@ -563,14 +569,14 @@ namespace PlayerIOClient.Internal {
                                 if (_StartDialogs == null) _StartDialogs = new List<StartDialog>();
                                 _StartDialogs.Add(reader.ReadMessage<StartDialog>(new StartDialog()));
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(6, "StartDialogs");
+                                throw new identifier1064.identifier1065(6, "StartDialogs");
                             }
                             break;
                         case 7:
                             if (type == WireType.Varint) {
                                 IsSocialNetworkUser = reader.ReadBool();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(7, "IsSocialNetworkUser");
+                                throw new identifier1064.identifier1065(7, "IsSocialNetworkUser");
                             }
                             break;
                         case 8:
@@ -578,21 +584,21 @@ namespace PlayerIOClient.Internal {
                                 if (_NewPlayCodes == null) _NewPlayCodes = new List<string>();
                                 _NewPlayCodes.Add(reader.ReadString());
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(8, "NewPlayCodes");
+                                throw new identifier1064.identifier1065(8, "NewPlayCodes");
                             }
                             break;
                         case 9:
                             if (type == WireType.LengthDelimited) {
                                 NotificationClickPayload = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(9, "NotificationClickPayload");
+                                throw new identifier1064.identifier1065(9, "NotificationClickPayload");
                             }
                             break;
                         case 10:
                             if (type == WireType.Varint) {
                                 IsInstalledByYahoo = reader.ReadBool();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(10, "IsInstalledByYahoo");
+                                throw new identifier1064.identifier1065(10, "IsInstalledByYahoo");
                             }
                             break;
                         case 11:
@@ -602,14 +608,14 @@ namespace PlayerIOClient.Internal {
                                 if (_ApiEndPoints == null) _ApiEndPoints = new List<string>();
                                 _ApiEndPoints.Add(reader.ReadString());
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(11, "ApiEndPoints");
+                                throw new identifier1064.identifier1065(11, "ApiEndPoints");
                             }
                             break;
                         case 12:
                             if (type == WireType.Varint) {
                                 ApiSecurity = reader.ReadInt32();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(12, "ApiSecurity");
+                                throw new identifier1064.identifier1065(12, "ApiSecurity");
                             }
                             break;
                     }
@@ -725,7 +731,7 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.LengthDelimited) {
                                 Name = reader.ReadString();
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(1, "Name");
+                                throw new identifier1064.identifier1065(1, "Name");
                             }
                             break;
                         case 2:
@@ -733,7 +739,7 @@ namespace PlayerIOClient.Internal {
                                 if (_Arguments == null) _Arguments = new List<KeyValue>();
                                 _Arguments.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
                             } else {
-                                throw new ProtocolBuffers.ProtocolBufferException(2, "Arguments");
+                                throw new identifier1064.identifier1065(2, "Arguments");
                             }
                             break;
                     }
@@ -768,7 +774,7 @@ namespace PlayerIOClient.Internal {
         /// references.
         /// </summary>
         public abstract class AuthenticateCall<T> {
-            public PlayerIOChannel Channel;
+            public identifier117 Channel;
             /// <summary>
             /// Set once and never cleared, so each instance accepts a single CallAsync. Create a
             /// new instance for every asynchronous call.

@@ -1,6 +1,11 @@
+using IProtocolMessage = PlayerIOClient.Internal.identifier1045;
+using ICodedInputStream = PlayerIOClient.Internal.identifier1069;
+using ICodedOutputStream = PlayerIOClient.Internal.identifier1071;
+using CodedSize = PlayerIOClient.Internal.identifier1070;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal
 {
-	public abstract partial class Protocol
+	public abstract partial class identifier117
 	{
 		public partial class PlayerObject_SaveObjectsMessage : IProtocolMessage
 		{
@@ -120,7 +125,7 @@ namespace PlayerIOClient.Internal
 									Table = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "Table");
+									throw new identifier1064.identifier1065(1, "Table");
 								}
 							}
 						case 2: {
@@ -128,7 +133,7 @@ namespace PlayerIOClient.Internal
 									Key = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(2, "Key");
+									throw new identifier1064.identifier1065(2, "Key");
 								}
 							}
 						// The list is created lazily and appended to, so repeated tag-3 records
@@ -142,7 +147,7 @@ namespace PlayerIOClient.Internal
 									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(3, "Properties");
+									throw new identifier1064.identifier1065(3, "Properties");
 								}
 							}
 					}
@@ -233,7 +238,7 @@ namespace PlayerIOClient.Internal
 									Name = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "Name");
+									throw new identifier1064.identifier1065(1, "Name");
 								}
 							}
 						case 2: {
@@ -241,7 +246,7 @@ namespace PlayerIOClient.Internal
 									Value = reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value>(new PlayerIOClient.Internal.Protocol.Value());
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(2, "Value");
+									throw new identifier1064.identifier1065(2, "Value");
 								}
 							}
 					}
@@ -467,7 +472,7 @@ namespace PlayerIOClient.Internal
 									ValueType = (PlayerIOClient.Internal.Protocol.Value_ValueType) reader.ReadInt32();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "ValueType");
+									throw new identifier1064.identifier1065(1, "ValueType");
 								}
 							}
 						case 2: {
@@ -475,7 +480,7 @@ namespace PlayerIOClient.Internal
 									String = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(2, "String");
+									throw new identifier1064.identifier1065(2, "String");
 								}
 							}
 						case 3: {
@@ -483,7 +488,7 @@ namespace PlayerIOClient.Internal
 									Int = reader.ReadInt32();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(3, "Int");
+									throw new identifier1064.identifier1065(3, "Int");
 								}
 							}
 						case 4: {
@@ -491,7 +496,7 @@ namespace PlayerIOClient.Internal
 									UInt = reader.ReadUInt32();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(4, "UInt");
+									throw new identifier1064.identifier1065(4, "UInt");
 								}
 							}
 						case 5: {
@@ -499,7 +504,7 @@ namespace PlayerIOClient.Internal
 									Long = reader.ReadInt64();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(5, "Long");
+									throw new identifier1064.identifier1065(5, "Long");
 								}
 							}
 						case 6: {
@@ -507,7 +512,7 @@ namespace PlayerIOClient.Internal
 									Bool = reader.ReadBool();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(6, "Bool");
+									throw new identifier1064.identifier1065(6, "Bool");
 								}
 							}
 						case 7: {
@@ -515,7 +520,7 @@ namespace PlayerIOClient.Internal
 									Float = reader.ReadFloat();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(7, "Float");
+									throw new identifier1064.identifier1065(7, "Float");
 								}
 							}
 						case 8: {
@@ -523,7 +528,7 @@ namespace PlayerIOClient.Internal
 									Double = reader.ReadDouble();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(8, "Double");
+									throw new identifier1064.identifier1065(8, "Double");
 								}
 							}
 						case 9: {
@@ -531,7 +536,7 @@ namespace PlayerIOClient.Internal
 									ByteArray = reader.ReadBytes();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(9, "ByteArray");
+									throw new identifier1064.identifier1065(9, "ByteArray");
 								}
 							}
 						case 10: {
@@ -539,7 +544,7 @@ namespace PlayerIOClient.Internal
 									DateTime = reader.ReadInt64();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(10, "DateTime");
+									throw new identifier1064.identifier1065(10, "DateTime");
 								}
 							}
 						// The lists are created lazily and appended to, so repeated records build
@@ -553,7 +558,7 @@ namespace PlayerIOClient.Internal
 									_ArrayProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value_ValueArrayPair>(new PlayerIOClient.Internal.Protocol.Value_ValueArrayPair()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(11, "ArrayProperties");
+									throw new identifier1064.identifier1065(11, "ArrayProperties");
 								}
 							}
 						case 12: {
@@ -564,7 +569,7 @@ namespace PlayerIOClient.Internal
 									_ObjectProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(12, "ObjectProperties");
+									throw new identifier1064.identifier1065(12, "ObjectProperties");
 								}
 							}
 					}
@@ -681,7 +686,7 @@ namespace PlayerIOClient.Internal
 									Index = reader.ReadInt32();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "Index");
+									throw new identifier1064.identifier1065(1, "Index");
 								}
 							}
 						case 2: {
@@ -689,7 +694,7 @@ namespace PlayerIOClient.Internal
 									Value = reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value>(new PlayerIOClient.Internal.Protocol.Value());
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(2, "Value");
+									throw new identifier1064.identifier1065(2, "Value");
 								}
 							}
 					}
@@ -754,7 +759,7 @@ namespace PlayerIOClient.Internal
 									_Objects.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject>(new PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "Objects");
+									throw new identifier1064.identifier1065(1, "Objects");
 								}
 							}
 					}
@@ -860,7 +865,7 @@ namespace PlayerIOClient.Internal
 									Key = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "Key");
+									throw new identifier1064.identifier1065(1, "Key");
 								}
 							}
 						case 2: {
@@ -868,7 +873,7 @@ namespace PlayerIOClient.Internal
 									Version = reader.ReadString();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(2, "Version");
+									throw new identifier1064.identifier1065(2, "Version");
 								}
 							}
 						case 3: {
@@ -879,7 +884,7 @@ namespace PlayerIOClient.Internal
 									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(3, "Properties");
+									throw new identifier1064.identifier1065(3, "Properties");
 								}
 							}
 						case 4: {
@@ -887,7 +892,7 @@ namespace PlayerIOClient.Internal
 									Creator = reader.ReadUInt32();
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(4, "Creator");
+									throw new identifier1064.identifier1065(4, "Creator");
 								}
 							}
 					}
@@ -927,7 +932,7 @@ namespace PlayerIOClient.Internal
 		/// </summary>
 		public abstract class JsonCaller<T>
 		{
-			public PlayerIOClient.Internal.Protocol Channel;
+			public identifier117 Channel;
 			private bool inUse = false;
 			private PlayerIOClient.Callback<T> onSuccess;
 			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_NewObject> Objects;
@@ -1015,7 +1020,7 @@ namespace PlayerIOClient.Internal
 									_ObjectIds.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId>(new PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId()));
 									break;
 								} else {
-									throw new ProtocolErrors.InvalidWireTypeException(1, "ObjectIds");
+									throw new identifier1064.identifier1065(1, "ObjectIds");
 								}
 							}
 					}

@@ -1,0 +1,4 @@
+namespace PlayerIOClient {
+	public delegate void Callback();
+	public delegate void Callback<T>(T value);
+}
