@@ -10,6 +10,11 @@ namespace UnityEngine.CrashLog.Util
 		private readonly ICoroutineManager m_CoroutineManager;
 		private readonly IWWWFactory m_wwwFactory;
 
+		/// <summary>
+		/// The address CheckConnection pings.
+		/// </summary>
+		public string pingAddress = "8.8.8.8";
+
 		public Rest(ICoroutineManager coroutineManager, IWWWFactory wwwFactory)
 		{
 			m_CoroutineManager = coroutineManager;
@@ -41,7 +46,7 @@ namespace UnityEngine.CrashLog.Util
 		IEnumerator CheckConnection()
 		{
 			var startTime = Time.timeSinceLevelLoad;
-			var ping = new Ping("8.8.8.8");
+			var ping = new Ping(pingAddress);
 			while (true)
 			{
 				if (ping.isDone)

@@ -1,0 +1,157 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.CrashLog;
+using UnityEngine.CrashLog.Util;
+using Xunit;
+
+public class CrashLogTests
+{
+	[Fact]
+	public void PostStoresTheReportAndAnswersWithIt()
+	{
+		using var server = new ServerProcess();
+		// The stand-in answers 415 unless Content-Type: application/json came with the body.
+		var (status, body, contentType) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post,
+			body = "{\"message\":\"NullReferenceException\"}", customHeaders = new Dictionary<string, string> { { "X-Game-Version", "1.2" } } });
+
+		Assert.Equal(201, status);
+		Assert.Equal("NullReferenceException", (string)JsonNode.Parse(body)["message"]);
+		Assert.Equal(1, (int)JsonNode.Parse(body)["id"]);
+		Assert.StartsWith("application/json", contentType);
+	}
+
+	[Fact]
+	public void GetReadsTheStoredReportsBackAndSendsNoBody()
+	{
+		using var server = new ServerProcess();
+		Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post, body = "{\"message\":\"first\"}" });
+		// Sent with its bytes, this body would make a POST and be stored too.
+		var (status, body, _) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Get, acceptType = "application/json", body = "{\"message\":\"second\"}" });
+
+		Assert.Equal(200, status);
+		var reports = JsonNode.Parse(body).AsArray();
+		Assert.Single(reports);
+		Assert.Equal("first", (string)reports[0]["message"]);
+	}
+
+	[Fact]
+	public void ABodyThatIsNotJsonIsAnswered400()
+	{
+		using var server = new ServerProcess();
+		var (status, _, _) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post, body = "not json" });
+
+		Assert.Equal(400, status);
+	}
+
+	[Fact]
+	public void EveryCallbackRegisteredBeforeTheLoopbackCheckEndsIsToldTrue()
+	{
+		var manager = new CoroutineManager();
+		var rest = new Rest(manager, new WWWFactory()) { pingAddress = "127.0.0.1" };
+		var results = new List<bool>();
+		rest.InternetConnected(results.Add);
+		rest.InternetConnected(results.Add);
+
+		Frames(manager, () => manager.coroutines.Count == 0);
+		Assert.Equal(new[] { true, true }, results);
+	}
+
+	[Fact]
+	public void AnAddressWithoutReplyIsToldFalseAfterTenSeconds()
+	{
+		var manager = new CoroutineManager();
+		// 198.51.100.1 is in a range kept for documentation; nothing answers there.
+		var rest = new Rest(manager, new WWWFactory()) { pingAddress = "198.51.100.1" };
+		var results = new List<bool>();
+		var start = Time.timeSinceLevelLoad;
+		rest.InternetConnected(results.Add);
+
+		Frames(manager, () => results.Count > 0);
+		Assert.Equal(new[] { false }, results);
+		Assert.True(Time.timeSinceLevelLoad - start > 10f);
+	}
+
+	[Fact]
+	public void TheManagerStepsOncePerFramePausesResumesAndStops()
+	{
+		var manager = new CoroutineManager();
+		var steps = 0;
+		var coroutine = manager.StartCoroutine(Count());
+		IEnumerator Count()
+		{
+			while (true)
+			{
+				steps++;
+				yield return new WaitForEndOfFrame();
+			}
+		}
+
+		manager.Update();
+		manager.Update();
+		Assert.Equal(2, steps);
+		coroutine.Pause();
+		manager.Update();
+		Assert.Equal(2, steps);
+		coroutine.Start();
+		manager.Update();
+		Assert.Equal(3, steps);
+		coroutine.Stop();
+		manager.Update();
+		Assert.Equal(3, steps);
+		Assert.Empty(manager.coroutines);
+	}
+
+	[Fact]
+	public void ACoroutineWaitsOnAYieldedEnumeratorUntilItEnds()
+	{
+		var manager = new CoroutineManager();
+		var done = false;
+		manager.StartCoroutine(Wait());
+		IEnumerator Wait()
+		{
+			yield return manager.newWaitForSeconds(200);
+			done = true;
+		}
+
+		manager.Update();
+		manager.Update();
+		Assert.False(done);
+		Thread.Sleep(250);
+		manager.Update();
+		Assert.True(done);
+		Assert.Empty(manager.coroutines);
+	}
+
+	/// <summary>
+	/// Executes through Rest and reads status, body and Content-Type before the request is disposed.
+	/// </summary>
+	static (int, string, string) Execute(RestParams restParams)
+	{
+		var manager = new CoroutineManager();
+		(int, string, string)? result = null;
+		restParams.resultCallback = www => result = (www.statusCode, Encoding.UTF8.GetString(www.bytes), www.GetHeader("Content-Type"));
+		new Rest(manager, new WWWFactory()).Execute(restParams);
+		Frames(manager, () => result != null);
+		return result.Value;
+	}
+
+	/// <summary>
+	/// Steps the manager once a frame until done, for at most 20 seconds.
+	/// </summary>
+	static void Frames(CoroutineManager manager, Func<bool> done)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!done() && clock.Elapsed < TimeSpan.FromSeconds(20))
+		{
+			manager.Update();
+			Thread.Sleep(10);
+		}
+		Assert.True(done());
+	}
+}
