@@ -21,7 +21,7 @@ namespace PlayerIOClient.Internal
         {
           inUse = true;
           this.onSuccess = onSuccess;
-          Channel.Call<identifier459, identifier461, PlayerIOError>(244, new identifier459{ identifier460 = PlayCodes },new Callback<identifier461>(success),onError);
+          Channel.Call<GameRequestsRefreshArgs, GameRequestsRefreshOutput, PlayerIOError>(244, new GameRequestsRefreshArgs{ PlayCodes = PlayCodes },new Callback<GameRequestsRefreshOutput>(success),onError);
         }
         else
         {
@@ -29,7 +29,7 @@ namespace PlayerIOClient.Internal
         }
       }
 
-      private void success(identifier461 output)
+      private void success(GameRequestsRefreshOutput output)
       {
         var res =Convert(output);
         if (onSuccess != null)
@@ -127,8 +127,8 @@ namespace PlayerIOClient.Internal
       private object cachedSizeId;
       private int cachedSize;
 
-      private List<identifier465> requests;
-      public List<identifier465> identifier475
+      private List<WaitingGameRequest> requests;
+      public List<WaitingGameRequest> identifier475
       {
         get { return requests; }
         set
@@ -183,10 +183,10 @@ namespace PlayerIOClient.Internal
                 if (wt == identifier1049.LengthDelimited)
                 {
                   if (identifier475 == null)
-                    identifier475 = new System.Collections.Generic.List<identifier465>();
+                    identifier475 = new System.Collections.Generic.List<WaitingGameRequest>();
                     // Every field 1 occurrence appends one nested request, so repeated entries
                     // keep their wire order.
-                    identifier475.Add(reader.ReadMessage<identifier465>(new identifier465()));
+                    identifier475.Add(reader.ReadMessage<WaitingGameRequest>(new WaitingGameRequest()));
                 }
                 else
                 {
@@ -876,7 +876,7 @@ namespace PlayerIOClient.Internal
                 }
                 else
                 {
-                  throw new pb.identifier1065(1, "UserAchievements");
+                  throw new pb.identifier1065(1, "identifier496");
                 }
                 break;
               }
@@ -1228,6 +1228,24 @@ namespace PlayerIOClient.Internal
           }
       }
 
+      public int CalculateSize(object sizeCacheId)
+      {
+        if (cachedSizeId == sizeCacheId)
+          return cachedSize;
+        int num = 0;
+
+        if (identifier504 != null)
+        {
+          num += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(identifier504, sizeCacheId);
+        }
+        if (identifier505)
+        {
+          num += identifier1070.GetTagSize(2) + identifier1070.GetBoolSize(identifier505);
+        }
+        cachedSizeId = sizeCacheId;
+        cachedSize = num;
+        return num;
+      }
     }
   }
 }

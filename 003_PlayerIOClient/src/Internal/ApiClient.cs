@@ -5,16 +5,16 @@ namespace PlayerIOClient.Internal {
     /// Method 216. Returns the whole reply object rather than one field, so callers can read the
     /// version and endpoint data together.
     /// </summary>
-    public GetPushTokenOutput NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<PushEndpoint> endpoints) {
-      var output = Call<GetPushTokenInput,GetPushTokenOutput,PlayerIOError>(216, new GetPushTokenInput() { lastVersion = lastVersion, endpoints = endpoints });
+    public ClassifyForNamingOutput NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<Endpoint> endpoints) {
+      var output = Call<ClassifyForNamingInput,ClassifyForNamingOutput,PlayerIOError>(216, new ClassifyForNamingInput() { LastVersion = lastVersion, Endpoints = endpoints });
       return output;
     }
     /// <summary>
     /// Callback form of method 216. The success lambda is built only when onSuccess is non-null, so
     /// Call never receives a wrapper that would invoke a null delegate.
     /// </summary>
-    public void NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<PushEndpoint> endpoints, Callback<GetPushTokenOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<GetPushTokenInput,GetPushTokenOutput,PlayerIOError>(216, new GetPushTokenInput() { lastVersion = lastVersion, endpoints = endpoints }, onSuccess == null ? null : new Callback<GetPushTokenOutput>(new System.Action<GetPushTokenOutput>(
+    public void NotificationsRegisterEndpoints(string lastVersion, System.Collections.Generic.List<Endpoint> endpoints, Callback<ClassifyForNamingOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<ClassifyForNamingInput,ClassifyForNamingOutput,PlayerIOError>(216, new ClassifyForNamingInput() { LastVersion = lastVersion, Endpoints = endpoints }, onSuccess == null ? null : new Callback<ClassifyForNamingOutput>(new System.Action<ClassifyForNamingOutput>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -24,15 +24,15 @@ namespace PlayerIOClient.Internal {
     /// Method 219. The reply carries nothing the caller needs, so it is dropped and the method
     /// returns void; errors still surface through Call.
     /// </summary>
-    public void NotificationsSend(System.Collections.Generic.List<PushNotificationItem> notifications) {
-      Call<SendPushNotificationsInput,SendPushNotificationsOutput,PlayerIOError>(219, new SendPushNotificationsInput() { notifications = notifications });
+    public void NotificationsSend(System.Collections.Generic.List<NotificationEnvelope> notifications) {
+      Call<NotificationsSendInput,NotificationsSendOutput,PlayerIOError>(219, new NotificationsSendInput() { Notifications = notifications });
     }
     /// <summary>
     /// The backend reply is discarded and onSuccess takes no arguments, matching the blocking form
     /// that returns void.
     /// </summary>
-    public void NotificationsSend(System.Collections.Generic.List<PushNotificationItem> notifications, Callback onSuccess, Callback<PlayerIOError> onError) {
-      Call<SendPushNotificationsInput,SendPushNotificationsOutput,PlayerIOError>(219, new SendPushNotificationsInput() { notifications = notifications }, onSuccess == null ? null : new Callback<SendPushNotificationsOutput>(new System.Action<SendPushNotificationsOutput>(
+    public void NotificationsSend(System.Collections.Generic.List<NotificationEnvelope> notifications, Callback onSuccess, Callback<PlayerIOError> onError) {
+      Call<NotificationsSendInput,NotificationsSendOutput,PlayerIOError>(219, new NotificationsSendInput() { Notifications = notifications }, onSuccess == null ? null : new Callback<NotificationsSendOutput>(new System.Action<NotificationsSendOutput>(
         (p0_1) => {
           onSuccess();
         }
@@ -42,15 +42,15 @@ namespace PlayerIOClient.Internal {
     /// Method 222. The same enabled flag applies to every selector in endpoints; lastVersion is
     /// sent as given.
     /// </summary>
-    public ToggleOutput NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, bool enabled) {
-      var output = Call<ToggleInput,ToggleOutput,PlayerIOError>(222, new ToggleInput() { lastVersion = lastVersion, endpoints = endpoints, enabled = enabled });
+    public NotificationsToggleEndpointsOutput NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints, bool enabled) {
+      var output = Call<NamingEndpointsMessage,NotificationsToggleEndpointsOutput,PlayerIOError>(222, new NamingEndpointsMessage() { LastVersion = lastVersion, Endpoints = endpoints, Enabled = enabled });
       return output;
     }
     /// <summary>
     /// Callback form of method 222; the full ToggleOutput reaches onSuccess unchanged.
     /// </summary>
-    public void NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, bool enabled, Callback<ToggleOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<ToggleInput,ToggleOutput,PlayerIOError>(222, new ToggleInput() { lastVersion = lastVersion, endpoints = endpoints, enabled = enabled }, onSuccess == null ? null : new Callback<ToggleOutput>(new System.Action<ToggleOutput>(
+    public void NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints, bool enabled, Callback<NotificationsToggleEndpointsOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<NamingEndpointsMessage,NotificationsToggleEndpointsOutput,PlayerIOError>(222, new NamingEndpointsMessage() { LastVersion = lastVersion, Endpoints = endpoints, Enabled = enabled }, onSuccess == null ? null : new Callback<NotificationsToggleEndpointsOutput>(new System.Action<NotificationsToggleEndpointsOutput>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -60,15 +60,15 @@ namespace PlayerIOClient.Internal {
     /// Method 225. Uses the same selector list type as the toggle call, so one selector list can be
     /// reused for either request.
     /// </summary>
-    public DeleteOutput NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints) {
-      var output = Call<DeleteInput,DeleteOutput,PlayerIOError>(225, new DeleteInput() { lastVersion = lastVersion, endpoints = endpoints });
+    public NotificationsDeleteEndpointsOutput NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints) {
+      var output = Call<NotificationsDeleteEndpointsArgs,NotificationsDeleteEndpointsOutput,PlayerIOError>(225, new NotificationsDeleteEndpointsArgs() { LastVersion = lastVersion, Endpoints = endpoints });
       return output;
     }
     /// <summary>
     /// Callback form of method 225; the DeleteOutput is passed through whole.
     /// </summary>
-    public void NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<PushSelector> endpoints, Callback<DeleteOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<DeleteInput,DeleteOutput,PlayerIOError>(225, new DeleteInput() { lastVersion = lastVersion, endpoints = endpoints }, onSuccess == null ? null : new Callback<DeleteOutput>(new System.Action<DeleteOutput>(
+    public void NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints, Callback<NotificationsDeleteEndpointsOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<NotificationsDeleteEndpointsArgs,NotificationsDeleteEndpointsOutput,PlayerIOError>(225, new NotificationsDeleteEndpointsArgs() { LastVersion = lastVersion, Endpoints = endpoints }, onSuccess == null ? null : new Callback<NotificationsDeleteEndpointsOutput>(new System.Action<NotificationsDeleteEndpointsOutput>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -79,14 +79,14 @@ namespace PlayerIOClient.Internal {
     /// hold a plain Dictionary; a dictionary with no entries is converted just like any other.
     /// </summary>
     public void GameRequestsSend(string requestType, System.Collections.Generic.Dictionary<string,string> requestData, System.Collections.Generic.List<string> requestRecipients) {
-      Call<SendRequestsInput,SendRequestsOutput,PlayerIOError>(241, new SendRequestsInput() { requestType = requestType, requestData = Converter.Convert(requestData), requestRecipients = requestRecipients });
+      Call<GameRequestsSendArgs,GameRequestsSendOutput,PlayerIOError>(241, new GameRequestsSendArgs() { RequestType = requestType, RequestData = Converter.Convert(requestData), RequestRecipients = requestRecipients });
     }
     /// <summary>
     /// Both this and the blocking form run the same conversion, so the two send identical payloads
     /// for the same arguments.
     /// </summary>
     public void GameRequestsSend(string requestType, System.Collections.Generic.Dictionary<string,string> requestData, System.Collections.Generic.List<string> requestRecipients, Callback onSuccess, Callback<PlayerIOError> onError) {
-      Call<SendRequestsInput,SendRequestsOutput,PlayerIOError>(241, new SendRequestsInput() { requestType = requestType, requestData = Converter.Convert(requestData), requestRecipients = requestRecipients }, onSuccess == null ? null : new Callback<SendRequestsOutput>(new System.Action<SendRequestsOutput>(
+      Call<GameRequestsSendArgs,GameRequestsSendOutput,PlayerIOError>(241, new GameRequestsSendArgs() { RequestType = requestType, RequestData = Converter.Convert(requestData), RequestRecipients = requestRecipients }, onSuccess == null ? null : new Callback<GameRequestsSendOutput>(new System.Action<GameRequestsSendOutput>(
         (p0_1) => {
           onSuccess();
         }
@@ -95,15 +95,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Method 244. Returns the full reply object for the given playCodes.
     /// </summary>
-    public GetRequestsOutput GameRequestsRefresh(System.Collections.Generic.List<string> playCodes) {
-      var output = Call<GetRequestsInput,GetRequestsOutput,PlayerIOError>(244, new GetRequestsInput() { playCodes = playCodes });
+    public GameRequestsRefreshOutput GameRequestsRefresh(System.Collections.Generic.List<string> playCodes) {
+      var output = Call<GameRequestsRefreshArgs,GameRequestsRefreshOutput,PlayerIOError>(244, new GameRequestsRefreshArgs() { PlayCodes = playCodes });
       return output;
     }
     /// <summary>
     /// Callback form of method 244; the GetRequestsOutput is passed through whole.
     /// </summary>
-    public void GameRequestsRefresh(System.Collections.Generic.List<string> playCodes, Callback<GetRequestsOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<GetRequestsInput,GetRequestsOutput,PlayerIOError>(244, new GetRequestsInput() { playCodes = playCodes }, onSuccess == null ? null : new Callback<GetRequestsOutput>(new System.Action<GetRequestsOutput>(
+    public void GameRequestsRefresh(System.Collections.Generic.List<string> playCodes, Callback<GameRequestsRefreshOutput> onSuccess, Callback<PlayerIOError> onError) {
+      Call<GameRequestsRefreshArgs,GameRequestsRefreshOutput,PlayerIOError>(244, new GameRequestsRefreshArgs() { PlayCodes = playCodes }, onSuccess == null ? null : new Callback<GameRequestsRefreshOutput>(new System.Action<GameRequestsRefreshOutput>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -112,15 +112,15 @@ namespace PlayerIOClient.Internal {
     /// <summary>
     /// Method 247. The ids are sent as given; the returned reply is left for the caller to inspect.
     /// </summary>
-    public DeleteRequestsOutput GameRequestsDelete(System.Collections.Generic.List<string> requestIds) {
-      var output = Call<DeleteRequestsInput,DeleteRequestsOutput,PlayerIOError>(247, new DeleteRequestsInput() { requestIds = requestIds });
+    public identifier474 GameRequestsDelete(System.Collections.Generic.List<string> requestIds) {
+      var output = Call<identifier472,identifier474,PlayerIOError>(247, new identifier472() { identifier473 = requestIds });
       return output;
     }
     /// <summary>
     /// Callback form of method 247.
     /// </summary>
-    public void GameRequestsDelete(System.Collections.Generic.List<string> requestIds, Callback<DeleteRequestsOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<DeleteRequestsInput,DeleteRequestsOutput,PlayerIOError>(247, new DeleteRequestsInput() { requestIds = requestIds }, onSuccess == null ? null : new Callback<DeleteRequestsOutput>(new System.Action<DeleteRequestsOutput>(
+    public void GameRequestsDelete(System.Collections.Generic.List<string> requestIds, Callback<identifier474> onSuccess, Callback<PlayerIOError> onError) {
+      Call<identifier472,identifier474,PlayerIOError>(247, new identifier472() { identifier473 = requestIds }, onSuccess == null ? null : new Callback<identifier474>(new System.Action<identifier474>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -130,15 +130,15 @@ namespace PlayerIOClient.Internal {
     /// Method 271. lastVersion is sent so the backend can compare it with its own state; the full
     /// RefreshOutput is returned.
     /// </summary>
-    public RefreshOutput AchievementsRefresh(string lastVersion) {
-      var output = Call<RefreshInput,RefreshOutput,PlayerIOError>(271, new RefreshInput() { lastVersion = lastVersion });
+    public identifier480 AchievementsRefresh(string lastVersion) {
+      var output = Call<identifier478,identifier480,PlayerIOError>(271, new identifier478() { identifier479 = lastVersion });
       return output;
     }
     /// <summary>
     /// Callback form of method 271.
     /// </summary>
-    public void AchievementsRefresh(string lastVersion, Callback<RefreshOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<RefreshInput,RefreshOutput,PlayerIOError>(271, new RefreshInput() { lastVersion = lastVersion }, onSuccess == null ? null : new Callback<RefreshOutput>(new System.Action<RefreshOutput>(
+    public void AchievementsRefresh(string lastVersion, Callback<identifier480> onSuccess, Callback<PlayerIOError> onError) {
+      Call<identifier478,identifier480,PlayerIOError>(271, new identifier478() { identifier479 = lastVersion }, onSuccess == null ? null : new Callback<identifier480>(new System.Action<identifier480>(
         (p0_1) => {
           onSuccess(p0_1);
         }
@@ -148,18 +148,18 @@ namespace PlayerIOClient.Internal {
     /// Method 274. Unlike most wrappers this unwraps the reply and returns only results, so the
     /// rest of LoadOutput never reaches the caller.
     /// </summary>
-    public System.Collections.Generic.List<UserAchievements> AchievementsLoad(System.Collections.Generic.List<string> userIds) {
-      var output = Call<LoadInput,LoadOutput,PlayerIOError>(274, new LoadInput() { userIds = userIds });
-      return output.results;
+    public System.Collections.Generic.List<identifier496> AchievementsLoad(System.Collections.Generic.List<string> userIds) {
+      var output = Call<identifier492,identifier494,PlayerIOError>(274, new identifier492() { identifier493 = userIds });
+      return output.identifier495;
     }
     /// <summary>
     /// The callback receives only results, matching the blocking form, so both variants give
     /// callers the same list type.
     /// </summary>
-    public void AchievementsLoad(System.Collections.Generic.List<string> userIds, Callback<System.Collections.Generic.List<UserAchievements>> onSuccess, Callback<PlayerIOError> onError) {
-      Call<LoadInput,LoadOutput,PlayerIOError>(274, new LoadInput() { userIds = userIds }, onSuccess == null ? null : new Callback<LoadOutput>(new System.Action<LoadOutput>(
+    public void AchievementsLoad(System.Collections.Generic.List<string> userIds, Callback<System.Collections.Generic.List<identifier496>> onSuccess, Callback<PlayerIOError> onError) {
+      Call<identifier492,identifier494,PlayerIOError>(274, new identifier492() { identifier493 = userIds }, onSuccess == null ? null : new Callback<identifier494>(new System.Action<identifier494>(
         (p0_1) => {
-          onSuccess(p0_1.results);
+          onSuccess(p0_1.identifier495);
         }
       )), onError);
     }
@@ -168,15 +168,15 @@ namespace PlayerIOClient.Internal {
     /// given value as a maximum); the three differ only in id and input type, so using the wrong
     /// one silently changes the meaning.
     /// </summary>
-    public SetOutput AchievementsProgressSet(string achievementId, int progress) {
-      var output = Call<SetInput,SetOutput,PlayerIOError>(277, new SetInput() { achievementId = achievementId, progress = progress });
+    public identifier503 AchievementsProgressSet(string achievementId, int progress) {
+      var output = Call<identifier500,identifier503,PlayerIOError>(277, new identifier500() { identifier501 = achievementId, identifier502 = progress });
       return output;
     }
     /// <summary>
     /// Callback form of method 277.
     /// </summary>
-    public void AchievementsProgressSet(string achievementId, int progress, Callback<SetOutput> onSuccess, Callback<PlayerIOError> onError) {
-      Call<SetInput,SetOutput,PlayerIOError>(277, new SetInput() { achievementId = achievementId, progress = progress }, onSuccess == null ? null : new Callback<SetOutput>(new System.Action<SetOutput>(
+    public void AchievementsProgressSet(string achievementId, int progress, Callback<identifier503> onSuccess, Callback<PlayerIOError> onError) {
+      Call<identifier500,identifier503,PlayerIOError>(277, new identifier500() { identifier501 = achievementId, identifier502 = progress }, onSuccess == null ? null : new Callback<identifier503>(new System.Action<identifier503>(
         (p0_1) => {
           onSuccess(p0_1);
         }

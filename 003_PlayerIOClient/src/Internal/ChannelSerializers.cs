@@ -7,7 +7,7 @@ namespace PlayerIOClient.Internal
 {
     public abstract partial class identifier117
     {
-        public partial class DataObjectsSet
+        public partial class FacebookCreditsGetSettingsCall
         {
             /// <summary>
             /// Sends a message to the server and wait for a result.
@@ -27,9 +27,9 @@ namespace PlayerIOClient.Internal
                     this.onSuccess = onSuccess;
                     // A second CallAsync on this instance throws while inUse is true. The flag is
                     // set before the request is sent, so the check covers the whole call.
-                    Channel.Call<DataObjectsSetInput, DataObjectsSetOutput, PlayerIOError>(
+                    Channel.Call<FacebookCreditsGetSettingsMessage, FacebookCreditsGetSettingsResultMessage, PlayerIOError>(
                         203,
-                        new DataObjectsSetInput { PartnerId = PartnerId },
+                        new FacebookCreditsGetSettingsMessage { PartnerId = PartnerId },
                         success, onError);
                 }
             }
@@ -38,7 +38,7 @@ namespace PlayerIOClient.Internal
             /// The success path ignores the output, since the reply has no fields to pass on. A
             /// null callback is allowed.
             /// </summary>
-            private void success(DataObjectsSetOutput output)
+            private void success(FacebookCreditsGetSettingsResultMessage output)
             {
                 if (onSuccess != null)
                 {
@@ -255,7 +255,7 @@ namespace PlayerIOClient.Internal
 
             public string Identifier { get; set; }
 
-            public System.Collections.Generic.List<PlayerIOClient.Internal.Channel.KeyValue> Configuration { get; set; }
+            public System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.KeyValuePair> Configuration { get; set; }
 
             public bool Enabled { get; set; }
 
@@ -322,11 +322,11 @@ namespace PlayerIOClient.Internal
                             {
                                 if (Configuration == null)
                                 {
-                                    Configuration = new System.Collections.Generic.List<PlayerIOClient.Internal.Channel.KeyValue>();
+                                    Configuration = new System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.KeyValuePair>();
                                 }
                                 // A fresh KeyValue is filled for each tag-3 record, and the
                                 // records are appended in wire order.
-                                Configuration.Add(reader.ReadMessage<PlayerIOClient.Internal.Channel.KeyValue>(new PlayerIOClient.Internal.Channel.KeyValue()));
+                                Configuration.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.KeyValuePair>(new PlayerIOClient.Internal.identifier117.KeyValuePair()));
                             }
                             else
                                 throw new identifier1064.identifier1065(3, "Configuration");
@@ -837,9 +837,9 @@ namespace PlayerIOClient.Internal
 
             public string EndpointType { get; set; }
 
-            public System.Collections.Generic.List<PlayerIOClient.Internal.Channel.KeyValue> OldKeyValueData { get; set; }
+            public System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.KeyValuePair> OldKeyValueData { get; set; }
 
-            public System.Collections.Generic.List<Notification> Data { get; set; }
+            public System.Collections.Generic.List<KeyValuePair> Data { get; set; }
 
             #region IMessage members
 
@@ -910,9 +910,9 @@ namespace PlayerIOClient.Internal
                             {
                                 if (OldKeyValueData == null)
                                 {
-                                    OldKeyValueData = new System.Collections.Generic.List<PlayerIOClient.Internal.Channel.KeyValue>();
+                                    OldKeyValueData = new System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.KeyValuePair>();
                                 }
-                                OldKeyValueData.Add(reader.ReadMessage<PlayerIOClient.Internal.Channel.KeyValue>(new PlayerIOClient.Internal.Channel.KeyValue()));
+                                OldKeyValueData.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.KeyValuePair>(new PlayerIOClient.Internal.identifier117.KeyValuePair()));
                             }
                             else
                                 throw new identifier1064.identifier1065(3, "OldKeyValueData");
@@ -922,10 +922,10 @@ namespace PlayerIOClient.Internal
                             {
                                 if (Data == null)
                                 {
-                                    Data = new System.Collections.Generic.List<Notification>();
+                                    Data = new System.Collections.Generic.List<KeyValuePair>();
                                 }
                                 // A fresh Notification is filled for each tag-4 record.
-                                Data.Add(reader.ReadMessage<Notification>(new Notification()));
+                                Data.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
                             }
                             else
                                 throw new identifier1064.identifier1065(4, "Data");
@@ -1098,7 +1098,7 @@ namespace PlayerIOClient.Internal
 
             public string LastVersion { get; set; }
 
-            public System.Collections.Generic.List<NamingEndpoint> Endpoints { get; set; }
+            public System.Collections.Generic.List<NotificationsEndpointId> Endpoints { get; set; }
 
             public bool Enabled { get; set; }
 
@@ -1152,11 +1152,11 @@ namespace PlayerIOClient.Internal
                             {
                                 if (Endpoints == null)
                                 {
-                                    Endpoints = new System.Collections.Generic.List<NamingEndpoint>();
+                                    Endpoints = new System.Collections.Generic.List<NotificationsEndpointId>();
                                 }
                                 // A fresh NamingEndpoint is filled for each tag-2 record, and the
                                 // records are appended in wire order.
-                                Endpoints.Add(reader.ReadMessage<NamingEndpoint>(new NamingEndpoint()));
+                                Endpoints.Add(reader.ReadMessage<NotificationsEndpointId>(new NotificationsEndpointId()));
                             }
                             else
                                 throw new identifier1064.identifier1065(2, "Endpoints");
@@ -1215,7 +1215,7 @@ namespace PlayerIOClient.Internal
             #endregion IMessage members
         }
 
-        public partial class NamingEndpoint : IMessage
+        public partial class NotificationsEndpointId : IMessage
         {
             /// <summary>
             /// These size-cache fields follow the same identity rule as the other messages.

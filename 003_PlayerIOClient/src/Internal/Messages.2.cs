@@ -10,8 +10,8 @@ namespace PlayerIOClient.Internal {
 	public class PagePaidContent : WireMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      private System.Collections.Generic.List<Messages.LoadPaidItemsMessage> items;
-      public System.Collections.Generic.List<Messages.LoadPaidItemsMessage> Items {
+      private System.Collections.Generic.List<identifier117.LoadPaidItemsMessage> items;
+      public System.Collections.Generic.List<identifier117.LoadPaidItemsMessage> Items {
         get { return this.items; }
         set { this.items = value; }
       }
@@ -42,8 +42,8 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 // The list is created on the first field-1 record. A message sent with an empty or
                 // null list therefore reads back as null, not as an empty list.
-                if (Items == null) Items = new System.Collections.Generic.List<Messages.LoadPaidItemsMessage>();
-                Items.Add(reader.ReadMessage<Messages.LoadPaidItemsMessage>(new Messages.LoadPaidItemsMessage()));
+                if (Items == null) Items = new System.Collections.Generic.List<identifier117.LoadPaidItemsMessage>();
+                Items.Add(reader.ReadMessage<identifier117.LoadPaidItemsMessage>(new identifier117.LoadPaidItemsMessage()));
               } else {
                 // A known key with the wrong wire type is treated as corrupt input and aborts the
                 // whole read rather than being skipped.
@@ -96,7 +96,7 @@ namespace PlayerIOClient.Internal {
         // Each payload property becomes its own field-2 record. Null entries are dropped, matching
         // CalculateSize.
         if (Payload != null && Payload.Count > 0) {
-          foreach (ObjectPropertyMessage value in this.Payload) {
+          foreach (Pair value in this.Payload) {
             if (value != null) {
               writer.WriteTag(2, WireType.LengthDelimited);
               writer.WriteMessage(value, sizeCacheId);
@@ -123,8 +123,8 @@ namespace PlayerIOClient.Internal {
               if (type == WireType.LengthDelimited) {
                 // The list is created only when a field-2 record arrives, so a message with no
                 // payload reads back with Payload as null.
-                if (Payload == null) Payload = new System.Collections.Generic.List<Messages.ObjectPropertyMessage>();
-                Payload.Add(reader.ReadMessage<Messages.ObjectPropertyMessage>(new Messages.ObjectPropertyMessage()));
+                if (Payload == null) Payload = new System.Collections.Generic.List<identifier117.Pair>();
+                Payload.Add(reader.ReadMessage<identifier117.Pair>(new identifier117.Pair()));
               } else {
                 throw new identifier1064.identifier1065(2, "Payload");
               }
@@ -146,7 +146,7 @@ namespace PlayerIOClient.Internal {
           size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(ItemKey);
         }
         if (Payload != null && Payload.Count > 0) {
-          foreach (ObjectPropertyMessage value in this.Payload) {
+          foreach (Pair value in this.Payload) {
             if (value != null) {
               size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(value, sizeCacheId);
             }
@@ -163,8 +163,8 @@ namespace PlayerIOClient.Internal {
 	public class LoadPaidItemsResultMessage : WireMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      private PagePaidContentMessage vaultContents;
-      public PagePaidContentMessage VaultContents {
+      private VaultContents vaultContents;
+      public VaultContents VaultContents {
         get { return this.vaultContents; }
         set { this.vaultContents = value; }
       }
@@ -184,7 +184,7 @@ namespace PlayerIOClient.Internal {
           switch (key) {
             case 1:
               if (type == WireType.LengthDelimited) {
-                VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
+                VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
               } else {
                 throw new identifier1064.identifier1065(1, "VaultContents");
               }
@@ -224,7 +224,7 @@ namespace PlayerIOClient.Internal {
       /// changes what is sent.
       /// </summary>
       public T Call() {
-        var output = Channel.Call<LoadPaidItemsRequestMessage, LoadPaidItemsResultMessage, PlayerIOError>(175, new LoadPaidItemsRequestMessage { Items = this.Items, StoreItems = this.StoreItems });
+        var output = Channel.Call<ItemPurchase, LoadPaidItemsResultMessage, PlayerIOError>(175, new ItemPurchase { Items = this.Items, StoreItems = this.StoreItems });
         return this.Convert(output);
       }
       /// <summary>
@@ -237,7 +237,7 @@ namespace PlayerIOClient.Internal {
         // The callback is stored before the request starts so that a fast reply already finds it
         // in place.
         this.onSuccess = onSuccess;
-        Channel.Call<LoadPaidItemsRequestMessage, LoadPaidItemsResultMessage, PlayerIOError>(175, new LoadPaidItemsRequestMessage { Items = this.Items, StoreItems = this.StoreItems }, this.success, onError);
+        Channel.Call<ItemPurchase, LoadPaidItemsResultMessage, PlayerIOError>(175, new ItemPurchase { Items = this.Items, StoreItems = this.StoreItems }, this.success, onError);
       }
       /// <summary>
       /// Convert runs even when no success callback was given, so any side effects of Convert still
@@ -254,8 +254,8 @@ namespace PlayerIOClient.Internal {
 	public class GetItemsMessage : WireMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      private PagePaidContentMessage vaultContents;
-      public PagePaidContentMessage VaultContents {
+      private VaultContents vaultContents;
+      public VaultContents VaultContents {
         get { return this.vaultContents; }
         set { this.vaultContents = value; }
       }
@@ -271,7 +271,7 @@ namespace PlayerIOClient.Internal {
           switch (key) {
             case 1:
               if (type == WireType.LengthDelimited) {
-                VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
+                VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
               } else {
                 throw new identifier1064.identifier1065(1, "VaultContents");
               }
@@ -339,8 +339,8 @@ namespace PlayerIOClient.Internal {
         get { return this.provider; }
         set { this.provider = value; }
       }
-      private System.Collections.Generic.List<Messages.PropertyMessage> purchaseArguments;
-      public System.Collections.Generic.List<Messages.PropertyMessage> PurchaseArguments {
+      private System.Collections.Generic.List<identifier117.KeyValuePair> purchaseArguments;
+      public System.Collections.Generic.List<identifier117.KeyValuePair> PurchaseArguments {
         get { return this.purchaseArguments; }
         set { this.purchaseArguments = value; }
       }
@@ -359,7 +359,7 @@ namespace PlayerIOClient.Internal {
           writer.WriteString(Provider);
         }
         if (PurchaseArguments != null && PurchaseArguments.Count > 0) {
-          foreach (PropertyMessage value in this.PurchaseArguments) {
+          foreach (KeyValuePair value in this.PurchaseArguments) {
             if (value != null) {
               writer.WriteTag(2, WireType.LengthDelimited);
               writer.WriteMessage(value, sizeCacheId);
@@ -388,16 +388,16 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (type == WireType.LengthDelimited) {
-                if (PurchaseArguments == null) PurchaseArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
-                PurchaseArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
+                if (PurchaseArguments == null) PurchaseArguments = new System.Collections.Generic.List<identifier117.KeyValuePair>();
+                PurchaseArguments.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
               } else {
                 throw new identifier1064.identifier1065(2, "PurchaseArguments");
               }
               break;
             case 3:
               if (type == WireType.LengthDelimited) {
-                if (Items == null) Items = new System.Collections.Generic.List<Messages.LoadPaidItemsMessage>();
-                Items.Add(reader.ReadMessage<Messages.LoadPaidItemsMessage>(new Messages.LoadPaidItemsMessage()));
+                if (Items == null) Items = new System.Collections.Generic.List<identifier117.LoadPaidItemsMessage>();
+                Items.Add(reader.ReadMessage<identifier117.LoadPaidItemsMessage>(new identifier117.LoadPaidItemsMessage()));
               } else {
                 throw new identifier1064.identifier1065(3, "Items");
               }
@@ -418,7 +418,7 @@ namespace PlayerIOClient.Internal {
           size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Provider);
         }
         if (PurchaseArguments != null && PurchaseArguments.Count > 0) {
-          foreach (PropertyMessage value in this.PurchaseArguments) {
+          foreach (KeyValuePair value in this.PurchaseArguments) {
             if (value != null) {
               size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(value, sizeCacheId);
             }
@@ -446,14 +446,14 @@ namespace PlayerIOClient.Internal {
 	public class CloudPaymentResultMessage : WireMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      private System.Collections.Generic.List<Messages.PropertyMessage> providerArguments;
-      public System.Collections.Generic.List<Messages.PropertyMessage> ProviderArguments {
+      private System.Collections.Generic.List<identifier117.KeyValuePair> providerArguments;
+      public System.Collections.Generic.List<identifier117.KeyValuePair> ProviderArguments {
         get { return this.providerArguments; }
         set { this.providerArguments = value; }
       }
       public void Serialize(WriteBuffer writer, object sizeCacheId) {
         if (ProviderArguments != null && ProviderArguments.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderArguments) {
+          foreach (KeyValuePair value in this.ProviderArguments) {
             if (value != null) {
               writer.WriteTag(1, WireType.LengthDelimited);
               writer.WriteMessage(value, sizeCacheId);
@@ -467,8 +467,8 @@ namespace PlayerIOClient.Internal {
           switch (key) {
             case 1:
               if (type == WireType.LengthDelimited) {
-                if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
-                ProviderArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
+                if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<identifier117.KeyValuePair>();
+                ProviderArguments.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
               } else {
                 throw new identifier1064.identifier1065(1, "ProviderArguments");
               }
@@ -482,7 +482,7 @@ namespace PlayerIOClient.Internal {
         if (object.ReferenceEquals(cachedSizeId, sizeCacheId)) return cachedSize;
         int size = 0;
         if (ProviderArguments != null && ProviderArguments.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderArguments) {
+          foreach (KeyValuePair value in this.ProviderArguments) {
             if (value != null) {
               size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(value, sizeCacheId);
             }
@@ -541,8 +541,8 @@ namespace PlayerIOClient.Internal {
         get { return this.provider; }
         set { this.provider = value; }
       }
-      private System.Collections.Generic.List<Messages.PropertyMessage> providerArguments;
-      public System.Collections.Generic.List<Messages.PropertyMessage> ProviderArguments {
+      private System.Collections.Generic.List<identifier117.KeyValuePair> providerArguments;
+      public System.Collections.Generic.List<identifier117.KeyValuePair> ProviderArguments {
         get { return this.providerArguments; }
         set { this.providerArguments = value; }
       }
@@ -552,7 +552,7 @@ namespace PlayerIOClient.Internal {
           writer.WriteString(Provider);
         }
         if (ProviderArguments != null && ProviderArguments.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderArguments) {
+          foreach (KeyValuePair value in this.ProviderArguments) {
             if (value != null) {
               writer.WriteTag(2, WireType.LengthDelimited);
               writer.WriteMessage(value, sizeCacheId);
@@ -573,8 +573,8 @@ namespace PlayerIOClient.Internal {
               break;
             case 2:
               if (type == WireType.LengthDelimited) {
-                if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<Messages.PropertyMessage>();
-                ProviderArguments.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
+                if (ProviderArguments == null) ProviderArguments = new System.Collections.Generic.List<identifier117.KeyValuePair>();
+                ProviderArguments.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
               } else {
                 throw new identifier1064.identifier1065(2, "ProviderArguments");
               }
@@ -591,7 +591,7 @@ namespace PlayerIOClient.Internal {
           size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Provider);
         }
         if (ProviderArguments != null && ProviderArguments.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderArguments) {
+          foreach (KeyValuePair value in this.ProviderArguments) {
             if (value != null) {
               size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(value, sizeCacheId);
             }
@@ -612,19 +612,19 @@ namespace PlayerIOClient.Internal {
 	public class CloudDataResultMessage : WireMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      private System.Collections.Generic.List<Messages.PropertyMessage> providerResults;
-      public System.Collections.Generic.List<Messages.PropertyMessage> ProviderResults {
+      private System.Collections.Generic.List<identifier117.KeyValuePair> providerResults;
+      public System.Collections.Generic.List<identifier117.KeyValuePair> ProviderResults {
         get { return this.providerResults; }
         set { this.providerResults = value; }
       }
-      private PagePaidContentMessage vaultContents;
-      public PagePaidContentMessage VaultContents {
+      private VaultContents vaultContents;
+      public VaultContents VaultContents {
         get { return this.vaultContents; }
         set { this.vaultContents = value; }
       }
       public void Serialize(WriteBuffer writer, object sizeCacheId) {
         if (ProviderResults != null && ProviderResults.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderResults) {
+          foreach (KeyValuePair value in this.ProviderResults) {
             if (value != null) {
               writer.WriteTag(1, WireType.LengthDelimited);
               writer.WriteMessage(value, sizeCacheId);
@@ -645,15 +645,15 @@ namespace PlayerIOClient.Internal {
           switch (key) {
             case 1:
               if (type == WireType.LengthDelimited) {
-                if (ProviderResults == null) ProviderResults = new System.Collections.Generic.List<Messages.PropertyMessage>();
-                ProviderResults.Add(reader.ReadMessage<Messages.PropertyMessage>(new Messages.PropertyMessage()));
+                if (ProviderResults == null) ProviderResults = new System.Collections.Generic.List<identifier117.KeyValuePair>();
+                ProviderResults.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
               } else {
                 throw new identifier1064.identifier1065(1, "ProviderResults");
               }
               break;
             case 2:
               if (type == WireType.LengthDelimited) {
-                VaultContents = reader.ReadMessage<Messages.PagePaidContentMessage>(new Messages.PagePaidContentMessage());
+                VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
               } else {
                 throw new identifier1064.identifier1065(2, "VaultContents");
               }
@@ -667,7 +667,7 @@ namespace PlayerIOClient.Internal {
         if (object.ReferenceEquals(cachedSizeId, sizeCacheId)) return cachedSize;
         int size = 0;
         if (ProviderResults != null && ProviderResults.Count > 0) {
-          foreach (PropertyMessage value in this.ProviderResults) {
+          foreach (KeyValuePair value in this.ProviderResults) {
             if (value != null) {
               size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(value, sizeCacheId);
             }

@@ -82,14 +82,14 @@ namespace PlayerIOClient.Internal {
 			private int cachedSize;
 
 			private string version;
-			private List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> endpoints;
+			private List<global::PlayerIOClient.Internal.identifier117.Endpoint> endpoints;
 
 			public string Version {
 				get { return this.version; }
 				set { this.version = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> Endpoints {
+			public List<global::PlayerIOClient.Internal.identifier117.Endpoint> Endpoints {
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
@@ -102,7 +102,7 @@ namespace PlayerIOClient.Internal {
 			// A null list and an empty list both write nothing, so after a round trip an empty
 			// Endpoints comes back as null.
 			if (this.Endpoints != null && this.Endpoints.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint subMessage in Endpoints) {
+				foreach (global::PlayerIOClient.Internal.identifier117.Endpoint subMessage in Endpoints) {
 				// Null entries are dropped rather than written, and CalculateSize skips them the
 				// same way, so the computed size and the written bytes keep matching.
 				if (subMessage == null) {
@@ -136,11 +136,11 @@ namespace PlayerIOClient.Internal {
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Endpoints == null) {
-					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint>();
+					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.Endpoint>();
 					  }
 					  // Each field 2 record adds one endpoint, so repeated entries accumulate in
 					  // wire order; a list left from an earlier read is appended to, not replaced.
-					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpoint()));
+					  this.Endpoints.Add(reader.ReadMessage(new identifier117.Endpoint()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
@@ -166,7 +166,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint element in this.Endpoints) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.Endpoint element in this.Endpoints) {
 			        	if (element != null) {
 			          		// Each element costs its own tag plus its length-prefixed body, so a
 			          		// list of three endpoints costs three tags.
@@ -190,7 +190,7 @@ namespace PlayerIOClient.Internal {
 		/// One caller per request: Call blocks and returns the converted result, while CallAsync
 		/// may be started only once per instance.
 		/// </summary>
-		public abstract class NotificationsToggleEndpoints<T> {
+		public abstract class NotificationsToggleEndpointsCall<T> {
 			public identifier117 Channel;
 		
 			bool inUse;
@@ -208,7 +208,7 @@ namespace PlayerIOClient.Internal {
 			public T Call() {
 				// Request code 222 selects the toggle operation on the channel; the argument
 				// message is built fresh from the public fields at call time.
-				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }));
+				return this.Convert(Channel.Call<global::PlayerIOClient.Internal.identifier117.NamingEndpointsMessage, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NamingEndpointsMessage() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }));
 			}
 			public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
 				// inUse is set but never cleared, so a second CallAsync on the same instance
@@ -219,7 +219,7 @@ namespace PlayerIOClient.Internal {
 				inUse = true;
 				this.onSuccess = onSuccess;
 				// Errors go straight to onError; only success passes through Convert first.
-				Channel.Call<global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsArgs() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }, success, onError);
+				Channel.Call<global::PlayerIOClient.Internal.identifier117.NamingEndpointsMessage, global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput, PlayerIOError>(222, new global::PlayerIOClient.Internal.identifier117.NamingEndpointsMessage() { LastVersion = LastVersion, Endpoints = Endpoints, Enabled = Enabled }, success, onError);
 			}
 		
 			void success(global::PlayerIOClient.Internal.identifier117.NotificationsToggleEndpointsOutput output) {
@@ -290,7 +290,7 @@ namespace PlayerIOClient.Internal {
 					  if (this.Endpoints == null) {
 					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId>();
 					  }
-					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpointId()));
+					  this.Endpoints.Add(reader.ReadMessage(new identifier117.NotificationsEndpointId()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
@@ -338,14 +338,14 @@ namespace PlayerIOClient.Internal {
 			private int cachedSize;
 
 			private string version;
-			private List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> endpoints;
+			private List<global::PlayerIOClient.Internal.identifier117.Endpoint> endpoints;
 
 			public string Version {
 				get { return this.version; }
 				set { this.version = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint> Endpoints {
+			public List<global::PlayerIOClient.Internal.identifier117.Endpoint> Endpoints {
 				get { return this.endpoints; }
 				set { this.endpoints = value; }
 			}
@@ -356,7 +356,7 @@ namespace PlayerIOClient.Internal {
 				writer.WriteString(Version);
 			}
 			if (this.Endpoints != null && this.Endpoints.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint subMessage in Endpoints) {
+				foreach (global::PlayerIOClient.Internal.identifier117.Endpoint subMessage in Endpoints) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -382,9 +382,9 @@ namespace PlayerIOClient.Internal {
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.Endpoints == null) {
-					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint>();
+					    this.Endpoints = new List<global::PlayerIOClient.Internal.identifier117.Endpoint>();
 					  }
-					  this.Endpoints.Add(reader.ReadMessage(new GeneratedChannel.NotificationsEndpoint()));
+					  this.Endpoints.Add(reader.ReadMessage(new identifier117.Endpoint()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "Endpoints");
@@ -406,7 +406,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpoint element in this.Endpoints) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.Endpoint element in this.Endpoints) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -428,7 +428,7 @@ namespace PlayerIOClient.Internal {
 		/// Same single-use caller shape as the toggle caller, sending only the version and endpoint
 		/// ids.
 		/// </summary>
-		public abstract class NotificationsDeleteEndpoints<T> {
+		public abstract class NotificationsDeleteEndpointsCall<T> {
 			public identifier117 Channel;
 		
 			bool inUse;
@@ -472,7 +472,7 @@ namespace PlayerIOClient.Internal {
 			private int cachedSize;
 
 			private string requestType;
-			private List<global::PlayerIOClient.Internal.identifier117.KeyValue> requestData;
+			private List<global::PlayerIOClient.Internal.identifier117.KeyValuePair> requestData;
 			private List<string> requestRecipients;
 
 			public string RequestType {
@@ -480,7 +480,7 @@ namespace PlayerIOClient.Internal {
 				set { this.requestType = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.identifier117.KeyValue> RequestData {
+			public List<global::PlayerIOClient.Internal.identifier117.KeyValuePair> RequestData {
 				get { return this.requestData; }
 				set { this.requestData = value; }
 			}
@@ -497,7 +497,7 @@ namespace PlayerIOClient.Internal {
 			}
 			// Key/value pairs go out as repeated field 2 submessages, in list order.
 			if (this.RequestData != null && this.RequestData.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.identifier117.KeyValue subMessage in RequestData) {
+				foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair subMessage in RequestData) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -534,9 +534,9 @@ namespace PlayerIOClient.Internal {
 					case 2:
 					if (type == WireType.LengthDelimited) {
 					  if (this.RequestData == null) {
-					    this.RequestData = new List<global::PlayerIOClient.Internal.identifier117.KeyValue>();
+					    this.RequestData = new List<global::PlayerIOClient.Internal.identifier117.KeyValuePair>();
 					  }
-					  this.RequestData.Add(reader.ReadMessage(new GeneratedChannel.KeyValue()));
+					  this.RequestData.Add(reader.ReadMessage(new identifier117.KeyValuePair()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(2, "RequestData");
@@ -569,7 +569,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.RequestType);
 			    }
 			    if (this.RequestData != null && this.RequestData.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValue element in this.RequestData) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair element in this.RequestData) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -641,7 +641,7 @@ namespace PlayerIOClient.Internal {
 		/// <summary>
 		/// Unlike the other callers this one has no result type, since the reply is empty.
 		/// </summary>
-		public class GameRequestsSend {
+		public class GameRequestsSendCall {
 			public identifier117 Channel;
 		
 			bool inUse;
@@ -812,7 +812,7 @@ namespace PlayerIOClient.Internal {
 					  if (this.Requests == null) {
 					    this.Requests = new List<global::PlayerIOClient.Internal.identifier117.WaitingGameRequest>();
 					  }
-					  this.Requests.Add(reader.ReadMessage(new GeneratedChannel.WaitingGameRequest()));
+					  this.Requests.Add(reader.ReadMessage(new identifier117.WaitingGameRequest()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(1, "Requests");
@@ -890,7 +890,7 @@ namespace PlayerIOClient.Internal {
 			private string type;
 			private string senderUserId;
 			private long created;
-			private List<global::PlayerIOClient.Internal.identifier117.KeyValue> data;
+			private List<global::PlayerIOClient.Internal.identifier117.KeyValuePair> data;
 
 			public string Id {
 				get { return this.id; }
@@ -912,7 +912,7 @@ namespace PlayerIOClient.Internal {
 				set { this.created = value; }
 			}
 
-			public List<global::PlayerIOClient.Internal.identifier117.KeyValue> Data {
+			public List<global::PlayerIOClient.Internal.identifier117.KeyValuePair> Data {
 				get { return this.data; }
 				set { this.data = value; }
 			}
@@ -937,7 +937,7 @@ namespace PlayerIOClient.Internal {
 				writer.WriteInt64(Created);
 			}
 			if (this.Data != null && this.Data.Count > 0) {
-				foreach (global::PlayerIOClient.Internal.identifier117.KeyValue subMessage in Data) {
+				foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair subMessage in Data) {
 				if (subMessage == null) {
 					continue;
 				}
@@ -989,9 +989,9 @@ namespace PlayerIOClient.Internal {
 					case 5:
 					if (wireType == WireType.LengthDelimited) {
 					  if (this.Data == null) {
-					    this.Data = new List<global::PlayerIOClient.Internal.identifier117.KeyValue>();
+					    this.Data = new List<global::PlayerIOClient.Internal.identifier117.KeyValuePair>();
 					  }
-					  this.Data.Add(reader.ReadMessage(new GeneratedChannel.KeyValue()));
+					  this.Data.Add(reader.ReadMessage(new identifier117.KeyValuePair()));
 					}
 					else {
 					    throw new global::PlayerIOClient.identifier1064.identifier1065(5, "Data");
@@ -1024,7 +1024,7 @@ namespace PlayerIOClient.Internal {
 			      sc += SizeCalculator.GetTagSize(4) + SizeCalculator.GetInt64Size(this.Created);
 			    }
 			    if (this.Data != null && this.Data.Count > 0) {
-			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValue element in this.Data) {
+			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair element in this.Data) {
 			        	if (element != null) {
 			          		sc += SizeCalculator.GetTagSize(5) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
@@ -1042,7 +1042,7 @@ namespace PlayerIOClient.Internal {
 namespace PlayerIOClient.Internal {
 	public abstract partial class identifier117 {
 	
-		public abstract partial class GameRequestsRefresh<T> {
+		public abstract partial class identifier471<T> {
 			public identifier117 Channel;
 		
 			bool inUse;

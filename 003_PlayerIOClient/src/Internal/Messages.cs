@@ -98,9 +98,9 @@ namespace PlayerIOClient.Internal {
 
             private int cachedSize;
 
-            private Messages.VaultContents _VaultContents;
+            private identifier117.VaultContents _VaultContents;
 
-            public Messages.VaultContents VaultContents {
+            public identifier117.VaultContents VaultContents {
                 get { return _VaultContents; }
                 set { _VaultContents = value; }
             }
@@ -125,7 +125,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == PETWireType.LengthDelimited) {
-                                    VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
+                                    VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "VaultContents");
@@ -176,7 +176,7 @@ namespace PlayerIOClient.Internal {
 
             private string _Version;
             private int _Coins;
-            private System.Collections.Generic.List<Messages.VaultItem> _Items;
+            private System.Collections.Generic.List<identifier117.VaultItem> _Items;
 
             public string Version {
                 get { return _Version; }
@@ -188,7 +188,7 @@ namespace PlayerIOClient.Internal {
                 set { _Coins = value; }
             }
 
-            public System.Collections.Generic.List<Messages.VaultItem> Items {
+            public System.Collections.Generic.List<identifier117.VaultItem> Items {
                 get { return _Items; }
                 set { _Items = value; }
             }
@@ -209,7 +209,7 @@ namespace PlayerIOClient.Internal {
                 // Null entries in the list are skipped. CalculateSize skips them too, so the size
                 // stays equal to the bytes written; a list of only nulls writes nothing.
                 if(Items != null && Items.Count > 0) {
-                    foreach(Messages.VaultItem item in Items) {
+                    foreach(identifier117.VaultItem item in Items) {
                         if(item != null) {
                             writer.WriteTag(3, PETWireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -252,12 +252,12 @@ namespace PlayerIOClient.Internal {
                                     // created on the first element, so a message with no items
                                     // leaves Items null rather than empty.
                                     if(Items == null) {
-                                        Items = new System.Collections.Generic.List<Messages.VaultItem>();
+                                        Items = new System.Collections.Generic.List<identifier117.VaultItem>();
                                     }
 
                                     // Calling Deserialize again on the same instance appends to
                                     // the existing list instead of replacing it.
-                                    Items.Add(reader.ReadMessage<Messages.VaultItem>(new Messages.VaultItem()));
+                                    Items.Add(reader.ReadMessage<identifier117.VaultItem>(new identifier117.VaultItem()));
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(3, "Items");
@@ -288,7 +288,7 @@ namespace PlayerIOClient.Internal {
                 }
 
                 if(Items != null && Items.Count > 0) {
-                    foreach(Messages.VaultItem item in Items) {
+                    foreach(identifier117.VaultItem item in Items) {
                         if(item != null) {
                             size += PETStream.GetTagSize(3) + PETStream.GetMessageSize(item, sizeCacheId);
                         }
@@ -319,7 +319,7 @@ namespace PlayerIOClient.Internal {
             private string _Id;
             private string _ItemKey;
             private long _PurchaseDate;
-            private System.Collections.Generic.List<Messages.Slot> _Properties;
+            private System.Collections.Generic.List<identifier117.Pair> _Properties;
 
             public string Id {
                 get { return _Id; }
@@ -336,7 +336,7 @@ namespace PlayerIOClient.Internal {
                 set { _PurchaseDate = value; }
             }
 
-            public System.Collections.Generic.List<Messages.Slot> Properties {
+            public System.Collections.Generic.List<identifier117.Pair> Properties {
                 get { return _Properties; }
                 set { _Properties = value; }
             }
@@ -361,7 +361,7 @@ namespace PlayerIOClient.Internal {
                 // Each property slot is written as its own field 4 entry, in list order; the
                 // reader rebuilds the list in the order it receives them.
                 if(Properties != null && Properties.Count > 0) {
-                    foreach(Messages.Slot item in Properties) {
+                    foreach(identifier117.Pair item in Properties) {
                         if(item != null) {
                             writer.WriteTag(4, PETWireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -407,10 +407,10 @@ namespace PlayerIOClient.Internal {
                         case 4:
                                 if(fieldType == PETWireType.LengthDelimited) {
                                     if(Properties == null) {
-                                        Properties = new System.Collections.Generic.List<Messages.Slot>();
+                                        Properties = new System.Collections.Generic.List<identifier117.Pair>();
                                     }
 
-                                    Properties.Add(reader.ReadMessage<Messages.Slot>(new Messages.Slot()));
+                                    Properties.Add(reader.ReadMessage<identifier117.Pair>(new identifier117.Pair()));
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(4, "Properties");
@@ -445,7 +445,7 @@ namespace PlayerIOClient.Internal {
                 }
 
                 if(Properties != null && Properties.Count > 0) {
-                    foreach(Messages.Slot item in Properties) {
+                    foreach(identifier117.Pair item in Properties) {
                         if(item != null) {
                             size += PETStream.GetTagSize(4) + PETStream.GetMessageSize(item, sizeCacheId);
                         }
@@ -476,12 +476,12 @@ namespace PlayerIOClient.Internal {
             public string LastVersion;
 
 
-            public abstract T Convert(Messages.VaultData output);
+            public abstract T Convert(identifier117.VaultData output);
 
             public T Call() {
                 // 163 is the method id for this call; the request and reply types must stay paired
                 // with it.
-                return Convert(Channel.Call<Messages.PlayerVault, Messages.VaultData, PlayerIOError>(163, new Messages.PlayerVault {LastVersion = LastVersion}));
+                return Convert(Channel.Call<identifier117.PlayerVault, identifier117.VaultData, PlayerIOError>(163, new identifier117.PlayerVault {LastVersion = LastVersion}));
             }
 
             public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
@@ -496,14 +496,14 @@ namespace PlayerIOClient.Internal {
                 // inUse is set before the call and is never cleared, so each instance allows only
                 // one asynchronous call; a second CallAsync throws even after the first has
                 // finished.
-                Channel.Call<Messages.PlayerVault, Messages.VaultData, PlayerIOError>(163, new Messages.PlayerVault {LastVersion = LastVersion}, new Callback<Messages.VaultData>(success), onError);
+                Channel.Call<identifier117.PlayerVault, identifier117.VaultData, PlayerIOError>(163, new identifier117.PlayerVault {LastVersion = LastVersion}, new Callback<identifier117.VaultData>(success), onError);
             }
 
             /// <summary>
             /// Convert runs even when onSuccess is null, so any side effects of Convert still
             /// happen. An exception thrown by Convert is raised here, not passed to onError.
             /// </summary>
-            private void success(Messages.VaultData output) {
+            private void success(identifier117.VaultData output) {
                 T ret = Convert(output);
                 if(onSuccess != null) {
                     onSuccess(ret);
@@ -601,9 +601,9 @@ namespace PlayerIOClient.Internal {
 
             private int cachedSize;
 
-            private Messages.VaultContents _VaultContents;
+            private identifier117.VaultContents _VaultContents;
 
-            public Messages.VaultContents VaultContents {
+            public identifier117.VaultContents VaultContents {
                 get { return _VaultContents; }
                 set { _VaultContents = value; }
             }
@@ -624,7 +624,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == PETWireType.LengthDelimited) {
-                                    VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
+                                    VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "VaultContents");
@@ -670,12 +670,12 @@ namespace PlayerIOClient.Internal {
             public System.Collections.Generic.List<string> Ids;
 
 
-            public abstract T Convert(Messages.PlayerVaultContentsData output);
+            public abstract T Convert(identifier117.PlayerVaultContentsData output);
 
             public T Call() {
                 // 166 is the method id for this call. The Ids list is passed by reference, so
                 // changes made to it before the request is written will show in what is sent.
-                return Convert(Channel.Call<Messages.PlayerVaultContents, Messages.PlayerVaultContentsData, PlayerIOError>(166, new Messages.PlayerVaultContents {Ids = Ids}));
+                return Convert(Channel.Call<identifier117.PlayerVaultContents, identifier117.PlayerVaultContentsData, PlayerIOError>(166, new identifier117.PlayerVaultContents {Ids = Ids}));
             }
 
             public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
@@ -685,10 +685,10 @@ namespace PlayerIOClient.Internal {
 
                 inUse = true;
                 this.onSuccess = onSuccess;
-                Channel.Call<Messages.PlayerVaultContents, Messages.PlayerVaultContentsData, PlayerIOError>(166, new Messages.PlayerVaultContents {Ids = Ids}, new Callback<Messages.PlayerVaultContentsData>(success), onError);
+                Channel.Call<identifier117.PlayerVaultContents, identifier117.PlayerVaultContentsData, PlayerIOError>(166, new identifier117.PlayerVaultContents {Ids = Ids}, new Callback<identifier117.PlayerVaultContentsData>(success), onError);
             }
 
-            private void success(Messages.PlayerVaultContentsData output) {
+            private void success(identifier117.PlayerVaultContentsData output) {
                 T ret = Convert(output);
                 if(onSuccess != null) {
                     onSuccess(ret);
@@ -797,9 +797,9 @@ namespace PlayerIOClient.Internal {
 
             private int cachedSize;
 
-            private Messages.VaultContents _VaultContents;
+            private identifier117.VaultContents _VaultContents;
 
-            public Messages.VaultContents VaultContents {
+            public identifier117.VaultContents VaultContents {
                 get { return _VaultContents; }
                 set { _VaultContents = value; }
             }
@@ -820,7 +820,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == PETWireType.LengthDelimited) {
-                                    VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
+                                    VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "VaultContents");
@@ -867,12 +867,12 @@ namespace PlayerIOClient.Internal {
             public string Reason;
 
 
-            public abstract T Convert(Messages.CoinPurchaseData output);
+            public abstract T Convert(identifier117.CoinPurchaseData output);
 
             public T Call() {
                 // 169 is the method id for this call; the request fields are copied from the
                 // public fields at the moment Call runs.
-                return Convert(Channel.Call<Messages.CoinPurchase, Messages.CoinPurchaseData, PlayerIOError>(169, new Messages.CoinPurchase {Amount = Amount, Reason = Reason}));
+                return Convert(Channel.Call<identifier117.CoinPurchase, identifier117.CoinPurchaseData, PlayerIOError>(169, new identifier117.CoinPurchase {Amount = Amount, Reason = Reason}));
             }
 
             public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
@@ -882,10 +882,10 @@ namespace PlayerIOClient.Internal {
 
                 inUse = true;
                 this.onSuccess = onSuccess;
-                Channel.Call<Messages.CoinPurchase, Messages.CoinPurchaseData, PlayerIOError>(169, new Messages.CoinPurchase {Amount = Amount, Reason = Reason}, new Callback<Messages.CoinPurchaseData>(success), onError);
+                Channel.Call<identifier117.CoinPurchase, identifier117.CoinPurchaseData, PlayerIOError>(169, new identifier117.CoinPurchase {Amount = Amount, Reason = Reason}, new Callback<identifier117.CoinPurchaseData>(success), onError);
             }
 
-            private void success(Messages.CoinPurchaseData output) {
+            private void success(identifier117.CoinPurchaseData output) {
                 T ret = Convert(output);
                 if(onSuccess != null) {
                     onSuccess(ret);
@@ -992,9 +992,9 @@ namespace PlayerIOClient.Internal {
 
             private int cachedSize;
 
-            private Messages.VaultContents _VaultContents;
+            private identifier117.VaultContents _VaultContents;
 
-            public Messages.VaultContents VaultContents {
+            public identifier117.VaultContents VaultContents {
                 get { return _VaultContents; }
                 set { _VaultContents = value; }
             }
@@ -1015,7 +1015,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == PETWireType.LengthDelimited) {
-                                    VaultContents = reader.ReadMessage<Messages.VaultContents>(new Messages.VaultContents());
+                                    VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "VaultContents");
@@ -1062,12 +1062,12 @@ namespace PlayerIOClient.Internal {
             public string Reason;
 
 
-            public abstract T Convert(Messages.CoinConsumeData output);
+            public abstract T Convert(identifier117.CoinConsumeData output);
 
             public T Call() {
                 // 172 is the method id for this call. It uses the same request shape as the
                 // purchase call, and the two differ only in this id.
-                return Convert(Channel.Call<Messages.CoinConsume, Messages.CoinConsumeData, PlayerIOError>(172, new Messages.CoinConsume {Amount = Amount, Reason = Reason}));
+                return Convert(Channel.Call<identifier117.CoinConsume, identifier117.CoinConsumeData, PlayerIOError>(172, new identifier117.CoinConsume {Amount = Amount, Reason = Reason}));
             }
 
             public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError) {
@@ -1077,10 +1077,10 @@ namespace PlayerIOClient.Internal {
 
                 inUse = true;
                 this.onSuccess = onSuccess;
-                Channel.Call<Messages.CoinConsume, Messages.CoinConsumeData, PlayerIOError>(172, new Messages.CoinConsume {Amount = Amount, Reason = Reason}, new Callback<Messages.CoinConsumeData>(success), onError);
+                Channel.Call<identifier117.CoinConsume, identifier117.CoinConsumeData, PlayerIOError>(172, new identifier117.CoinConsume {Amount = Amount, Reason = Reason}, new Callback<identifier117.CoinConsumeData>(success), onError);
             }
 
-            private void success(Messages.CoinConsumeData output) {
+            private void success(identifier117.CoinConsumeData output) {
                 T ret = Convert(output);
                 if(onSuccess != null) {
                     onSuccess(ret);
@@ -1100,10 +1100,10 @@ namespace PlayerIOClient.Internal {
 
             private int cachedSize;
 
-            private System.Collections.Generic.List<Messages.ItemPurchaseInfo> _Items;
+            private System.Collections.Generic.List<identifier117.LoadPaidItemsMessage> _Items;
             private bool _StoreItems;
 
-            public System.Collections.Generic.List<Messages.ItemPurchaseInfo> Items {
+            public System.Collections.Generic.List<identifier117.LoadPaidItemsMessage> Items {
                 get { return _Items; }
                 set { _Items = value; }
             }
@@ -1115,7 +1115,7 @@ namespace PlayerIOClient.Internal {
 
             public void Serialize(PETOutputStream writer, object sizeCacheId) {
                 if(Items != null && Items.Count > 0) {
-                    foreach(Messages.ItemPurchaseInfo item in Items) {
+                    foreach(identifier117.LoadPaidItemsMessage item in Items) {
                         if(item != null) {
                             writer.WriteTag(1, PETWireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
@@ -1141,10 +1141,10 @@ namespace PlayerIOClient.Internal {
                         case 1:
                                 if(fieldType == PETWireType.LengthDelimited) {
                                     if(Items == null) {
-                                        Items = new System.Collections.Generic.List<Messages.ItemPurchaseInfo>();
+                                        Items = new System.Collections.Generic.List<identifier117.LoadPaidItemsMessage>();
                                     }
 
-                                    Items.Add(reader.ReadMessage<Messages.ItemPurchaseInfo>(new Messages.ItemPurchaseInfo()));
+                                    Items.Add(reader.ReadMessage<identifier117.LoadPaidItemsMessage>(new identifier117.LoadPaidItemsMessage()));
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "Items");
@@ -1176,7 +1176,7 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(Items != null && Items.Count > 0) {
-                    foreach(Messages.ItemPurchaseInfo item in Items) {
+                    foreach(identifier117.LoadPaidItemsMessage item in Items) {
                         if(item != null) {
                             size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(item, sizeCacheId);
                         }
@@ -1199,22 +1199,22 @@ namespace PlayerIOClient.Internal {
 
         #endregion
 
-        #region Message ItemVault.ItemPurchaseInfo
-        public partial class ItemPurchaseInfo : PETImpl {
+        #region Message ItemVault.LoadPaidItemsMessage
+        public partial class LoadPaidItemsMessage : PETImpl {
 
             private object cachedSizeId;
 
             private int cachedSize;
 
             private string _ItemKey;
-            private System.Collections.Generic.List<Messages.Slot> _Payload;
+            private System.Collections.Generic.List<identifier117.Pair> _Payload;
 
             public string ItemKey {
                 get { return _ItemKey; }
                 set { _ItemKey = value; }
             }
 
-            public System.Collections.Generic.List<Messages.Slot> Payload {
+            public System.Collections.Generic.List<identifier117.Pair> Payload {
                 get { return _Payload; }
                 set { _Payload = value; }
             }

@@ -14,11 +14,11 @@ namespace PlayerIOClient.Internal {
 
     public abstract partial class identifier117 {
 
-        public partial class ConnectError : IMessage {
+        public partial class identifier142 : IMessage {
             /// <summary>
             /// Unknown tags are skipped, so a newer server can add fields without breaking this
             /// reader. A known tag with the wrong wire type throws instead of being skipped.
-            /// ErrorCode and Message are overwritten, so if a tag repeats, the last value wins.
+            /// Code and Message are overwritten, so if a tag repeats, the last value wins.
             /// </summary>
             public void Deserialize(ProtoReader reader) {
                 int tag; WireType type;
@@ -29,7 +29,7 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 1:
                             if (type == WireType.Varint) {
-                                ErrorCode = reader.ReadInt32();
+                                Code = reader.ReadInt32();
                             } else {
                                 throw new identifier1064.identifier1065(1, "ErrorCode");
                             }
@@ -46,8 +46,8 @@ namespace PlayerIOClient.Internal {
             }
             /// <summary>
             /// The cached size is returned whenever the same sizeCacheId object is passed again,
-            /// even if ErrorCode or Message changed since. Use a fresh id after any change.
-            /// Example: ErrorCode 5 and Message "abc" give 1+1 for field 1 and 1+1+3 for field 2, 7
+            /// even if Code or Message changed since. Use a fresh id after any change.
+            /// Example: Code 5 and Message "abc" give 1+1 for field 1 and 1+1+3 for field 2, 7
             /// bytes in all.
             /// </summary>
             public int CalculateSize(object sizeCacheId) {
@@ -55,8 +55,8 @@ namespace PlayerIOClient.Internal {
                 int _size = 0;
                 // Zero is the protobuf default and is left out, so a reader sees an absent field
                 // as 0. A negative code still counts, as a ten-byte varint.
-                if (ErrorCode != 0) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetInt32Size(ErrorCode);
+                if (Code != 0) {
+                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetInt32Size(Code);
                 }
                 // An empty string is still counted, as one tag byte plus one length byte of 0.
                 // Only null leaves the field out.
@@ -173,11 +173,11 @@ namespace PlayerIOClient.Internal {
                 set { _ConnectionId = value; }
             }
             private string _ConnectionId = null;
-            public List<KeyValue> AuthenticationArguments {
+            public List<KeyValuePair> AuthenticationArguments {
                 get { return _AuthenticationArguments; }
                 set { _AuthenticationArguments = value; }
             }
-            private List<KeyValue> _AuthenticationArguments = null;
+            private List<KeyValuePair> _AuthenticationArguments = null;
             public List<string> PlayerInsightSegments {
                 get { return _PlayerInsightSegments; }
                 set { _PlayerInsightSegments = value; }
@@ -188,11 +188,11 @@ namespace PlayerIOClient.Internal {
                 set { _ClientAPI = value; }
             }
             private string _ClientAPI = null;
-            public List<KeyValue> ClientInfo {
+            public List<KeyValuePair> ClientInfo {
                 get { return _ClientInfo; }
                 set { _ClientInfo = value; }
             }
-            private List<KeyValue> _ClientInfo = null;
+            private List<KeyValuePair> _ClientInfo = null;
             public List<string> PlayCodes {
                 get { return _PlayCodes; }
                 set { _PlayCodes = value; }
@@ -214,7 +214,7 @@ namespace PlayerIOClient.Internal {
                 // Null or empty lists write nothing. Each element gets its own tag 3 entry,
                 // because repeated messages are never packed.
                 if (AuthenticationArguments != null && AuthenticationArguments.Count > 0) {
-                    foreach (KeyValue Elem in AuthenticationArguments) {
+                    foreach (KeyValuePair Elem in AuthenticationArguments) {
                         // Null elements are dropped here and in CalculateSize alike. The receiver
                         // sees a shorter list, not a gap.
                         if (Elem != null) {
@@ -238,7 +238,7 @@ namespace PlayerIOClient.Internal {
                     writer.WriteString(ClientAPI);
                 }
                 if (ClientInfo != null && ClientInfo.Count > 0) {
-                    foreach (KeyValue Elem in ClientInfo) {
+                    foreach (KeyValuePair Elem in ClientInfo) {
                         if (Elem != null) {
                             writer.WriteTag(6, WireType.LengthDelimited);
                             writer.WriteMessage(Elem, sizeCacheId);
@@ -283,8 +283,8 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.LengthDelimited) {
                                 // A list is created only when a first element arrives. If the
                                 // field is absent, the property stays null rather than empty.
-                                if (_AuthenticationArguments == null) _AuthenticationArguments = new List<KeyValue>();
-                                _AuthenticationArguments.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
+                                if (_AuthenticationArguments == null) _AuthenticationArguments = new List<KeyValuePair>();
+                                _AuthenticationArguments.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
                             } else {
                                 throw new identifier1064.identifier1065(3, "AuthenticationArguments");
                             }
@@ -306,8 +306,8 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 6:
                             if (type == WireType.LengthDelimited) {
-                                if (_ClientInfo == null) _ClientInfo = new List<KeyValue>();
-                                _ClientInfo.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
+                                if (_ClientInfo == null) _ClientInfo = new List<KeyValuePair>();
+                                _ClientInfo.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
                             } else {
                                 throw new identifier1064.identifier1065(6, "ClientInfo");
                             }
@@ -340,7 +340,7 @@ namespace PlayerIOClient.Internal {
                 }
                 // This must skip null lists and null elements exactly as Serialize does.
                 if (AuthenticationArguments != null && AuthenticationArguments.Count > 0) {
-                    foreach (KeyValue Elem in AuthenticationArguments) {
+                    foreach (KeyValuePair Elem in AuthenticationArguments) {
                         if (Elem != null) {
                             _size += ProtoSize.GetTagSize(3) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
                         }
@@ -357,7 +357,7 @@ namespace PlayerIOClient.Internal {
                     _size += ProtoSize.GetTagSize(5) + ProtoSize.GetStringSize(ClientAPI);
                 }
                 if (ClientInfo != null && ClientInfo.Count > 0) {
-                    foreach (KeyValue Elem in ClientInfo) {
+                    foreach (KeyValuePair Elem in ClientInfo) {
                         if (Elem != null) {
                             _size += ProtoSize.GetTagSize(6) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
                         }
@@ -404,11 +404,11 @@ namespace PlayerIOClient.Internal {
                 set { _GameFSRedirectMap = value; }
             }
             private string _GameFSRedirectMap = null;
-            public PlayerInsight PlayerInsightState {
+            public PlayerInsightState PlayerInsightState {
                 get { return _PlayerInsightState; }
                 set { _PlayerInsightState = value; }
             }
-            private PlayerInsight _PlayerInsightState = null;
+            private PlayerInsightState _PlayerInsightState = null;
             public List<StartDialog> StartDialogs {
                 get { return _StartDialogs; }
                 set { _StartDialogs = value; }
@@ -557,7 +557,7 @@ namespace PlayerIOClient.Internal {
                             if (type == WireType.LengthDelimited) {
                                 // A repeated tag 5 replaces the earlier PlayerInsight instead of
                                 // merging into it.
-                                PlayerInsightState = reader.ReadMessage<PlayerInsight>(new PlayerInsight());
+                                PlayerInsightState = reader.ReadMessage<PlayerInsightState>(new PlayerInsightState());
                             } else {
                                 throw new identifier1064.identifier1065(5, "PlayerInsightState");
                             }
@@ -696,11 +696,11 @@ namespace PlayerIOClient.Internal {
                 set { _Name = value; }
             }
             private string _Name = null;
-            public List<KeyValue> Arguments {
+            public List<KeyValuePair> Arguments {
                 get { return _Arguments; }
                 set { _Arguments = value; }
             }
-            private List<KeyValue> _Arguments = null;
+            private List<KeyValuePair> _Arguments = null;
             public void Serialize(ProtoWriter writer, object sizeCacheId) {
                 if (Name != null) {
                     writer.WriteTag(1, WireType.LengthDelimited);
@@ -709,7 +709,7 @@ namespace PlayerIOClient.Internal {
                 // Each argument is its own tag 2 entry. Null entries are dropped in both Serialize
                 // and CalculateSize.
                 if (Arguments != null && Arguments.Count > 0) {
-                    foreach (KeyValue Elem in Arguments) {
+                    foreach (KeyValuePair Elem in Arguments) {
                         if (Elem != null) {
                             writer.WriteTag(2, WireType.LengthDelimited);
                             writer.WriteMessage(Elem, sizeCacheId);
@@ -736,8 +736,8 @@ namespace PlayerIOClient.Internal {
                             break;
                         case 2:
                             if (type == WireType.LengthDelimited) {
-                                if (_Arguments == null) _Arguments = new List<KeyValue>();
-                                _Arguments.Add(reader.ReadMessage<KeyValue>(new KeyValue()));
+                                if (_Arguments == null) _Arguments = new List<KeyValuePair>();
+                                _Arguments.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
                             } else {
                                 throw new identifier1064.identifier1065(2, "Arguments");
                             }
@@ -756,7 +756,7 @@ namespace PlayerIOClient.Internal {
                     _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(Name);
                 }
                 if (Arguments != null && Arguments.Count > 0) {
-                    foreach (KeyValue Elem in Arguments) {
+                    foreach (KeyValuePair Elem in Arguments) {
                         if (Elem != null) {
                             _size += ProtoSize.GetTagSize(2) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
                         }
@@ -857,11 +857,11 @@ namespace PlayerIOClient.Internal {
                 set { _Blocking = value; }
             }
             private bool _Blocking = false;
-            public List<KeyValue> Arguments {
+            public List<KeyValuePair> Arguments {
                 get { return _Arguments; }
                 set { _Arguments = value; }
             }
-            private List<KeyValue> _Arguments = null;
+            private List<KeyValuePair> _Arguments = null;
             public bool Dismissable {
                 get { return _Dismissable; }
                 set { _Dismissable = value; }
@@ -886,7 +886,7 @@ namespace PlayerIOClient.Internal {
                 }
                 // Each argument becomes a separate tag 4 entry. Null entries are not written.
                 if (Arguments != null && Arguments.Count > 0) {
-                    foreach (KeyValue Elem in Arguments) {
+                    foreach (KeyValuePair Elem in Arguments) {
                         if (Elem != null) {
                             writer.WriteTag(4, WireType.LengthDelimited);
                             writer.WriteMessage(Elem, sizeCacheId);
@@ -897,6 +897,81 @@ namespace PlayerIOClient.Internal {
                     writer.WriteTag(5, WireType.Varint);
                     writer.WriteBool(Dismissable);
                 }
+            }
+        }
+
+        public partial class DialogNotice {
+            public void Deserialize(ProtoReader reader) {
+                int tag; WireType type;
+                while (reader.ReadHeader(out tag, out type)) {
+                    switch (tag) {
+                        default:
+                            reader.Skip(tag, type);
+                            break;
+                        case 1:
+                            if (type == WireType.LengthDelimited) {
+                                Name = reader.ReadString();
+                            } else {
+                                throw new identifier1064.identifier1065(1, "Name");
+                            }
+                            break;
+                        case 2:
+                            if (type == WireType.LengthDelimited) {
+                                Title = reader.ReadString();
+                            } else {
+                                throw new identifier1064.identifier1065(2, "Title");
+                            }
+                            break;
+                        case 3:
+                            if (type == WireType.Varint) {
+                                Blocking = reader.ReadBool();
+                            } else {
+                                throw new identifier1064.identifier1065(3, "Blocking");
+                            }
+                            break;
+                        case 4:
+                            if (type == WireType.LengthDelimited) {
+                                if (_Arguments == null) _Arguments = new List<KeyValuePair>();
+                                _Arguments.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
+                            } else {
+                                throw new identifier1064.identifier1065(4, "Arguments");
+                            }
+                            break;
+                        case 5:
+                            if (type == WireType.Varint) {
+                                Dismissable = reader.ReadBool();
+                            } else {
+                                throw new identifier1064.identifier1065(5, "Dismissable");
+                            }
+                            break;
+                    }
+                }
+            }
+            public int CalculateSize(object sizeCacheId) {
+                if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
+                int _size = 0;
+                if (Name != null) {
+                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(Name);
+                }
+                if (Title != null) {
+                    _size += ProtoSize.GetTagSize(2) + ProtoSize.GetStringSize(Title);
+                }
+                if (Blocking != false) {
+                    _size += ProtoSize.GetTagSize(3) + ProtoSize.GetBoolSize(Blocking);
+                }
+                if (Arguments != null && Arguments.Count > 0) {
+                    foreach (KeyValuePair Elem in Arguments) {
+                        if (Elem != null) {
+                            _size += ProtoSize.GetTagSize(4) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                        }
+                    }
+                }
+                if (Dismissable != false) {
+                    _size += ProtoSize.GetTagSize(5) + ProtoSize.GetBoolSize(Dismissable);
+                }
+                this.cachedSizeId = sizeCacheId;
+                this.cachedSize = _size;
+                return _size;
             }
         }
 

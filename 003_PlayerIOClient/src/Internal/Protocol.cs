@@ -7,7 +7,7 @@ namespace PlayerIOClient.Internal
 {
 	public abstract partial class identifier117
 	{
-		public partial class PlayerObject_SaveObjectsMessage : IProtocolMessage
+		public partial class identifier237 : IProtocolMessage
 		{
 			/// <summary>
 			/// The size is cached per sizeCacheId object: a call with the same id returns the
@@ -24,8 +24,8 @@ namespace PlayerIOClient.Internal
 				// A null or empty Objects list adds nothing, and null entries are skipped. This
 				// must mirror how Serialize skips the same entries, or the size won't match the
 				// bytes written.
-				if (Objects != null && Objects.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.PlayerObject_NewObject element in Objects) {
+				if (identifier238 != null && identifier238.Count > 0) {
+					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_NewObject element in identifier238) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
@@ -33,8 +33,8 @@ namespace PlayerIOClient.Internal
 				}
 				// LoadExisting counts only when true, so a false flag costs no bytes. For example,
 				// true adds one tag byte plus one bool byte, which is 2 bytes.
-				if (LoadExisting) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetBoolSize(LoadExisting);
+				if (identifier239) {
+					size += CodedSize.GetTagSize(2) + CodedSize.GetBoolSize(identifier239);
 				}
 				// The id is stored only after the sum is complete, so a nested call during the
 				// walk cannot pick up a partial total.
@@ -54,7 +54,7 @@ namespace PlayerIOClient.Internal
 			private int cachedSize;
 			private string _Table = null;
 			private string _Key = null;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> _Properties;
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> _Properties;
 			public string Table {
 				get {
 					return _Table;
@@ -71,7 +71,7 @@ namespace PlayerIOClient.Internal
 					_Key = value;
 				}
 			}
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> Properties {
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> Properties {
 				get {
 					return _Properties;
 				}
@@ -97,7 +97,7 @@ namespace PlayerIOClient.Internal
 				// flattened rather than wrapped. A null entry is dropped silently, and the
 				// receiver sees one fewer property.
 				if (_Properties != null && _Properties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _Properties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
 							writer.WriteTag(3, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -142,9 +142,9 @@ namespace PlayerIOClient.Internal
 						case 3: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_Properties == null) {
-										_Properties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair>();
+										_Properties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair>();
 									}
-									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
+									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.Pair>(new PlayerIOClient.Internal.identifier117.Pair()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(3, "Properties");
@@ -170,7 +170,7 @@ namespace PlayerIOClient.Internal
 					size += CodedSize.GetTagSize(2) + CodedSize.GetStringSize(Key);
 				}
 				if (_Properties != null && _Properties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _Properties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(3) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
@@ -190,7 +190,7 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 			private string _Name = null;
-			private PlayerIOClient.Internal.Protocol.Value _Value = null;
+			private PlayerIOClient.Internal.identifier117.Value _Value = null;
 			public string Name {
 				get {
 					return _Name;
@@ -199,7 +199,7 @@ namespace PlayerIOClient.Internal
 					_Name = value;
 				}
 			}
-			public PlayerIOClient.Internal.Protocol.Value Value {
+			public PlayerIOClient.Internal.identifier117.Value Value {
 				get {
 					return _Value;
 				}
@@ -243,7 +243,7 @@ namespace PlayerIOClient.Internal
 							}
 						case 2: {
 								if (wireType == WireType.LengthDelimited) {
-									Value = reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value>(new PlayerIOClient.Internal.Protocol.Value());
+									Value = reader.ReadMessage<PlayerIOClient.Internal.identifier117.Value>(new PlayerIOClient.Internal.identifier117.Value());
 									break;
 								} else {
 									throw new identifier1064.identifier1065(2, "Value");
@@ -278,7 +278,7 @@ namespace PlayerIOClient.Internal
 		{
 			private object cachedSizeId;
 			private int cachedSize;
-			private PlayerIOClient.Internal.Protocol.Value_ValueType _ValueType;
+			private PlayerIOClient.Internal.identifier117.identifier270 _ValueType;
 			private string _String = null;
 			private int _Int = 0;
 			private uint _UInt = 0;
@@ -288,10 +288,10 @@ namespace PlayerIOClient.Internal
 			private double _Double = 0;
 			private byte[] _ByteArray = null;
 			private long _DateTime = 0L;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Value_ValueArrayPair> _ArrayProperties;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> _ObjectProperties;
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Value_ValueArrayPair> _ArrayProperties;
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> _ObjectProperties;
 
-			public PlayerIOClient.Internal.Protocol.Value_ValueType ValueType {
+			public PlayerIOClient.Internal.identifier117.identifier270 ValueType {
 				get { return _ValueType; }
 				set { _ValueType = value; }
 			}
@@ -367,7 +367,7 @@ namespace PlayerIOClient.Internal
 					_DateTime = value;
 				}
 			}
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Value_ValueArrayPair> ArrayProperties {
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Value_ValueArrayPair> ArrayProperties {
 				get {
 					return _ArrayProperties;
 				}
@@ -375,7 +375,7 @@ namespace PlayerIOClient.Internal
 					_ArrayProperties = value;
 				}
 			}
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> ObjectProperties {
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> ObjectProperties {
 				get {
 					return _ObjectProperties;
 				}
@@ -439,7 +439,7 @@ namespace PlayerIOClient.Internal
 				// ArrayProperties and ObjectProperties both repeat per element, each under its own
 				// tag. Null entries are dropped on both paths.
 				if (_ArrayProperties != null && _ArrayProperties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Value_ValueArrayPair element in _ArrayProperties) {
+					foreach (PlayerIOClient.Internal.identifier117.Value_ValueArrayPair element in _ArrayProperties) {
 						if (element != null) {
 							writer.WriteTag(11, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -447,7 +447,7 @@ namespace PlayerIOClient.Internal
 					}
 				}
 				if (_ObjectProperties != null && _ObjectProperties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _ObjectProperties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _ObjectProperties) {
 						if (element != null) {
 							writer.WriteTag(12, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -469,7 +469,7 @@ namespace PlayerIOClient.Internal
 								if (wireType == WireType.Varint) {
 									// The int is cast to the enum unchecked, so a number with no
 									// matching member is kept as is rather than rejected.
-									ValueType = (PlayerIOClient.Internal.Protocol.Value_ValueType) reader.ReadInt32();
+									ValueType = (PlayerIOClient.Internal.identifier117.identifier270) reader.ReadInt32();
 									break;
 								} else {
 									throw new identifier1064.identifier1065(1, "ValueType");
@@ -553,9 +553,9 @@ namespace PlayerIOClient.Internal
 						case 11: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_ArrayProperties == null) {
-										_ArrayProperties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Value_ValueArrayPair>();
+										_ArrayProperties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Value_ValueArrayPair>();
 									}
-									_ArrayProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value_ValueArrayPair>(new PlayerIOClient.Internal.Protocol.Value_ValueArrayPair()));
+									_ArrayProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.Value_ValueArrayPair>(new PlayerIOClient.Internal.identifier117.Value_ValueArrayPair()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(11, "ArrayProperties");
@@ -564,9 +564,9 @@ namespace PlayerIOClient.Internal
 						case 12: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_ObjectProperties == null) {
-										_ObjectProperties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair>();
+										_ObjectProperties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair>();
 									}
-									_ObjectProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
+									_ObjectProperties.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.Pair>(new PlayerIOClient.Internal.identifier117.Pair()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(12, "ObjectProperties");
@@ -616,14 +616,14 @@ namespace PlayerIOClient.Internal
 					size += CodedSize.GetTagSize(10) + CodedSize.GetInt64Size(DateTime);
 				}
 				if (_ArrayProperties != null && _ArrayProperties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Value_ValueArrayPair element in _ArrayProperties) {
+					foreach (PlayerIOClient.Internal.identifier117.Value_ValueArrayPair element in _ArrayProperties) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(11) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
 				if (_ObjectProperties != null && _ObjectProperties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _ObjectProperties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _ObjectProperties) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(12) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
@@ -643,7 +643,7 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 			private int _Index = 0;
-			private PlayerIOClient.Internal.Protocol.Value _Value = null;
+			private PlayerIOClient.Internal.identifier117.Value _Value = null;
 			public int Index {
 				get {
 					return _Index;
@@ -652,7 +652,7 @@ namespace PlayerIOClient.Internal
 					_Index = value;
 				}
 			}
-			public PlayerIOClient.Internal.Protocol.Value Value {
+			public PlayerIOClient.Internal.identifier117.Value Value {
 				get {
 					return _Value;
 				}
@@ -691,7 +691,7 @@ namespace PlayerIOClient.Internal
 							}
 						case 2: {
 								if (wireType == WireType.LengthDelimited) {
-									Value = reader.ReadMessage<PlayerIOClient.Internal.Protocol.Value>(new PlayerIOClient.Internal.Protocol.Value());
+									Value = reader.ReadMessage<PlayerIOClient.Internal.identifier117.Value>(new PlayerIOClient.Internal.identifier117.Value());
 									break;
 								} else {
 									throw new identifier1064.identifier1065(2, "Value");
@@ -725,15 +725,15 @@ namespace PlayerIOClient.Internal
 		{
 			private object cachedSizeId;
 			private int cachedSize;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject> _Objects;
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject> Objects {
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject> _Objects;
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject> Objects {
 				get { return _Objects; }
 				set { _Objects = value; }
 			}
 			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
 			{
 				if (_Objects != null && _Objects.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject element in _Objects) {
+					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject element in _Objects) {
 						if (element != null) {
 							writer.WriteTag(1, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -754,9 +754,9 @@ namespace PlayerIOClient.Internal
 						case 1: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_Objects == null) {
-										_Objects = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject>();
+										_Objects = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject>();
 									}
-									_Objects.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject>(new PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject()));
+									_Objects.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject>(new PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(1, "Objects");
@@ -772,7 +772,7 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_Objects != null && _Objects.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.PlayerObject_SavedObject element in _Objects) {
+					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject element in _Objects) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
@@ -793,7 +793,7 @@ namespace PlayerIOClient.Internal
 			private int cachedSize;
 			private string _Key = null;
 			private string _Version = null;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> _Properties;
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> _Properties;
 			private uint _Creator = 0;
 			public string Key {
 				get {
@@ -811,7 +811,7 @@ namespace PlayerIOClient.Internal
 					_Version = value;
 				}
 			}
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair> Properties {
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair> Properties {
 				get {
 					return _Properties;
 				}
@@ -838,7 +838,7 @@ namespace PlayerIOClient.Internal
 					writer.WriteString(Version);
 				}
 				if (_Properties != null && _Properties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _Properties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
 							writer.WriteTag(3, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -879,9 +879,9 @@ namespace PlayerIOClient.Internal
 						case 3: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_Properties == null) {
-										_Properties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.Pair>();
+										_Properties = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.Pair>();
 									}
-									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.Pair>(new PlayerIOClient.Internal.Protocol.Pair()));
+									_Properties.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.Pair>(new PlayerIOClient.Internal.identifier117.Pair()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(3, "Properties");
@@ -911,7 +911,7 @@ namespace PlayerIOClient.Internal
 					size += CodedSize.GetTagSize(2) + CodedSize.GetStringSize(Version);
 				}
 				if (_Properties != null && _Properties.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.Pair element in _Properties) {
+					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(3) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}
@@ -935,18 +935,18 @@ namespace PlayerIOClient.Internal
 			public identifier117 Channel;
 			private bool inUse = false;
 			private PlayerIOClient.Callback<T> onSuccess;
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_NewObject> Objects;
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.PlayerObject_NewObject> Objects;
 			public bool LoadExisting = false;
-			public abstract T Convert(PlayerIOClient.Internal.Protocol.PlayerObject_ObjectSavedMessage output);
+			public abstract T Convert(PlayerIOClient.Internal.identifier117.PlayerObject_ObjectSavedMessage output);
 			/// <summary>
 			/// Blocking call. It doesn't check or set inUse, so it can run even while an async call
 			/// is pending.
 			/// </summary>
 			public T Call()
 			{
-				return Convert(Channel.Call<PlayerIOClient.Internal.Protocol.PlayerObject_SaveObjectsMessage, PlayerIOClient.Internal.Protocol.PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new PlayerIOClient.Internal.Protocol.PlayerObject_SaveObjectsMessage() {
-					Objects = Objects,
-					LoadExisting = LoadExisting
+				return Convert(Channel.Call<PlayerIOClient.Internal.identifier117.identifier237, PlayerIOClient.Internal.identifier117.PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new PlayerIOClient.Internal.identifier117.identifier237() {
+					identifier238 = Objects,
+					identifier239 = LoadExisting
 				}));
 			}
 
@@ -961,16 +961,16 @@ namespace PlayerIOClient.Internal
 					// The success callback is kept in a field, because the channel calls back into
 					// success rather than into the caller's delegate directly.
 					this.onSuccess = onSuccess;
-					Channel.Call<PlayerIOClient.Internal.Protocol.PlayerObject_SaveObjectsMessage, PlayerIOClient.Internal.Protocol.PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new PlayerIOClient.Internal.Protocol.PlayerObject_SaveObjectsMessage() {
-						Objects = Objects,
-						LoadExisting = LoadExisting
+					Channel.Call<PlayerIOClient.Internal.identifier117.identifier237, PlayerIOClient.Internal.identifier117.PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new PlayerIOClient.Internal.identifier117.identifier237() {
+						identifier238 = Objects,
+						identifier239 = LoadExisting
 					}, success, onError);
 				} else {
 					throw new global::System.Exception("Caller already in use");
 				}
 			}
 
-			private void success(PlayerIOClient.Internal.Protocol.PlayerObject_ObjectSavedMessage output)
+			private void success(PlayerIOClient.Internal.identifier117.PlayerObject_ObjectSavedMessage output)
 			{
 				// Convert runs before the null check, so a conversion still happens, and its
 				// exceptions still surface, when onSuccess is null.
@@ -986,15 +986,15 @@ namespace PlayerIOClient.Internal
 		{
 			private object cachedSizeId;
 			private int cachedSize;
-			private global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId> _ObjectIds;
-			public global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId> ObjectIds {
+			private global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.identifier274> _ObjectIds;
+			public global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.identifier274> ObjectIds {
 				get { return _ObjectIds; }
 				set { _ObjectIds = value; }
 			}
 			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
 			{
 				if (_ObjectIds != null && _ObjectIds.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId element in _ObjectIds) {
+					foreach (PlayerIOClient.Internal.identifier117.identifier274 element in _ObjectIds) {
 						if (element != null) {
 							writer.WriteTag(1, WireType.LengthDelimited);
 							writer.WriteMessage(element, sizeCacheId);
@@ -1015,9 +1015,9 @@ namespace PlayerIOClient.Internal
 						case 1: {
 								if (wireType == WireType.LengthDelimited) {
 									if (_ObjectIds == null) {
-										_ObjectIds = new global::System.Collections.Generic.List<PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId>();
+										_ObjectIds = new global::System.Collections.Generic.List<PlayerIOClient.Internal.identifier117.identifier274>();
 									}
-									_ObjectIds.Add(reader.ReadMessage<PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId>(new PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId()));
+									_ObjectIds.Add(reader.ReadMessage<PlayerIOClient.Internal.identifier117.identifier274>(new PlayerIOClient.Internal.identifier117.identifier274()));
 									break;
 								} else {
 									throw new identifier1064.identifier1065(1, "ObjectIds");
@@ -1033,7 +1033,7 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_ObjectIds != null && _ObjectIds.Count > 0) {
-					foreach (PlayerIOClient.Internal.Protocol.PlayerObject_ObjectId element in _ObjectIds) {
+					foreach (PlayerIOClient.Internal.identifier117.identifier274 element in _ObjectIds) {
 						if (element != null) {
 							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
 						}

@@ -93,6 +93,8 @@ namespace PlayerIOClient.Internal {
       Call<identifier802, identifier804, PlayerIOError>(604, args, onSuccess == null ? null : new Callback<identifier804>(result => onSuccess(result.identifier805)), onError);
     }
 
+    private string dj;
+
     /// <summary>
     /// Read by code inside the assembly; the private setter means only this class changes the
     /// stored value in dj.
@@ -127,7 +129,7 @@ namespace PlayerIOClient.Internal {
     /// Request message for session authentication. It is encoded as tagged fields numbered 1 to 8,
     /// and these numbers must stay stable because the server decodes by number, not by name.
     /// </summary>
-    public class AuthenticateArgs : identifier1045
+    public class ConnectArgs : identifier1045
     {
       private object cachedSizeId;
       private int cachedSize;
@@ -453,7 +455,7 @@ namespace PlayerIOClient.Internal {
     /// Reply to authentication. Field 3 is a varint bool, and the rest are strings or a nested
     /// message.
     /// </summary>
-    public class AuthenticateOutput : identifier1045
+    public class ConnectOutput : identifier1045
     {
       private object cachedSizeId;
       private int cachedSize;

@@ -4,6 +4,79 @@ namespace PlayerIOClient.Internal {
 	public abstract partial class identifier117 {
 		#region Input
 		public partial class identifier171 : identifier1045 {
+			object cachedSizeId;
+			int cachedSize;
+			string fb;
+			string fc;
+			bool fd;
+			List<identifier117.KeyValuePair> fe;
+			bool ff;
+			public string identifier172 {
+				get {
+					return fb;
+				}
+				set {
+					fb = value;
+				}
+			}
+			public string identifier173 {
+				get {
+					return fc;
+				}
+				set {
+					fc = value;
+				}
+			}
+			public bool identifier174 {
+				get {
+					return fd;
+				}
+				set {
+					fd = value;
+				}
+			}
+			public List<identifier117.KeyValuePair> identifier175 {
+				get {
+					return fe;
+				}
+				set {
+					fe = value;
+				}
+			}
+			public bool identifier176 {
+				get {
+					return ff;
+				}
+				set {
+					ff = value;
+				}
+			}
+			public void Serialize(identifier1071 writer, Object sizeCacheId) {
+				if (identifier172 != null) {
+					writer.WriteTag(1, identifier1049.LengthDelimited);
+					writer.WriteString(identifier172);
+				}
+				if (identifier173 != null) {
+					writer.WriteTag(2, identifier1049.LengthDelimited);
+					writer.WriteString(identifier173);
+				}
+				if (identifier174) {
+					writer.WriteTag(3, identifier1049.Varint);
+					writer.WriteBool(identifier174);
+				}
+				if (identifier175 != null && identifier175.Count > 0) {
+					foreach (var item in identifier175) {
+						if (item != null) {
+							writer.WriteTag(4, identifier1049.LengthDelimited);
+							writer.WriteMessage(item, sizeCacheId);
+						}
+					}
+				}
+				if (identifier176) {
+					writer.WriteTag(5, identifier1049.Varint);
+					writer.WriteBool(identifier176);
+				}
+			}
 			/// <summary>
 			/// Reads fields until the reader reports no more headers. Fields may arrive in any
 			/// order, and a repeated scalar field overwrites the earlier value, so the last one
@@ -43,10 +116,10 @@ namespace PlayerIOClient.Internal {
 								// The list is created only when the first entry arrives. A message
 								// with no entries leaves it null rather than empty, so readers
 								// must check for null.
-								if (identifier175 == null) identifier175 = new List<identifier117.identifier129>();
+								if (identifier175 == null) identifier175 = new List<identifier117.KeyValuePair>();
 								// Each occurrence of field 4 appends one entry, so entries keep
 								// their order on the wire.
-								identifier175.Add(reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129()));
+								identifier175.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
 							} else {
 								throw new identifier1064.identifier1065(4, "RoomData");
 							}
@@ -214,7 +287,7 @@ namespace PlayerIOClient.Internal {
 			object cachedSizeId;
 			int cachedSize;
 			string fh;
-			List<identifier117.identifier129> fi;
+			List<identifier117.KeyValuePair> fi;
 			bool fj;
 			public string identifier181 {
 				get {
@@ -224,7 +297,7 @@ namespace PlayerIOClient.Internal {
 					fh = value;
 				}
 			}
-			public List<identifier117.identifier129> identifier182 {
+			public List<identifier117.KeyValuePair> identifier182 {
 				get {
 					return fi;
 				}
@@ -278,8 +351,8 @@ namespace PlayerIOClient.Internal {
 							if (type == identifier1049.LengthDelimited) {
 								// A list is created lazily, as in the other messages. With no
 								// field 2 on the wire the property stays null.
-								if (identifier182 == null) identifier182 = new List<identifier117.identifier129>();
-								identifier182.Add(reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129()));
+								if (identifier182 == null) identifier182 = new List<identifier117.KeyValuePair>();
+								identifier182.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
 							} else {
 								throw new identifier1064.identifier1065(2, "JoinData");
 							}
@@ -515,8 +588,8 @@ namespace PlayerIOClient.Internal {
 			string fo;
 			string fp;
 			bool fq;
-			List<identifier117.identifier129> fr;
-			List<identifier117.identifier129> fs;
+			List<identifier117.KeyValuePair> fr;
+			List<identifier117.KeyValuePair> fs;
 			bool ft;
 			public string identifier192 {
 				get {
@@ -542,7 +615,7 @@ namespace PlayerIOClient.Internal {
 					fq = value;
 				}
 			}
-			public List<identifier117.identifier129> identifier195 {
+			public List<identifier117.KeyValuePair> identifier195 {
 				get {
 					return fr;
 				}
@@ -550,7 +623,7 @@ namespace PlayerIOClient.Internal {
 					fr = value;
 				}
 			}
-			public List<identifier117.identifier129> identifier196 {
+			public List<identifier117.KeyValuePair> identifier196 {
 				get {
 					return fs;
 				}
@@ -630,8 +703,8 @@ namespace PlayerIOClient.Internal {
 							break;
 						case 4:
 							if (type == identifier1049.LengthDelimited) {
-								if (identifier195 == null) identifier195 = new List<identifier117.identifier129>();
-								identifier195.Add(reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129()));
+								if (identifier195 == null) identifier195 = new List<identifier117.KeyValuePair>();
+								identifier195.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
 							} else {
 								throw new identifier1064.identifier1065(4, "RoomData");
 							}
@@ -640,8 +713,8 @@ namespace PlayerIOClient.Internal {
 							if (type == identifier1049.LengthDelimited) {
 								// Field 5 entries go only into the JoinData list. Swapping the
 								// numbers here would mix room data with join data.
-								if (identifier196 == null) identifier196 = new List<identifier117.identifier129>();
-								identifier196.Add(reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129()));
+								if (identifier196 == null) identifier196 = new List<identifier117.KeyValuePair>();
+								identifier196.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
 							} else {
 								throw new identifier1064.identifier1065(5, "JoinData");
 							}
@@ -833,7 +906,7 @@ namespace PlayerIOClient.Internal {
 			object cachedSizeId;
 			int cachedSize;
 			string fx;
-			List<identifier117.identifier129> fy;
+			List<identifier117.KeyValuePair> fy;
 			int fz;
 			int ga;
 			bool gb;
@@ -845,7 +918,7 @@ namespace PlayerIOClient.Internal {
 					fx = value;
 				}
 			}
-			public List<identifier117.identifier129> identifier205 {
+			public List<identifier117.KeyValuePair> identifier205 {
 				get {
 					return fy;
 				}

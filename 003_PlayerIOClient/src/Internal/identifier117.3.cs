@@ -35,12 +35,12 @@ namespace PlayerIOClient.Internal
                             // empty list.
                             if(identifier205 == null)
                             {
-                                identifier205 = new List<identifier117.identifier129>();
+                                identifier205 = new List<identifier117.KeyValuePair>();
                             }
                             // Each occurrence of field 2 carries one length-delimited element and
                             // is appended in arrival order. Repeating the field builds the list
                             // rather than replacing it.
-                            var searchCriteria_ = reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129());
+                            var searchCriteria_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
                             identifier205.Add(searchCriteria_);
                             break;
                         case 3:
@@ -249,7 +249,7 @@ namespace PlayerIOClient.Internal
             }
             private int _onlineUsers;
             
-            public List<identifier117.identifier129> identifier215 {
+            public List<identifier117.KeyValuePair> identifier215 {
                 get {
                     return _roomData;
                 }
@@ -257,7 +257,7 @@ namespace PlayerIOClient.Internal
                     _roomData = value;
                 }
             }
-            private List<identifier117.identifier129> _roomData;
+            private List<identifier117.KeyValuePair> _roomData;
             
             /// <summary>
             /// The null, zero and empty checks here must stay identical to those in CalculateSize,
@@ -324,9 +324,9 @@ namespace PlayerIOClient.Internal
                             // are kept as separate entries in order.
                             if(identifier215 == null)
                             {
-                                identifier215 = new List<identifier117.identifier129>();
+                                identifier215 = new List<identifier117.KeyValuePair>();
                             }
-                            var roomData_ = reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129());
+                            var roomData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
                             identifier215.Add(roomData_);
                             break;
                         default:
@@ -712,7 +712,7 @@ namespace PlayerIOClient.Internal
             }
             private string _stacktrace;
             
-            public List<identifier117.identifier129> identifier228 {
+            public List<identifier117.KeyValuePair> identifier228 {
                 get {
                     return _extraData;
                 }
@@ -720,7 +720,7 @@ namespace PlayerIOClient.Internal
                     _extraData = value;
                 }
             }
-            private List<identifier117.identifier129> _extraData;
+            private List<identifier117.KeyValuePair> _extraData;
             
             public void Serialize(identifier1071 writer, object sizeCacheId)
             {
@@ -789,9 +789,9 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(5, "ExtraData");
                             if(identifier228 == null)
                             {
-                                identifier228 = new List<identifier117.identifier129>();
+                                identifier228 = new List<identifier117.KeyValuePair>();
                             }
-                            var extraData_ = reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129());
+                            var extraData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
                             identifier228.Add(extraData_);
                             break;
                         default:
@@ -974,7 +974,7 @@ namespace PlayerIOClient.Internal
             }
             private int _visible;
             
-            public List<identifier117.identifier129> identifier234 {
+            public List<identifier117.KeyValuePair> identifier234 {
                 get {
                     return _roomData;
                 }
@@ -982,7 +982,7 @@ namespace PlayerIOClient.Internal
                     _roomData = value;
                 }
             }
-            private List<identifier117.identifier129> _roomData;
+            private List<identifier117.KeyValuePair> _roomData;
             
             public void Serialize(identifier1071 writer, object sizeCacheId)
             {
@@ -1031,9 +1031,9 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(3, "RoomData");
                             if(identifier234 == null)
                             {
-                                identifier234 = new List<identifier117.identifier129>();
+                                identifier234 = new List<identifier117.KeyValuePair>();
                             }
-                            var roomData_ = reader.ReadMessage<identifier117.identifier129>(new identifier117.identifier129());
+                            var roomData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
                             identifier234.Add(roomData_);
                             break;
                         default:
@@ -1174,7 +1174,7 @@ namespace PlayerIOClient.Internal
             private object cachedSizeId;
             private int cachedSize;
             
-            public List<identifier117.identifier240> identifier238 {
+            public List<identifier117.PlayerObject_NewObject> identifier238 {
                 get {
                     return _objects;
                 }
@@ -1182,7 +1182,7 @@ namespace PlayerIOClient.Internal
                     _objects = value;
                 }
             }
-            private List<identifier117.identifier240> _objects;
+            private List<identifier117.PlayerObject_NewObject> _objects;
             
             public bool identifier239 {
                 get {
@@ -1231,9 +1231,9 @@ namespace PlayerIOClient.Internal
                             // with no objects leaves it null.
                             if(identifier238 == null)
                             {
-                                identifier238 = new List<identifier117.identifier240>();
+                                identifier238 = new List<identifier117.PlayerObject_NewObject>();
                             }
-                            var objects_ = reader.ReadMessage<identifier117.identifier240>(new identifier117.identifier240());
+                            var objects_ = reader.ReadMessage<identifier117.PlayerObject_NewObject>(new identifier117.PlayerObject_NewObject());
                             identifier238.Add(objects_);
                             break;
                         case 2:

@@ -142,7 +142,7 @@ namespace PlayerIOClient.Internal
 		
 		public class identifier277 : identifier1045
 		{
-			public System.Collections.Generic.List<identifier117.identifier265> identifier278 { get; set; }
+			public System.Collections.Generic.List<identifier117.PlayerObject_SavedObject> identifier278 { get; set; }
 			
 			private object cachedSizeId;
 			private int cachedSize;
@@ -151,7 +151,7 @@ namespace PlayerIOClient.Internal
 			{
 				if (identifier278 != null && identifier278.Count > 0)
 				{
-					foreach (identifier117.identifier265 item in identifier278)
+					foreach (identifier117.PlayerObject_SavedObject item in identifier278)
 					{
 						if (item != null)
 						{
@@ -179,9 +179,9 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier278 == null)
 								{
-									identifier278 = new System.Collections.Generic.List<identifier117.identifier265>();
+									identifier278 = new System.Collections.Generic.List<identifier117.PlayerObject_SavedObject>();
 								}
-								identifier278.Add(reader.ReadMessage<identifier117.identifier265>(new identifier117.identifier265()));
+								identifier278.Add(reader.ReadMessage<identifier117.PlayerObject_SavedObject>(new identifier117.PlayerObject_SavedObject()));
 							}
 							else
 							{
@@ -209,7 +209,7 @@ namespace PlayerIOClient.Internal
 				
 				if (identifier278 != null && identifier278.Count > 0)
 				{
-					foreach (identifier117.identifier265 item in identifier278)
+					foreach (identifier117.PlayerObject_SavedObject item in identifier278)
 					{
 						if (item != null)
 						{
@@ -250,9 +250,9 @@ namespace PlayerIOClient.Internal
 			{
 				// The blocking form does not touch inUse, so it can be called repeatedly and also
 				// alongside a pending async call.
-				return Convert(Channel.Call<identifier117.identifier272, identifier117.identifier277, PlayerIOError>(85, new identifier117.identifier272
+				return Convert(Channel.Call<identifier117.PlayerObject_ObjectKey, identifier117.identifier277, PlayerIOError>(85, new identifier117.PlayerObject_ObjectKey
 				{
-					identifier273 = ObjectIds,
+					ObjectIds = ObjectIds,
 				}));
 			}
 			
@@ -263,9 +263,9 @@ namespace PlayerIOClient.Internal
 					inUse = true;
 					this.onSuccess = onSuccess;
 					
-					Channel.Call<identifier117.identifier272, identifier117.identifier277, PlayerIOError>(85, new identifier117.identifier272
+					Channel.Call<identifier117.PlayerObject_ObjectKey, identifier117.identifier277, PlayerIOError>(85, new identifier117.PlayerObject_ObjectKey
 					{
-						identifier273 = ObjectIds,
+						ObjectIds = ObjectIds,
 					}, success, onError);
 				}
 				else
@@ -425,7 +425,7 @@ namespace PlayerIOClient.Internal
 			public string identifier285 { get; set; }
 			public string identifier286 { get; set; }
 			public string identifier287 { get; set; }
-			public System.Collections.Generic.List<identifier117.identifier244> identifier288 { get; set; }
+			public System.Collections.Generic.List<identifier117.Pair> identifier288 { get; set; }
 			public bool identifier289 { get; set; }
 			
 			private object cachedSizeId;
@@ -452,7 +452,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier288 != null && identifier288.Count > 0)
 				{
-					foreach (identifier117.identifier244 change in identifier288)
+					foreach (identifier117.Pair change in identifier288)
 					{
 						if (change != null)
 						{
@@ -519,9 +519,9 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier288 == null)
 								{
-									identifier288 = new System.Collections.Generic.List<identifier117.identifier244>();
+									identifier288 = new System.Collections.Generic.List<identifier117.Pair>();
 								}
-								identifier288.Add(reader.ReadMessage<identifier117.identifier244>(new identifier117.identifier244()));
+								identifier288.Add(reader.ReadMessage<identifier117.Pair>(new identifier117.Pair()));
 							}
 							else
 							{
@@ -573,7 +573,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier288 != null && identifier288.Count > 0)
 				{
-					foreach (identifier117.identifier244 change in identifier288)
+					foreach (identifier117.Pair change in identifier288)
 					{
 						if (change != null)
 						{
@@ -922,7 +922,7 @@ namespace PlayerIOClient.Internal
 		{
 			public string identifier299 { get; set; }
 			public string identifier300 { get; set; }
-			public System.Collections.Generic.List<identifier117.identifier247> identifier301 { get; set; }
+			public System.Collections.Generic.List<identifier117.Value> identifier301 { get; set; }
 			public int identifier302 { get; set; }
 			
 			private object cachedSizeId;
@@ -942,7 +942,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier301 != null && identifier301.Count > 0)
 				{
-					foreach (identifier117.identifier247 indexValue in identifier301)
+					foreach (identifier117.Value indexValue in identifier301)
 					{
 						if (indexValue != null)
 						{
@@ -998,9 +998,9 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier301 == null)
 								{
-									identifier301 = new System.Collections.Generic.List<identifier117.identifier247>();
+									identifier301 = new System.Collections.Generic.List<identifier117.Value>();
 								}
-								identifier301.Add(reader.ReadMessage<identifier117.identifier247>(new identifier117.identifier247()));
+								identifier301.Add(reader.ReadMessage<identifier117.Value>(new identifier117.Value()));
 							}
 							else
 							{
@@ -1048,7 +1048,7 @@ namespace PlayerIOClient.Internal
 				}
 				if (identifier301 != null && identifier301.Count > 0)
 				{
-					foreach (identifier117.identifier247 indexValue in identifier301)
+					foreach (identifier117.Value indexValue in identifier301)
 					{
 						if (indexValue != null)
 						{
@@ -1070,7 +1070,7 @@ namespace PlayerIOClient.Internal
 		
 		public class identifier303 : identifier1045
 		{
-			public System.Collections.Generic.List<identifier117.identifier265> identifier304 { get; set; }
+			public System.Collections.Generic.List<identifier117.PlayerObject_SavedObject> identifier304 { get; set; }
 			
 			private object cachedSizeId;
 			private int cachedSize;
@@ -1079,7 +1079,7 @@ namespace PlayerIOClient.Internal
 			{
 				if (identifier304 != null && identifier304.Count > 0)
 				{
-					foreach (identifier117.identifier265 item in identifier304)
+					foreach (identifier117.PlayerObject_SavedObject item in identifier304)
 					{
 						if (item != null)
 						{
@@ -1104,9 +1104,9 @@ namespace PlayerIOClient.Internal
 							{
 								if (identifier304 == null)
 								{
-									identifier304 = new System.Collections.Generic.List<identifier117.identifier265>();
+									identifier304 = new System.Collections.Generic.List<identifier117.PlayerObject_SavedObject>();
 								}
-								identifier304.Add(reader.ReadMessage<identifier117.identifier265>(new identifier117.identifier265()));
+								identifier304.Add(reader.ReadMessage<identifier117.PlayerObject_SavedObject>(new identifier117.PlayerObject_SavedObject()));
 							}
 							else
 							{
@@ -1134,7 +1134,7 @@ namespace PlayerIOClient.Internal
 				
 				if (identifier304 != null && identifier304.Count > 0)
 				{
-					foreach (identifier117.identifier265 item in identifier304)
+					foreach (identifier117.PlayerObject_SavedObject item in identifier304)
 					{
 						if (item != null)
 						{
@@ -1164,7 +1164,7 @@ namespace PlayerIOClient.Internal
 			
 			public string Table;
 			public string Index;
-			public System.Collections.Generic.List<identifier117.identifier247> IndexValue;
+			public System.Collections.Generic.List<identifier117.Value> IndexValue;
 			/// <summary>
 			/// Zero is left off the wire, per identifier298.
 			/// </summary>
@@ -1220,8 +1220,8 @@ namespace PlayerIOClient.Internal
 			/// <summary>
 			/// These fields are declared here, but this part has no serialization code for them.
 			/// </summary>
-			private System.Collections.Generic.List<identifier117.identifier247> startIndexValue;
-			private System.Collections.Generic.List<identifier117.identifier247> stopIndexValue;
+			private System.Collections.Generic.List<identifier117.Value> startIndexValue;
+			private System.Collections.Generic.List<identifier117.Value> stopIndexValue;
 			private int limit;
 			
 			public string identifier307 { get; set; }

@@ -26,39 +26,39 @@ namespace PlayerIOClient.Internal
 
         // Connection
 
-        public identifier132 Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo)
+        public ConnectOutput Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo)
         {
             // Method 10. Both Connect overloads must send the same id and the same field mapping,
             // or the two forms would reach different server methods. clientInfo goes through
             // identifier29.Convert rather than being sent as a dictionary, as every dictionary
             // argument in this class does.
-            identifier132 output = Call<identifier120, identifier132, PlayerIOError>(10, new identifier120{identifier121 = gameId, identifier122 = connectionId, identifier123 = userId, identifier124 = auth, identifier125 = partnerId, identifier126 = playerInsightSegments, identifier127 = clientAPI, identifier128 = identifier29.Convert(clientInfo)});
+            ConnectOutput output = Call<ConnectArgs, ConnectOutput, PlayerIOError>(10, new ConnectArgs{GameId = gameId, ConnectionId = connectionId, UserId = userId, Auth = auth, PartnerId = partnerId, PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo)});
             // The whole reply object is returned, not a single field, unlike CreateRoom or the
             // object store calls.
             return output;
         }
         
-        public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, Callback<identifier132> onSuccess, Callback<PlayerIOError> onError)
+        public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, Callback<ConnectOutput> onSuccess, Callback<PlayerIOError> onError)
         {
             // A null onSuccess is passed on as null instead of being wrapped, so the
             // implementation can tell that no success handler was given. Wrapping a null delegate
             // would instead throw when the reply arrived.
-            Call<identifier120, identifier132, PlayerIOError>(10, new identifier120{identifier121 = gameId, identifier122 = connectionId, identifier123 = userId, identifier124 = auth, identifier125 = partnerId, identifier126 = playerInsightSegments, identifier127 = clientAPI, identifier128 = identifier29.Convert(clientInfo)}, onSuccess == null ? null : new Callback<identifier132>(result => onSuccess(result)), onError);
+            Call<ConnectArgs, ConnectOutput, PlayerIOError>(10, new ConnectArgs{GameId = gameId, ConnectionId = connectionId, UserId = userId, Auth = auth, PartnerId = partnerId, PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo)}, onSuccess == null ? null : new Callback<ConnectOutput>(result => onSuccess(result)), onError);
         }
         
-        public identifier154 Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes)
+        public AuthenticateOutput Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes)
         {
             // Method 13. authenticationArguments and clientInfo are converted, but the two string
             // lists, playerInsightSegments and playCodes, are sent as they are.
-            identifier154 output = Call<identifier146, identifier154, PlayerIOError>(13, new identifier146{identifier147 = gameId, identifier148 = connectionId, identifier149 = identifier29.Convert(authenticationArguments), identifier150 = playerInsightSegments, identifier151 = clientAPI, identifier152 = identifier29.Convert(clientInfo), identifier153 = playCodes});
+            AuthenticateOutput output = Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs{GameId = gameId, ConnectionId = connectionId, AuthenticationArguments = identifier29.Convert(authenticationArguments), PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo), PlayCodes = playCodes});
             return output;
         }
         
-        public void Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes, Callback<identifier154> onSuccess, Callback<PlayerIOError> onError)
+        public void Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes, Callback<AuthenticateOutput> onSuccess, Callback<PlayerIOError> onError)
         {
             // Must stay in step with the blocking Authenticate: same id, same argument type, same
             // field assignments.
-            Call<identifier146, identifier154, PlayerIOError>(13, new identifier146{identifier147 = gameId, identifier148 = connectionId, identifier149 = identifier29.Convert(authenticationArguments), identifier150 = playerInsightSegments, identifier151 = clientAPI, identifier152 = identifier29.Convert(clientInfo), identifier153 = playCodes}, onSuccess == null ? null : new Callback<identifier154>(result => onSuccess(result)), onError);
+            Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs{GameId = gameId, ConnectionId = connectionId, AuthenticationArguments = identifier29.Convert(authenticationArguments), PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo), PlayCodes = playCodes}, onSuccess == null ? null : new Callback<AuthenticateOutput>(result => onSuccess(result)), onError);
         }
 
         // Rooms
@@ -171,32 +171,32 @@ namespace PlayerIOClient.Internal
 
         // CreateObjects
 
-        public System.Collections.Generic.List<identifier265> CreateObjects(System.Collections.Generic.List<identifier240> objects, bool loadExisting)
+        public System.Collections.Generic.List<PlayerObject_SavedObject> CreateObjects(System.Collections.Generic.List<PlayerObject_NewObject> objects, bool loadExisting)
         {
             // Method 82. loadExisting is passed through as given. The returned list comes straight
             // from the reply field, without conversion or copying.
-            identifier263 output = Call<identifier237, identifier263, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting});
-            return output.identifier264;
+            PlayerObject_ObjectSavedMessage output = Call<identifier237, PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting});
+            return output.Objects;
         }
         
-        public void CreateObjects(System.Collections.Generic.List<identifier240> objects, bool loadExisting, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        public void CreateObjects(System.Collections.Generic.List<PlayerObject_NewObject> objects, bool loadExisting, Callback<System.Collections.Generic.List<PlayerObject_SavedObject>> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier237, identifier263, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting}, onSuccess == null ? null : new Callback<identifier263>(result => onSuccess(result.identifier264)), onError);
+            Call<identifier237, PlayerObject_ObjectSavedMessage, PlayerIOError>(82, new identifier237{identifier238 = objects, identifier239 = loadExisting}, onSuccess == null ? null : new Callback<PlayerObject_ObjectSavedMessage>(result => onSuccess(result.Objects)), onError);
         }
 
         // LoadObjects
 
-        public System.Collections.Generic.List<identifier265> LoadObjects(System.Collections.Generic.List<identifier274> objectIds)
+        public System.Collections.Generic.List<PlayerObject_SavedObject> LoadObjects(System.Collections.Generic.List<identifier274> objectIds)
         {
             // Method 85. The ids are sent as given, so any handling of duplicates, missing ids or
             // an empty list comes from the server.
-            identifier277 output = Call<identifier272, identifier277, PlayerIOError>(85, new identifier272{identifier273 = objectIds});
+            identifier277 output = Call<PlayerObject_ObjectKey, identifier277, PlayerIOError>(85, new PlayerObject_ObjectKey{ObjectIds = objectIds});
             return output.identifier278;
         }
         
-        public void LoadObjects(System.Collections.Generic.List<identifier274> objectIds, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        public void LoadObjects(System.Collections.Generic.List<identifier274> objectIds, Callback<System.Collections.Generic.List<PlayerObject_SavedObject>> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier272, identifier277, PlayerIOError>(85, new identifier272{identifier273 = objectIds}, onSuccess == null ? null : new Callback<identifier277>(result => onSuccess(result.identifier278)), onError);
+            Call<PlayerObject_ObjectKey, identifier277, PlayerIOError>(85, new PlayerObject_ObjectKey{ObjectIds = objectIds}, onSuccess == null ? null : new Callback<identifier277>(result => onSuccess(result.identifier278)), onError);
         }
 
         // SaveObjectChanges
@@ -229,7 +229,7 @@ namespace PlayerIOClient.Internal
         
         // LoadMatchingObjects
 
-        public System.Collections.Generic.List<identifier265> LoadMatchingObjects(string table, string index, System.Collections.Generic.List<identifier247> indexValue, int limit)
+        public System.Collections.Generic.List<PlayerObject_SavedObject> LoadMatchingObjects(string table, string index, System.Collections.Generic.List<Value> indexValue, int limit)
         {
             // Method 94. limit is sent unchecked, so its meaning when zero or negative is up to
             // the server.
@@ -237,14 +237,14 @@ namespace PlayerIOClient.Internal
             return output.identifier304;
         }
         
-        public void LoadMatchingObjects(string table, string index, System.Collections.Generic.List<identifier247> indexValue, int limit, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        public void LoadMatchingObjects(string table, string index, System.Collections.Generic.List<Value> indexValue, int limit, Callback<System.Collections.Generic.List<PlayerObject_SavedObject>> onSuccess, Callback<PlayerIOError> onError)
         {
             Call<identifier298, identifier303, PlayerIOError>(94, new identifier298{identifier299 = table, identifier300 = index, identifier301 = indexValue, identifier302 = limit}, onSuccess == null ? null : new Callback<identifier303>(result => onSuccess(result.identifier304)), onError);
         }
         
         // LoadIndexRange
 
-        public System.Collections.Generic.List<identifier265> LoadIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, int limit)
+        public System.Collections.Generic.List<PlayerObject_SavedObject> LoadIndexRange(string table, string index, System.Collections.Generic.List<Value> startIndexValue, System.Collections.Generic.List<Value> stopIndexValue, int limit)
         {
             // Method 97. The start and stop values are lists, one entry per index part. They are
             // forwarded without checking that the two lists have the same length or order.
@@ -252,27 +252,27 @@ namespace PlayerIOClient.Internal
             return output.identifier313;
         }
         
-        public void LoadIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, int limit, Callback<System.Collections.Generic.List<identifier265>> onSuccess, Callback<PlayerIOError> onError)
+        public void LoadIndexRange(string table, string index, System.Collections.Generic.List<Value> startIndexValue, System.Collections.Generic.List<Value> stopIndexValue, int limit, Callback<System.Collections.Generic.List<PlayerObject_SavedObject>> onSuccess, Callback<PlayerIOError> onError)
         {
             Call<identifier306, identifier312, PlayerIOError>(97, new identifier306{identifier307 = table, identifier308 = index, identifier309 = startIndexValue, identifier310 = stopIndexValue, identifier311 = limit}, onSuccess == null ? null : new Callback<identifier312>(result => onSuccess(result.identifier313)), onError);
         }
         
         // DeleteIndexRange
 
-        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue)
+        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<Value> startIndexValue, System.Collections.Generic.List<Value> stopIndexValue)
         {
             // Method 100 takes the same range shape as LoadIndexRange but returns nothing.
             Call<identifier315, identifier320, PlayerIOError>(100, new identifier315{identifier316 = table, identifier317 = index, identifier318 = startIndexValue, identifier319 = stopIndexValue});
         }
         
-        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<identifier247> startIndexValue, System.Collections.Generic.List<identifier247> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError)
+        public void DeleteIndexRange(string table, string index, System.Collections.Generic.List<Value> startIndexValue, System.Collections.Generic.List<Value> stopIndexValue, Callback onSuccess, Callback<PlayerIOError> onError)
         {
             Call<identifier315, identifier320, PlayerIOError>(100, new identifier315{identifier316 = table, identifier317 = index, identifier318 = startIndexValue, identifier319 = stopIndexValue}, onSuccess == null ? null : new Callback<identifier320>(result => onSuccess()), onError);
         }
         
         // LoadMyPlayerObject
 
-        public identifier265 LoadMyPlayerObject()
+        public PlayerObject_SavedObject LoadMyPlayerObject()
         {
             // Method 103 takes an argument object with no fields. It is still created fresh,
             // because Call requires an A instance.
@@ -280,7 +280,7 @@ namespace PlayerIOClient.Internal
             return output.identifier324;
         }
         
-        public void LoadMyPlayerObject(Callback<identifier265> onSuccess, Callback<PlayerIOError> onError)
+        public void LoadMyPlayerObject(Callback<PlayerObject_SavedObject> onSuccess, Callback<PlayerIOError> onError)
         {
             Call<identifier322, identifier323, PlayerIOError>(103, new identifier322{}, onSuccess == null ? null : new Callback<identifier323>(result => onSuccess(result.identifier324)), onError);
         }
@@ -306,119 +306,119 @@ namespace PlayerIOClient.Internal
         
         // PayVaultRefresh
 
-        public identifier344 PayVaultRefresh(string lastVersion)
+        public VaultContents PayVaultRefresh(string lastVersion)
         {
             // Method 163. lastVersion is passed through as given, and the wrapped state object
             // from the reply is returned.
-            identifier342 output = Call<identifier340, identifier342, PlayerIOError>(163, new identifier340{identifier341 = lastVersion});
-            return output.identifier343;
+            VaultData output = Call<PlayerVault, VaultData, PlayerIOError>(163, new PlayerVault{LastVersion = lastVersion});
+            return output.VaultContents;
         }
         
-        public void PayVaultRefresh(string lastVersion, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultRefresh(string lastVersion, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier340, identifier342, PlayerIOError>(163, new identifier340{identifier341 = lastVersion}, onSuccess == null ? null : new Callback<identifier342>(result => onSuccess(result.identifier343)), onError);
+            Call<PlayerVault, VaultData, PlayerIOError>(163, new PlayerVault{LastVersion = lastVersion}, onSuccess == null ? null : new Callback<VaultData>(result => onSuccess(result.VaultContents)), onError);
         }
         
         // PayVaultConsume
 
-        public identifier344 PayVaultConsume(System.Collections.Generic.List<string> ids)
+        public VaultContents PayVaultConsume(System.Collections.Generic.List<string> ids)
         {
             // Method 166. Like the other PayVault calls that change state, this returns the
             // updated state object from the reply.
-            identifier356 output = Call<identifier354, identifier356, PlayerIOError>(166, new identifier354{identifier355 = ids});
-            return output.identifier357;
+            PlayerVaultContentsData output = Call<PlayerVaultContents, PlayerVaultContentsData, PlayerIOError>(166, new PlayerVaultContents{Ids = ids});
+            return output.VaultContents;
         }
         
-        public void PayVaultConsume(System.Collections.Generic.List<string> ids, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultConsume(System.Collections.Generic.List<string> ids, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier354, identifier356, PlayerIOError>(166, new identifier354{identifier355 = ids}, onSuccess == null ? null : new Callback<identifier356>(result => onSuccess(result.identifier357)), onError);
+            Call<PlayerVaultContents, PlayerVaultContentsData, PlayerIOError>(166, new PlayerVaultContents{Ids = ids}, onSuccess == null ? null : new Callback<PlayerVaultContentsData>(result => onSuccess(result.VaultContents)), onError);
         }
         
         // PayVaultCredit
 
-        public identifier344 PayVaultCredit(uint amount, string reason)
+        public VaultContents PayVaultCredit(uint amount, string reason)
         {
             // Method 169. Because amount is uint, debits cannot be expressed as negative credits;
             // they go through the separate PayVaultDebit call.
-            identifier362 output = Call<identifier359, identifier362, PlayerIOError>(169, new identifier359{identifier360 = amount, identifier361 = reason});
-            return output.identifier363;
+            CoinPurchaseData output = Call<CoinPurchase, CoinPurchaseData, PlayerIOError>(169, new CoinPurchase{Amount = amount, Reason = reason});
+            return output.VaultContents;
         }
         
-        public void PayVaultCredit(uint amount, string reason, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultCredit(uint amount, string reason, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier359, identifier362, PlayerIOError>(169, new identifier359{identifier360 = amount, identifier361 = reason}, onSuccess == null ? null : new Callback<identifier362>(result => onSuccess(result.identifier363)), onError);
+            Call<CoinPurchase, CoinPurchaseData, PlayerIOError>(169, new CoinPurchase{Amount = amount, Reason = reason}, onSuccess == null ? null : new Callback<CoinPurchaseData>(result => onSuccess(result.VaultContents)), onError);
         }
 
         // PayVaultDebit
 
-        public identifier344 PayVaultDebit(uint amount, string reason)
+        public VaultContents PayVaultDebit(uint amount, string reason)
         {
             // Method 172. What happens if the balance is not enough is reported by the server as a
             // PlayerIOError.
-            identifier368 output = Call<identifier365, identifier368, PlayerIOError>(172, new identifier365{identifier366 = amount, identifier367 = reason});
-            return output.identifier369;
+            CoinConsumeData output = Call<CoinConsume, CoinConsumeData, PlayerIOError>(172, new CoinConsume{Amount = amount, Reason = reason});
+            return output.VaultContents;
         }
         
-        public void PayVaultDebit(uint amount, string reason, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultDebit(uint amount, string reason, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier365, identifier368, PlayerIOError>(172, new identifier365{identifier366 = amount, identifier367 = reason}, onSuccess == null ? null : new Callback<identifier368>(result => onSuccess(result.identifier369)), onError);
+            Call<CoinConsume, CoinConsumeData, PlayerIOError>(172, new CoinConsume{Amount = amount, Reason = reason}, onSuccess == null ? null : new Callback<CoinConsumeData>(result => onSuccess(result.VaultContents)), onError);
         }
         
         // PayVaultBuy
 
-        public identifier344 PayVaultBuy(System.Collections.Generic.List<identifier374> items, bool storeItems)
+        public VaultContents PayVaultBuy(System.Collections.Generic.List<LoadPaidItemsMessage> items, bool storeItems)
         {
             // Method 175. storeItems is forwarded as is, and the reply's state object is returned.
-            identifier377 output = Call<identifier371, identifier377, PlayerIOError>(175, new identifier371{identifier372 = items, identifier373 = storeItems});
-            return output.identifier378;
+            LoadPaidItemsResultMessage output = Call<ItemPurchase, LoadPaidItemsResultMessage, PlayerIOError>(175, new ItemPurchase{Items = items, StoreItems = storeItems});
+            return output.VaultContents;
         }
         
-        public void PayVaultBuy(System.Collections.Generic.List<identifier374> items, bool storeItems, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultBuy(System.Collections.Generic.List<LoadPaidItemsMessage> items, bool storeItems, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier371, identifier377, PlayerIOError>(175, new identifier371{identifier372 = items, identifier373 = storeItems}, onSuccess == null ? null : new Callback<identifier377>(result => onSuccess(result.identifier378)), onError);
+            Call<ItemPurchase, LoadPaidItemsResultMessage, PlayerIOError>(175, new ItemPurchase{Items = items, StoreItems = storeItems}, onSuccess == null ? null : new Callback<LoadPaidItemsResultMessage>(result => onSuccess(result.VaultContents)), onError);
         }
         
         // PayVaultGive
 
-        public identifier344 PayVaultGive(System.Collections.Generic.List<identifier374> items)
+        public VaultContents PayVaultGive(System.Collections.Generic.List<LoadPaidItemsMessage> items)
         {
             // Method 178 has the same reply shape as Buy but sends only the item list.
-            identifier382 output = Call<identifier380, identifier382, PlayerIOError>(178, new identifier380{identifier381 = items});
-            return output.identifier383;
+            GetItemsMessage output = Call<PagePaidContent, GetItemsMessage, PlayerIOError>(178, new PagePaidContent{Items = items});
+            return output.VaultContents;
         }
         
-        public void PayVaultGive(System.Collections.Generic.List<identifier374> items, Callback<identifier344> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultGive(System.Collections.Generic.List<LoadPaidItemsMessage> items, Callback<VaultContents> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier380, identifier382, PlayerIOError>(178, new identifier380{identifier381 = items}, onSuccess == null ? null : new Callback<identifier382>(result => onSuccess(result.identifier383)), onError);
+            Call<PagePaidContent, GetItemsMessage, PlayerIOError>(178, new PagePaidContent{Items = items}, onSuccess == null ? null : new Callback<GetItemsMessage>(result => onSuccess(result.VaultContents)), onError);
         }
         
         // PayVaultPaymentInfo
 
-        public System.Collections.Generic.Dictionary<string, string> PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<identifier374> items)
+        public System.Collections.Generic.Dictionary<string, string> PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<LoadPaidItemsMessage> items)
         {
             // Method 181. Dictionaries are converted in both directions: purchaseArguments going
             // out, and the reply field coming back into a Dictionary<string, string>.
-            identifier389 output = Call<identifier385, identifier389, PlayerIOError>(181, new identifier385{identifier386 = provider, identifier387 = identifier29.Convert(purchaseArguments), identifier388 = items});
-            return identifier29.Convert(output.identifier390);
+            CloudPaymentResultMessage output = Call<CloudPaymentMessage, CloudPaymentResultMessage, PlayerIOError>(181, new CloudPaymentMessage{Provider = provider, PurchaseArguments = identifier29.Convert(purchaseArguments), Items = items});
+            return identifier29.Convert(output.ProviderArguments);
         }
         
-        public void PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<identifier374> items, Callback<System.Collections.Generic.Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultPaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> purchaseArguments, System.Collections.Generic.List<LoadPaidItemsMessage> items, Callback<System.Collections.Generic.Dictionary<string, string>> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier385, identifier389, PlayerIOError>(181, new identifier385{identifier386 = provider, identifier387 = identifier29.Convert(purchaseArguments), identifier388 = items}, onSuccess == null ? null : new Callback<identifier389>(result => onSuccess(identifier29.Convert(result.identifier390))), onError);
+            Call<CloudPaymentMessage, CloudPaymentResultMessage, PlayerIOError>(181, new CloudPaymentMessage{Provider = provider, PurchaseArguments = identifier29.Convert(purchaseArguments), Items = items}, onSuccess == null ? null : new Callback<CloudPaymentResultMessage>(result => onSuccess(identifier29.Convert(result.ProviderArguments))), onError);
         }
         
         // PayVaultUsePaymentInfo
 
-        public identifier395 PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments)
+        public CloudDataResultMessage PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments)
         {
             // Method 184 returns the whole reply rather than a single field.
-            identifier395 output = Call<identifier392, identifier395, PlayerIOError>(184, new identifier392{identifier393 = provider, identifier394 = identifier29.Convert(providerArguments)});
+            CloudDataResultMessage output = Call<CloudDataMessage, CloudDataResultMessage, PlayerIOError>(184, new CloudDataMessage{Provider = provider, ProviderArguments = identifier29.Convert(providerArguments)});
             return output;
         }
         
-        public void PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments, Callback<identifier395> onSuccess, Callback<PlayerIOError> onError)
+        public void PayVaultUsePaymentInfo(string provider, System.Collections.Generic.Dictionary<string, string> providerArguments, Callback<CloudDataResultMessage> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier392, identifier395, PlayerIOError>(184, new identifier392{identifier393 = provider, identifier394 = identifier29.Convert(providerArguments)}, onSuccess == null ? null : new Callback<identifier395>(result => onSuccess(result)), onError);
+            Call<CloudDataMessage, CloudDataResultMessage, PlayerIOError>(184, new CloudDataMessage{Provider = provider, ProviderArguments = identifier29.Convert(providerArguments)}, onSuccess == null ? null : new Callback<CloudDataResultMessage>(result => onSuccess(result)), onError);
         }
 
         /************************/
@@ -430,12 +430,12 @@ namespace PlayerIOClient.Internal
         public void PartnerPayTrigger(string key, uint count)
         {
             // Method 200. count is uint, so only zero or positive counts can be sent.
-            Call<identifier399, identifier402, PlayerIOError>(200, new identifier399{identifier400 = key, identifier401 = count});
+            Call<IncItemCountMessage, IncItemCountResultMessage, PlayerIOError>(200, new IncItemCountMessage{Key = key, Count = count});
         }
         
         public void PartnerPayTrigger(string key, uint count, Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier399, identifier402, PlayerIOError>(200, new identifier399{identifier400 = key, identifier401 = count}, onSuccess == null ? null : new Callback<identifier402>(result => onSuccess()), onError);
+            Call<IncItemCountMessage, IncItemCountResultMessage, PlayerIOError>(200, new IncItemCountMessage{Key = key, Count = count}, onSuccess == null ? null : new Callback<IncItemCountResultMessage>(result => onSuccess()), onError);
         }
         
         // PartnerPaySetTag
@@ -443,12 +443,12 @@ namespace PlayerIOClient.Internal
         public void PartnerPaySetTag(string partnerId)
         {
             // Method 203. The reply is ignored; only failure is observable.
-            Call<identifier404, identifier406, PlayerIOError>(203, new identifier404{identifier405 = partnerId});
+            Call<FacebookCreditsGetSettingsMessage, FacebookCreditsGetSettingsResultMessage, PlayerIOError>(203, new FacebookCreditsGetSettingsMessage{PartnerId = partnerId});
         }
         
         public void PartnerPaySetTag(string partnerId, Callback onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier404, identifier406, PlayerIOError>(203, new identifier404{identifier405 = partnerId}, onSuccess == null ? null : new Callback<identifier406>(result => onSuccess()), onError);
+            Call<FacebookCreditsGetSettingsMessage, FacebookCreditsGetSettingsResultMessage, PlayerIOError>(203, new FacebookCreditsGetSettingsMessage{PartnerId = partnerId}, onSuccess == null ? null : new Callback<FacebookCreditsGetSettingsResultMessage>(result => onSuccess()), onError);
         }
 
         /************************/
@@ -457,17 +457,17 @@ namespace PlayerIOClient.Internal
 
         // NotificationsRefresh
 
-        public identifier410 NotificationsRefresh(string lastVersion)
+        public ClassifyOutput NotificationsRefresh(string lastVersion)
         {
             // Method 213. It follows the same lastVersion pattern as PayVaultRefresh but returns
             // the full reply object.
-            identifier410 output = Call<identifier408, identifier410, PlayerIOError>(213, new identifier408{identifier409 = lastVersion});
+            ClassifyOutput output = Call<ClassifyInput, ClassifyOutput, PlayerIOError>(213, new ClassifyInput{LastVersion = lastVersion});
             return output;
         }
 
-        public void NotificationsRefresh(string lastVersion, Callback<identifier410> onSuccess, Callback<PlayerIOError> onError)
+        public void NotificationsRefresh(string lastVersion, Callback<ClassifyOutput> onSuccess, Callback<PlayerIOError> onError)
         {
-            Call<identifier408, identifier410, PlayerIOError>(213, new identifier408{identifier409 = lastVersion}, onSuccess == null ? null : new Callback<identifier410>(result => onSuccess(result)), onError);
+            Call<ClassifyInput, ClassifyOutput, PlayerIOError>(213, new ClassifyInput{LastVersion = lastVersion}, onSuccess == null ? null : new Callback<ClassifyOutput>(result => onSuccess(result)), onError);
         }
     }
 }

@@ -6,32 +6,32 @@ namespace PlayerIOClient.Internal {
     public partial class identifier306 : identifier1045 {
       #region Nachrichtenfeld Eigenschaften
       /// <summary> Startwerte des Index-Bereichs. </summary>
-      public List<identifier247> identifier309 {
+      public List<Value> identifier309 {
         get {
-          return this.iq;
+          return this.startIndexValue;
         }
         set {
-          this.iq = value;
+          this.startIndexValue = value;
         }
       }
 
       /// <summary> Endwerte des Index-Bereichs. </summary>
-      public List<identifier247> identifier310 {
+      public List<Value> identifier310 {
         get {
-          return this.ir;
+          return this.stopIndexValue;
         }
         set {
-          this.ir = value;
+          this.stopIndexValue = value;
         }
       }
 
       /// <summary> Maximale Anzahl der Objekte. </summary>
       public Int32 identifier311 {
         get {
-          return this.it;
+          return this.limit;
         }
         set {
-          this.it = value;
+          this.limit = value;
         }
       }
       #endregion
@@ -107,11 +107,11 @@ namespace PlayerIOClient.Internal {
               // Repeated fields build up across records. The list is created lazily, so a message
               // with no field-3 records leaves the property null rather than empty.
               if (this.identifier309 == null) {
-                this.identifier309 = new List<identifier247>();
+                this.identifier309 = new List<Value>();
               }
               // Each record adds one element, so values that arrive spread across the stream are
               // all kept in arrival order.
-              this.identifier309.Add(reader.ReadMessage<identifier247>(new identifier247()));
+              this.identifier309.Add(reader.ReadMessage<Value>(new Value()));
             } else {
               throw new identifier1064.identifier1065(3, "StartIndexValue");
             }
@@ -120,9 +120,9 @@ namespace PlayerIOClient.Internal {
             if (wireType == identifier1049.LengthDelimited) {
               // Created lazily. The property stays null when no stop values arrive.
               if (this.identifier310 == null) {
-                this.identifier310 = new List<identifier247>();
+                this.identifier310 = new List<Value>();
               }
-              this.identifier310.Add(reader.ReadMessage<identifier247>(new identifier247()));
+              this.identifier310.Add(reader.ReadMessage<Value>(new Value()));
             } else {
               throw new identifier1064.identifier1065(4, "StopIndexValue");
             }
@@ -200,11 +200,11 @@ namespace PlayerIOClient.Internal {
       private int cachedSize;
       #endregion
       #region Deklaration der Instanzvariablen
-      private List<identifier265> objects;
+      private List<PlayerObject_SavedObject> objects;
       #endregion
       #region Nachrichtenfeld Eigenschaften
       /// <summary> Die geladenen Objekte. </summary>
-      public List<identifier265> identifier313 {
+      public List<PlayerObject_SavedObject> identifier313 {
         get {
           return this.objects;
         }
@@ -242,9 +242,9 @@ namespace PlayerIOClient.Internal {
               // The list is created only when the first object arrives. An empty response leaves
               // the property null, so callers must handle null as well as an empty list.
               if (this.identifier313 == null) {
-                this.identifier313 = new List<identifier265>();
+                this.identifier313 = new List<PlayerObject_SavedObject>();
               }
-              this.identifier313.Add(reader.ReadMessage<identifier265>(new identifier265()));
+              this.identifier313.Add(reader.ReadMessage<PlayerObject_SavedObject>(new PlayerObject_SavedObject()));
             } else {
               throw new identifier1064.identifier1065(1, "Objects");
             }
@@ -293,8 +293,8 @@ namespace PlayerIOClient.Internal {
       private Callback<T> onSuccess;
       public string Table;
       public string Index;
-      public List<identifier247> StartIndexValue;
-      public List<identifier247> StopIndexValue;
+      public List<Value> StartIndexValue;
+      public List<Value> StopIndexValue;
       public int Limit;
       #endregion
       #region Funktionen zum erfolgreichen Umwandeln der Protobuf-Nachrichten in Laufzeitklassen.
@@ -351,8 +351,8 @@ namespace PlayerIOClient.Internal {
       #region Deklaration der Instanzvariablen
       private string table;
       private string index;
-      private List<identifier247> startIndexValue;
-      private List<identifier247> stopIndexValue;
+      private List<Value> startIndexValue;
+      private List<Value> stopIndexValue;
       #endregion
       #region Nachrichtenfeld Eigenschaften
       /// <summary> Name der Tabelle. </summary>
@@ -376,7 +376,7 @@ namespace PlayerIOClient.Internal {
       }
 
       /// <summary> Startwerte des Index-Bereichs. </summary>
-      public List<identifier247> identifier318 {
+      public List<Value> identifier318 {
         get {
           return this.startIndexValue;
         }
@@ -386,7 +386,7 @@ namespace PlayerIOClient.Internal {
       }
 
       /// <summary> Endwerte des Index-Bereichs. </summary>
-      public List<identifier247> identifier319 {
+      public List<Value> identifier319 {
         get {
           return this.stopIndexValue;
         }
@@ -456,9 +456,9 @@ namespace PlayerIOClient.Internal {
             if (wireType == identifier1049.LengthDelimited) {
               // Lazily created. With no field-3 records the property stays null.
               if (this.identifier318 == null) {
-                this.identifier318 = new List<identifier247>();
+                this.identifier318 = new List<Value>();
               }
-              this.identifier318.Add(reader.ReadMessage<identifier247>(new identifier247()));
+              this.identifier318.Add(reader.ReadMessage<Value>(new Value()));
             } else {
               throw new identifier1064.identifier1065(3, "StartIndexValue");
             }
@@ -467,9 +467,9 @@ namespace PlayerIOClient.Internal {
             if (wireType == identifier1049.LengthDelimited) {
               // Lazily created. With no field-4 records the property stays null.
               if (this.identifier319 == null) {
-                this.identifier319 = new List<identifier247>();
+                this.identifier319 = new List<Value>();
               }
-              this.identifier319.Add(reader.ReadMessage<identifier247>(new identifier247()));
+              this.identifier319.Add(reader.ReadMessage<Value>(new Value()));
             } else {
               throw new identifier1064.identifier1065(4, "StopIndexValue");
             }
@@ -574,8 +574,8 @@ namespace PlayerIOClient.Internal {
       private Callback onSuccess;
       public string Table;
       public string Index;
-      public List<identifier247> StartIndexValue;
-      public List<identifier247> StopIndexValue;
+      public List<Value> StartIndexValue;
+      public List<Value> StopIndexValue;
       #endregion
       #region Funktionen, die zum Nutzen des API Aufrufs gebraucht werden.
       /// <summary>Führt den API Aufruf synchron aus.</summary>
@@ -664,11 +664,11 @@ namespace PlayerIOClient.Internal {
       private int cachedSize;
       #endregion
       #region Deklaration der Instanzvariablen
-      private identifier265 playerObject;
+      private PlayerObject_SavedObject playerObject;
       #endregion
       #region Nachrichtenfeld Eigenschaften
       /// <summary> Das Spielerobjekt. </summary>
-      public identifier265 identifier324 {
+      public PlayerObject_SavedObject identifier324 {
         get {
           return this.playerObject;
         }
@@ -702,7 +702,7 @@ namespace PlayerIOClient.Internal {
             if (wireType == identifier1049.LengthDelimited) {
               // A fresh instance is passed in for each record, so nothing carries over from a
               // previous value.
-              this.identifier324 = reader.ReadMessage<identifier265>(new identifier265());
+              this.identifier324 = reader.ReadMessage<PlayerObject_SavedObject>(new PlayerObject_SavedObject());
             } else {
               throw new identifier1064.identifier1065(1, "PlayerObject");
             }
