@@ -1,4 +1,4 @@
-// Stands in for the crash-report web service (and, later, the game backend): an HTTP server on
+// Stands in for the crash-report web service and the game backend (Backend*.cs): an HTTP server on
 // http://127.0.0.1:PORT/ with PORT from args[0]. It prints one line once ready and serves until
 // killed. Crash reports are kept in memory.
 using System;
@@ -18,6 +18,11 @@ var reports = new JsonArray();
 while (true)
 {
 	var context = listener.GetContext();
+	if (context.Request.Url.AbsolutePath.StartsWith("/api/"))
+	{
+		Backend.Handle(context);
+		continue;
+	}
 	string requestBody;
 	using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
 	{

@@ -4,6 +4,39 @@ namespace PlayerIOClient.Internal
     {
         private string url;
 
+        private static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient();
+
+        protected identifier117(string url)
+        {
+            this.url = url;
+        }
+
+        /// <summary>
+        /// Posts args to url plus the method id, with the current Token in the "playertoken"
+        /// header, and keeps the token that a reply carries in the same header. The reply's first
+        /// byte is 1 before a reply message and 0 before an error message; the stream returned
+        /// holds that message.
+        /// </summary>
+        protected System.IO.Stream Send(int methodId, identifier1045 args, out bool isError)
+        {
+            var body = new System.IO.MemoryStream();
+            identifier1072.Serialize(body, args);
+            var request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, url + methodId);
+            request.Content = new System.Net.Http.ByteArrayContent(body.ToArray());
+            if (Token != null) request.Headers.Add("playertoken", Token);
+            using (var response = http.Send(request))
+            {
+                response.EnsureSuccessStatusCode();
+                System.Collections.Generic.IEnumerable<string> token;
+                if (response.Headers.TryGetValues("playertoken", out token)) Token = System.Linq.Enumerable.First(token);
+                var reply = new System.IO.MemoryStream();
+                response.Content.ReadAsStream().CopyTo(reply);
+                reply.Position = 1;
+                isError = reply.GetBuffer()[0] == 0;
+                return reply;
+            }
+        }
+
         /// <summary>
         /// Blocking form: returns the decoded reply of type O for the numbered remote method, or
         /// raises E when the call fails. Every wrapper in this class passes PlayerIOError as E, so

@@ -1,0 +1,74 @@
+using System;
+using System.Threading;
+using PlayerIOClient;
+using PlayerIOClient.Internal;
+using Xunit;
+
+/// <summary>
+/// The channel against the backend stand-in: connect, error replies in both call forms, and a
+/// caller class.
+/// </summary>
+public class PlayerIOChannelTests : IClassFixture<ServerProcess>
+{
+	private readonly ServerProcess server;
+
+	public PlayerIOChannelTests(ServerProcess server)
+	{
+		this.server = server;
+	}
+
+	[Fact]
+	public void ConnectIssuesATokenThatTheChannelKeeps()
+	{
+		var channel = new HttpChannel(server.Url + "api/");
+		var output = channel.Connect("game", null, "alice", "auth", null, null, "csharp", null);
+
+		Assert.Equal("alice", output.UserId);
+		Assert.Equal(output.Token, channel.Token);
+	}
+
+	[Fact]
+	public void AnErrorReplyThrowsPlayerIOErrorWithTheServersCodeAndMessage()
+	{
+		var channel = new HttpChannel(server.Url + "api/");
+		var error = Assert.Throws<PlayerIOError>(() => channel.Connect("game", null, "", "auth", null, null, "csharp", null));
+
+		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);
+		Assert.Equal("A user id is required.", error.Message);
+		Assert.Null(channel.Token);
+	}
+
+	[Fact]
+	public void AnErrorReplyReachesTheErrorCallback()
+	{
+		var channel = new HttpChannel(server.Url + "api/");
+		PlayerIOError error = null;
+		var done = new ManualResetEventSlim();
+		channel.Connect("game", null, "", "auth", null, null, "csharp", null, output => done.Set(), e => { error = e; done.Set(); });
+
+		Assert.True(done.Wait(5000));
+		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);
+	}
+
+	private sealed class UserIdCall : identifier117.ConnectCall<string>
+	{
+		public override string Convert(identifier117.ConnectOutput output)
+		{
+			return output.UserId;
+		}
+	}
+
+	[Fact]
+	public void ACallerServesOneAsyncCallAndThenThrows()
+	{
+		var call = new UserIdCall { Channel = new HttpChannel(server.Url + "api/"), GameId = "game", UserId = "bob" };
+		string userId = null;
+		var done = new ManualResetEventSlim();
+		call.CallAsync(id => { userId = id; done.Set(); }, e => done.Set());
+
+		Assert.True(done.Wait(5000));
+		Assert.Equal("bob", userId);
+		Assert.Equal("Caller already in use", Assert.Throws<Exception>(() => call.CallAsync(null, null)).Message);
+		Assert.Equal("bob", call.Call());
+	}
+}
