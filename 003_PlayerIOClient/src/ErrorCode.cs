@@ -15,5 +15,6 @@ namespace PlayerIOClient {
 		NotEnoughCoins = 9,
 		UnknownItem = 10,
 		UnknownAchievement = 11,
+		ObjectAlreadyExists = 12,
 	}
 }

@@ -33,6 +33,27 @@ static partial class Backend
 			if (string.IsNullOrEmpty(args.UserId)) throw Error(ErrorCode.InvalidArgument, "A user id is required.");
 			return new identifier117.ConnectOutput { Token = Login(args.UserId), UserId = args.UserId, PartnerId = args.PartnerId };
 		});
+		On<identifier117.identifier237, identifier117.PlayerObject_ObjectSavedMessage>(82, args =>
+		{
+			var saved = new List<identifier117.PlayerObject_SavedObject>();
+			foreach (var newObject in args.identifier238 ?? new List<identifier117.PlayerObject_NewObject>())
+			{
+				var table = Table(newObject.Table);
+				var key = string.IsNullOrEmpty(newObject.Key) ? Guid.NewGuid().ToString("N") : newObject.Key;
+				identifier117.PlayerObject_SavedObject stored;
+				if (table.TryGetValue(key, out stored))
+				{
+					if (!args.identifier239) throw Error(ErrorCode.ObjectAlreadyExists, "Object " + newObject.Table + "/" + key + " already exists.");
+				}
+				else
+				{
+					stored = new identifier117.PlayerObject_SavedObject { Key = key, Version = "1", Properties = newObject.Properties };
+					table[key] = stored;
+				}
+				saved.Add(stored);
+			}
+			return new identifier117.PlayerObject_ObjectSavedMessage { Objects = saved };
+		});
 		UserRoutes();
 		RoomRoutes();
 		ObjectRoutes();
@@ -107,6 +128,16 @@ static partial class Backend
 	{
 		if (caller == null) throw Error(ErrorCode.AccessDenied, "The call needs a connected user.");
 		return caller;
+	}
+
+	/// <summary>
+	/// The objects of a table, which exists once anything is stored in it.
+	/// </summary>
+	private static Dictionary<string, identifier117.PlayerObject_SavedObject> Table(string name)
+	{
+		Dictionary<string, identifier117.PlayerObject_SavedObject> table;
+		if (!tables.TryGetValue(name, out table)) tables[name] = table = new Dictionary<string, identifier117.PlayerObject_SavedObject>();
+		return table;
 	}
 
 	private static BackendError Error(ErrorCode code, string message)
