@@ -1,1 +1,3 @@
 NorlaRenExample.Run();
+CrashLogExample.Run();
+PlayerIOExample.Run();
