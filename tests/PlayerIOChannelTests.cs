@@ -8,19 +8,17 @@ using Xunit;
 /// The channel against the backend stand-in: connect, error replies in both call forms, and a
 /// caller class.
 /// </summary>
-public class PlayerIOChannelTests : IClassFixture<ServerProcess>
+public class PlayerIOChannelTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOChannelTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
 	}
 
 	[Fact]
 	public void ConnectIssuesATokenThatTheChannelKeeps()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		var output = channel.Connect("game", null, "alice", "auth", null, null, "csharp", null);
 
 		Assert.Equal("alice", output.UserId);
@@ -30,7 +28,7 @@ public class PlayerIOChannelTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void AnErrorReplyThrowsPlayerIOErrorWithTheServersCodeAndMessage()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		var error = Assert.Throws<PlayerIOError>(() => channel.Connect("game", null, "", "auth", null, null, "csharp", null));
 
 		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);
@@ -41,7 +39,7 @@ public class PlayerIOChannelTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void AnErrorReplyReachesTheErrorCallback()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		PlayerIOError error = null;
 		var done = new ManualResetEventSlim();
 		channel.Connect("game", null, "", "auth", null, null, "csharp", null, output => done.Set(), e => { error = e; done.Set(); });
@@ -61,7 +59,7 @@ public class PlayerIOChannelTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ACallerServesOneAsyncCallAndThenThrows()
 	{
-		var call = new UserIdCall { Channel = new HttpChannel(server.Url + "api/"), GameId = "game", UserId = "bob" };
+		var call = new UserIdCall { Channel = Channel(), GameId = "game", UserId = "bob" };
 		string userId = null;
 		var done = new ManualResetEventSlim();
 		call.CallAsync(id => { userId = id; done.Set(); }, e => done.Set());

@@ -9,13 +9,11 @@ using Xunit;
 /// the index lookups, the caller's own player object, and the save errors. Each test keeps to
 /// tables of its own.
 /// </summary>
-public class PlayerIOObjectTests : IClassFixture<ServerProcess>
+public class PlayerIOObjectTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOObjectTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
 	}
 
 	private static identifier117.Pair Int(string name, int value)
@@ -59,7 +57,7 @@ public class PlayerIOObjectTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void CreatedObjectsAreLoadedByKeyAndDeleted()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New("cars", "a", Int("speed", 5)), New("cars", "b", Int("speed", 7)), New("boats", "c", Text("name", "sloop")) }, false);
 
 		var loaded = channel.LoadObjects(new List<identifier117.identifier274> { Ids("cars", "b", "missing", "a"), Ids("boats", "c") });
@@ -75,7 +73,7 @@ public class PlayerIOObjectTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void SavedChangesMergeOrOverwriteCreateMissingObjectsAndBumpVersions()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New("saves", "merged", Int("score", 5), Text("name", "ann")), New("saves", "overwritten", Int("score", 1)) }, false);
 		var overwrite = Change("saves", "overwritten", Int("level", 3));
 		overwrite.identifier287 = "1";
@@ -96,7 +94,7 @@ public class PlayerIOObjectTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void IndexLookupsFindMatchingValuesAndRangesInIndexOrder()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New("ranks", "p1", Int("score", 10)), New("ranks", "p2", Int("score", 30)), New("ranks", "p3", Int("score", 20)), New("ranks", "p4", Int("score", 20)), New("ranks", "p5", Int("level", 20)), New("ranks", "p6", Text("score", "20")) }, false);
 
 		var matching = channel.LoadMatchingObjects("ranks", "score", Index(20), 0);
@@ -116,9 +114,9 @@ public class PlayerIOObjectTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void EachUserLoadsTheirOwnPlayerObjectCreatedEmpty()
 	{
-		var owner = new HttpChannel(server.Url + "api/");
+		var owner = Channel();
 		owner.Connect("game", null, "object-owner", "auth", null, null, "csharp", null);
-		var other = new HttpChannel(server.Url + "api/");
+		var other = Channel();
 		other.Connect("game", null, "object-other", "auth", null, null, "csharp", null);
 
 		var created = owner.LoadMyPlayerObject();
@@ -137,7 +135,7 @@ public class PlayerIOObjectTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void UnknownObjectsStaleVersionsAndNoUserAreErrors()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New("fails", "kept", Int("score", 1)) }, false);
 		var changes = new List<identifier117.identifier284> { Change("fails", "kept", Int("score", 2)), Change("fails", "gone", Int("score", 2)) };
 		var stale = Change("fails", "kept", Int("score", 3));

@@ -8,18 +8,16 @@ using Xunit;
 /// The room calls against the backend stand-in: creating and joining, listing, the room server's
 /// updates, and the unknown and existing room errors. Each test keeps to a room type of its own.
 /// </summary>
-public class PlayerIORoomTests : IClassFixture<ServerProcess>
+public class PlayerIORoomTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIORoomTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
 	}
 
 	private HttpChannel Connect(string userId)
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
 		return channel;
 	}

@@ -6,18 +6,16 @@ using Xunit;
 /// <summary>
 /// The error log, player insight, one-score and web-service calls against the backend stand-in.
 /// </summary>
-public class PlayerIOServiceTests : IClassFixture<ServerProcess>
+public class PlayerIOServiceTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOServiceTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
 	}
 
 	private HttpChannel Connect(string userId)
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
 		return channel;
 	}
@@ -25,7 +23,7 @@ public class PlayerIOServiceTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void WriteErrorIsAccepted()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.WriteError("client", "NullReferenceException", "while loading", "at Game.Load()", new Dictionary<string, string> { { "level", "3" }, { "os", "linux" } });
 	}
 
@@ -75,7 +73,7 @@ public class PlayerIOServiceTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void WebServiceCallsServeTheMachinesThatJoinedAndTheSimpleUsers()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		channel.JoinCluster("clusterKey", true, new List<int> { 8184, 8185 }, "box", "1.0", "machine1", "linux", "cpu", 4, 8, 64, 3000, 16384, 3200);
 		channel.ServerHeartbeat("server1", 1, 2, 30, 10, 512, 2048, 1024, new List<identifier117.identifier740> { new identifier117.identifier740 { roomId = "r1", roomType = "game", onlineUsers = 3 }, new identifier117.identifier740 { roomId = "r2", roomType = "lobby", onlineUsers = 1 } }, new List<identifier117.identifier746> { new identifier117.identifier746 { name = "cpu", amount = 5 } }, 100, 1, 0, 2, 0, 40, 1700000000);
 

@@ -7,20 +7,11 @@ using Xunit;
 /// <summary>
 /// The notification, game request and achievement calls against the backend stand-in.
 /// </summary>
-public class PlayerIOSocialFeatureTests : IClassFixture<ServerProcess>
+public class PlayerIOSocialFeatureTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOSocialFeatureTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
-	}
-
-	private HttpChannel Connected(string userId)
-	{
-		var channel = new HttpChannel(server.Url + "api/");
-		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
-		return channel;
 	}
 
 	private static identifier117.NotificationsEndpointId EndpointId(string type, string identifier)
@@ -45,7 +36,7 @@ public class PlayerIOSocialFeatureTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void EndpointsAreRegisteredToggledAndDeletedWithANewVersionEachTime()
 	{
-		var channel = Connected("notified-user");
+		var channel = Connect("notified-user");
 		var endpoints = new List<identifier117.Endpoint>
 		{
 			new identifier117.Endpoint { Type = "email", Identifier = "player@example.org", Enabled = true },
@@ -76,9 +67,9 @@ public class PlayerIOSocialFeatureTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ARequestWaitsForEachRecipientUntilTheyDeleteIt()
 	{
-		var sender = Connected("request-sender");
-		var first = Connected("request-friend-1");
-		var second = Connected("request-friend-2");
+		var sender = Connect("request-sender");
+		var first = Connect("request-friend-1");
+		var second = Connect("request-friend-2");
 
 		sender.GameRequestsSend("invite", new Dictionary<string, string> { { "level", "3" } }, new List<string> { "request-friend-1", "request-friend-2" });
 		var waiting = first.GameRequestsRefresh(null).Requests.Single();
@@ -95,7 +86,7 @@ public class PlayerIOSocialFeatureTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ProgressIsCappedAtTheGoalAndCompletesOnce()
 	{
-		var channel = Connected("achiever");
+		var channel = Connect("achiever");
 		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { Achievement("first-win", "First win", "Win a game", 1), Achievement("collector", "Collector", "Collect ten gems", 10) }, true);
 		var before = channel.AchievementsRefresh(null);
 
@@ -123,7 +114,7 @@ public class PlayerIOSocialFeatureTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ProgressOnAnAchievementWithoutDefinitionIsUnknownAchievement()
 	{
-		var channel = Connected("lost-achiever");
+		var channel = Connect("lost-achiever");
 
 		var error = Assert.Throws<PlayerIOError>(() => channel.AchievementsProgressSet("no-such-achievement", 1));
 

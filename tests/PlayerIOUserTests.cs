@@ -9,13 +9,11 @@ using Xunit;
 /// Sign-in calls against the backend stand-in: authenticate, simple users, social connects, and
 /// their error replies.
 /// </summary>
-public class PlayerIOUserTests : IClassFixture<ServerProcess>
+public class PlayerIOUserTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOUserTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
 	}
 
 	/// <summary>
@@ -32,7 +30,7 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void AuthenticateIssuesATokenForTheUserInTheArguments()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		var output = channel.Authenticate("game", null, new Dictionary<string, string> { { "userId", "authUser" }, { "auth", "secret" } }, null, "csharp", null, null);
 
 		Assert.Equal("authUser", output.UserId);
@@ -43,7 +41,7 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ASimpleUserRegistersWithTheCaptchaAndConnectsByUsernameOrEmail()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		var captcha = channel.SimpleGetCaptcha("game", 200, 80);
 		Assert.Contains("width=200", captcha.captchaImageUrl);
 		Assert.Contains("height=80", captcha.captchaImageUrl);
@@ -51,8 +49,8 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 		var registered = Register(channel, "carol", "pw1", "carol@example.com");
 		Assert.Equal(registered.token, channel.Token);
 
-		var byName = new HttpChannel(server.Url + "api/").SimpleConnect("game", "carol", "pw1", null, "csharp", null);
-		var byEmail = new HttpChannel(server.Url + "api/").SimpleConnect("game", "carol@example.com", "pw1", null, "csharp", null);
+		var byName = Channel().SimpleConnect("game", "carol", "pw1", null, "csharp", null);
+		var byEmail = Channel().SimpleConnect("game", "carol@example.com", "pw1", null, "csharp", null);
 		Assert.Equal(registered.userId, byName.userId);
 		Assert.Equal(registered.userId, byEmail.userId);
 		Assert.NotEqual(byName.token, byEmail.token);
@@ -68,11 +66,11 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void SocialConnectsAcceptTheGivenTokenForAUser()
 	{
-		var kongregate = new HttpChannel(server.Url + "api/");
+		var kongregate = Channel();
 		var kongregateOutput = kongregate.KongregateConnect("game", "k42", "kongToken", null, "csharp", null);
-		var facebook = new HttpChannel(server.Url + "api/");
+		var facebook = Channel();
 		var facebookOutput = facebook.FacebookOAuthConnect("game", "fbToken", null, null, "csharp", null);
-		var steam = new HttpChannel(server.Url + "api/");
+		var steam = Channel();
 		var steamOutput = steam.SteamConnect("game", "480", "steamTicket", null, "csharp", null);
 
 		Assert.Contains("k42", kongregateOutput.userId);
@@ -86,7 +84,7 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void RegisteringATakenUsernameGivesAUsernameError()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		Register(channel, "dave", "pw1", null);
 
 		var error = Assert.Throws<PlayerIORegistrationError>(() => Register(channel, "dave", "pw2", null));
@@ -100,7 +98,7 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void SimpleConnectRefusesAWrongPasswordAndAnUnknownUser()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		Register(channel, "erin", "pw1", null);
 
 		Assert.Equal(ErrorCode.InvalidPassword, Assert.Throws<PlayerIOError>(() => channel.SimpleConnect("game", "erin", "wrong", null, "csharp", null)).ErrorCode);
@@ -110,7 +108,7 @@ public class PlayerIOUserTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void ASocialConnectWithAnEmptyTokenIsAnInvalidArgument()
 	{
-		var channel = new HttpChannel(server.Url + "api/");
+		var channel = Channel();
 		var error = Assert.Throws<PlayerIOError>(() => channel.FacebookOAuthConnect("game", "", null, null, "csharp", null));
 
 		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);

@@ -8,20 +8,11 @@ using Xunit;
 /// The vault calls, the payment-provider calls and the partner-pay calls against the backend
 /// stand-in.
 /// </summary>
-public class PlayerIOVaultTests : IClassFixture<ServerProcess>
+public class PlayerIOVaultTests : BackendTest
 {
-	private readonly ServerProcess server;
-
 	public PlayerIOVaultTests(ServerProcess server)
+		: base(server)
 	{
-		this.server = server;
-	}
-
-	private HttpChannel Connected(string userId)
-	{
-		var channel = new HttpChannel(server.Url + "api/");
-		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
-		return channel;
 	}
 
 	/// <summary>
@@ -41,7 +32,7 @@ public class PlayerIOVaultTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void CoinsAndItemsGoThroughTheVaultAndItsHistory()
 	{
-		var channel = Connected("vault-user");
+		var channel = Connect("vault-user");
 		Price(channel, "sword", 30);
 		Price(channel, "shield", 20);
 		var sword = Item("sword");
@@ -79,7 +70,7 @@ public class PlayerIOVaultTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void SpendingMoreThanTheBalanceIsNotEnoughCoinsAndChangesNothing()
 	{
-		var channel = Connected("poor-user");
+		var channel = Connect("poor-user");
 		Price(channel, "sword", 30);
 		var credited = channel.PayVaultCredit(25, "bonus");
 
@@ -97,7 +88,7 @@ public class PlayerIOVaultTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void AnItemWithoutPriceOrAnIdNotInTheVaultIsUnknownItem()
 	{
-		var channel = Connected("unknown-item-user");
+		var channel = Connect("unknown-item-user");
 		var given = channel.PayVaultGive(new List<identifier117.LoadPaidItemsMessage> { Item("potion") });
 
 		var buy = Assert.Throws<PlayerIOError>(() => channel.PayVaultBuy(new List<identifier117.LoadPaidItemsMessage> { Item("dragon") }, true));
@@ -111,7 +102,7 @@ public class PlayerIOVaultTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void PaymentProviderCallsAnswerUnpaidAndLeaveTheVaultAlone()
 	{
-		var channel = Connected("paying-user");
+		var channel = Connect("paying-user");
 		var credited = channel.PayVaultCredit(5, "bonus");
 		var arguments = new Dictionary<string, string> { { "coinamount", "100" } };
 
@@ -127,7 +118,7 @@ public class PlayerIOVaultTests : IClassFixture<ServerProcess>
 	[Fact]
 	public void PartnerPayTriggersOnlyOnceTheUserHasAPartnerTag()
 	{
-		var channel = Connected("partner-user");
+		var channel = Connect("partner-user");
 
 		var untagged = Assert.Throws<PlayerIOError>(() => channel.PartnerPayTrigger("level-up", 2));
 		channel.PartnerPaySetTag("partner-7");
