@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
 
 /// <summary>
-/// The host's part for 003_PlayerIOClient: connects a channel to the game backend stand-in, runs
-/// one call of each group through its wrappers and prints what comes back.
+/// The host's part for 003_PlayerIOClient: runs the install check, connects a channel to the game
+/// backend stand-in, runs one call of each group through its wrappers and the vault through a
+/// PayVault, and prints what comes back.
 /// </summary>
 static class PlayerIOExample
 {
@@ -16,6 +18,8 @@ static class PlayerIOExample
 		{
 			var api = server.Url + "api/";
 			var channel = new HttpChannel(api);
+
+			__PlayerIO_PlayLinkInstallCheck.StartCheck(() => Console.WriteLine("Install check: done"));
 
 			var connected = channel.Connect("game", null, "alice", "auth", null, null, "csharp", null);
 			Console.WriteLine("Connect: user {0}, token {1}", connected.UserId, connected.Token);
@@ -36,10 +40,33 @@ static class PlayerIOExample
 			var loaded = channel.LoadObjects(new List<identifier117.identifier274> { new identifier117.identifier274 { identifier275 = "VaultItems", identifier276 = new List<string> { "sword" } } });
 			Console.WriteLine("Objects: {0} version {1}, price {2}", loaded[0].Key, loaded[0].Version, loaded[0].Properties[0].Value.Int);
 
-			channel.PayVaultCredit(100, "welcome bonus");
-			var vault = channel.PayVaultBuy(new List<identifier117.LoadPaidItemsMessage> { new identifier117.LoadPaidItemsMessage { ItemKey = "sword" } }, true);
-			var history = channel.PayVaultReadHistory(0, 10);
-			Console.WriteLine("Vault: {0} coins, items [{1}], {2} history entries", vault.Coins, string.Join(", ", vault.Items.Select(item => item.ItemKey)), history.Count);
+			var vault = new ChannelPayVault(channel);
+			Wait((success, error) => vault.Credit(100, "welcome bonus", success, error));
+			Wait((success, error) => vault.Refresh(success, error));
+			Console.WriteLine("Vault: credited and refreshed, {0} coins", vault.Coins);
+			Wait((success, error) => vault.Buy(true, new[] { new BuyItemInfo { ItemKey = "sword" } }, success, error));
+			Wait((success, error) => vault.Give(new[] { new BuyItemInfo { ItemKey = "potion" }, new BuyItemInfo { ItemKey = "potion" } }, success, error));
+			Console.WriteLine("Vault: bought and given, {0} coins, has sword: {1}, potions: {2}, first potion {3}", vault.Coins, vault.Has("sword"), vault.Count("potion"), vault.First("potion").Id);
+			Wait((success, error) => vault.Consume(new[] { vault.First("potion") }, success, error));
+			Console.WriteLine("Vault: consumed one potion, {0} left", vault.Count("potion"));
+			try
+			{
+				Wait((success, error) => vault.Debit(1000, "too much", success, error));
+			}
+			catch (PlayerIOError error)
+			{
+				Console.WriteLine("Vault debit past the balance: {0}: {1}", error.ErrorCode, error.Message);
+			}
+			var history = Wait<PayVaultHistoryEntry[]>((success, error) => vault.ReadHistory(0, 10, success, error));
+			Console.WriteLine("Vault history: {0}", string.Join(", ", history.Select(entry => entry.Type + " " + entry.Amount)));
+			try
+			{
+				Wait<Dictionary<string, string>>((success, error) => vault.UseBuyInfo("provider", new Dictionary<string, string> { { "coinamount", "100" } }, success, error));
+			}
+			catch (PlayerIOError error)
+			{
+				Console.WriteLine("Vault payment: {0}: {1}", error.ErrorCode, error.Message);
+			}
 
 			channel.PartnerPaySetTag("partner-7");
 			channel.PartnerPayTrigger("level-complete", 2);
@@ -89,6 +116,21 @@ static class PlayerIOExample
 				Console.WriteLine("Error reply: {0}: {1}", error.ErrorCode, error.Message);
 			}
 		}
+	}
+
+	/// <summary>
+	/// Runs a vault call and waits for its callback; an error callback's error is thrown.
+	/// </summary>
+	private static T Wait<T>(Action<Callback<T>, Callback<PlayerIOError>> call)
+	{
+		var result = new TaskCompletionSource<T>();
+		call(value => result.SetResult(value), error => result.SetException(error));
+		return result.Task.GetAwaiter().GetResult();
+	}
+
+	private static void Wait(Action<Callback, Callback<PlayerIOError>> call)
+	{
+		Wait<bool>((success, error) => call(() => success(true), error));
 	}
 
 	private static identifier117.PlayerObject_NewObject Object(string table, string key, string property, int value)

@@ -5,14 +5,23 @@ using PlayerIOClient.Internal;
 using Xunit;
 
 /// <summary>
-/// The channel against the backend stand-in: connect, error replies in both call forms, and a
-/// caller class.
+/// The install check that comes before connecting, and the channel against the backend stand-in:
+/// connect, error replies in both call forms, and a caller class.
 /// </summary>
 public class PlayerIOChannelTests : BackendTest
 {
 	public PlayerIOChannelTests(ServerProcess server)
 		: base(server)
 	{
+	}
+
+	[Fact]
+	public void TheInstallCheckCallsBackAtOnceOffIPhone()
+	{
+		var calls = 0;
+		__PlayerIO_PlayLinkInstallCheck.StartCheck(() => calls++);
+
+		Assert.Equal(1, calls);
 	}
 
 	[Fact]

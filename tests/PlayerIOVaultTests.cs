@@ -1,12 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
 using Xunit;
 
 /// <summary>
-/// The vault calls, the payment-provider calls and the partner-pay calls against the backend
-/// stand-in.
+/// The vault, its payment-provider calls and the partner-pay calls against the backend stand-in.
 /// </summary>
 public class PlayerIOVaultTests : BackendTest
 {
@@ -29,60 +30,134 @@ public class PlayerIOVaultTests : BackendTest
 		return new identifier117.LoadPaidItemsMessage { ItemKey = itemKey };
 	}
 
-	[Fact]
-	public void CoinsAndItemsGoThroughTheVaultAndItsHistory()
+	/// <summary>
+	/// Runs a vault call and waits for its callback; an error callback's error is thrown.
+	/// </summary>
+	private static T Wait<T>(Action<Callback<T>, Callback<PlayerIOError>> call)
 	{
-		var channel = Connect("vault-user");
-		Price(channel, "sword", 30);
-		Price(channel, "shield", 20);
-		var sword = Item("sword");
-		sword.Payload = new List<identifier117.Pair> { new identifier117.Pair { Name = "color", Value = new identifier117.Value { String = "red" } } };
+		var result = new TaskCompletionSource<T>();
+		call(value => result.SetResult(value), error => result.SetException(error));
+		Assert.Equal(0, Task.WaitAny(new Task[] { result.Task }, 5000));
+		return result.Task.GetAwaiter().GetResult();
+	}
 
-		var credited = channel.PayVaultCredit(100, "bonus");
-		var debited = channel.PayVaultDebit(10, "fee");
-		var bought = channel.PayVaultBuy(new List<identifier117.LoadPaidItemsMessage> { sword, Item("shield") }, true);
-		var spent = channel.PayVaultBuy(new List<identifier117.LoadPaidItemsMessage> { Item("shield") }, false);
-		var given = channel.PayVaultGive(new List<identifier117.LoadPaidItemsMessage> { Item("potion"), Item("potion") });
-		var consumed = channel.PayVaultConsume(new List<string> { bought.Items[0].Id, given.Items[3].Id });
-		var refreshed = channel.PayVaultRefresh(null);
+	private static void Wait(Action<Callback, Callback<PlayerIOError>> call)
+	{
+		Wait<bool>((success, error) => call(() => success(true), error));
+	}
 
-		Assert.Equal(new[] { 100, 90, 40, 20, 20 }, new[] { credited.Coins, debited.Coins, bought.Coins, spent.Coins, given.Coins });
-		Assert.Equal("red", bought.Items[0].Properties.Single(property => property.Name == "color").Value.String);
-		Assert.Equal(2, spent.Items.Count);
-		Assert.Equal(new[] { "sword", "shield", "potion", "potion" }, given.Items.Select(item => item.ItemKey));
-		Assert.Equal(4, given.Items.Select(item => item.Id).Distinct().Count());
-		Assert.Equal(new[] { "shield", "potion" }, refreshed.Items.Select(item => item.ItemKey));
-		Assert.Equal(new[] { given.Items[1].Id, given.Items[2].Id }, refreshed.Items.Select(item => item.Id));
-		Assert.Equal(20, refreshed.Coins);
-		Assert.Equal(6, new[] { credited, debited, bought, spent, given, consumed }.Select(contents => contents.Version).Distinct().Count());
-		Assert.Equal(consumed.Version, refreshed.Version);
-
-		var newest = channel.PayVaultReadHistory(0, 3);
-		var older = channel.PayVaultReadHistory(1, 3);
-		Assert.Equal(new[] { "give", "buy", "buy" }, newest.Select(entry => entry.identifier333));
-		Assert.Equal(new[] { 0, 20, 50 }, newest.Select(entry => entry.identifier332));
-		Assert.Equal(new[] { "shield", "potion", "potion" }, newest[1].identifier335.Concat(newest[0].identifier335));
-		Assert.Equal(new[] { "debit", "credit" }, older.Select(entry => entry.identifier333));
-		Assert.Equal(new[] { "fee", "bonus" }, older.Select(entry => entry.identifier336));
-		Assert.Equal(new[] { 10, 100 }, older.Select(entry => entry.identifier332));
+	private static BuyItemInfo[] Buy(params string[] itemKeys)
+	{
+		return itemKeys.Select(itemKey => new BuyItemInfo { ItemKey = itemKey }).ToArray();
 	}
 
 	[Fact]
-	public void SpendingMoreThanTheBalanceIsNotEnoughCoinsAndChangesNothing()
+	public void CreditAndDebitChangeTheCoins()
 	{
-		var channel = Connect("poor-user");
-		Price(channel, "sword", 30);
-		var credited = channel.PayVaultCredit(25, "bonus");
+		var vault = new ChannelPayVault(Connect("coin-user"));
 
-		var debit = Assert.Throws<PlayerIOError>(() => channel.PayVaultDebit(26, "fee"));
-		var buy = Assert.Throws<PlayerIOError>(() => channel.PayVaultBuy(new List<identifier117.LoadPaidItemsMessage> { Item("sword") }, true));
-		var refreshed = channel.PayVaultRefresh(null);
+		Wait((success, error) => vault.Credit(100, "bonus", success, error));
+		Wait((success, error) => vault.Debit(30, "fee", success, error));
+
+		Assert.Equal(70, vault.Coins);
+		Assert.Empty(vault.Items);
+	}
+
+	[Fact]
+	public void ADebitPastTheBalanceReachesTheErrorCallbackAndChangesNothing()
+	{
+		var vault = new ChannelPayVault(Connect("poor-user"));
+		Wait((success, error) => vault.Credit(25, "bonus", success, error));
+
+		var debit = Assert.Throws<PlayerIOError>(() => Wait((success, error) => vault.Debit(26, "fee", success, error)));
+		Wait((success, error) => vault.Refresh(success, error));
 
 		Assert.Equal(ErrorCode.NotEnoughCoins, debit.ErrorCode);
-		Assert.Equal(ErrorCode.NotEnoughCoins, buy.ErrorCode);
-		Assert.Equal(25, refreshed.Coins);
-		Assert.Null(refreshed.Items);
-		Assert.Equal(credited.Version, refreshed.Version);
+		Assert.Equal(25, vault.Coins);
+	}
+
+	[Fact]
+	public void BoughtAndGivenItemsAreFoundAndCountedByKey()
+	{
+		var channel = Connect("item-user");
+		Price(channel, "sword", 30);
+		var vault = new ChannelPayVault(channel);
+		Wait((success, error) => vault.Credit(100, "bonus", success, error));
+
+		Wait((success, error) => vault.Buy(true, Buy("sword"), success, error));
+		Wait((success, error) => vault.Buy(false, Buy("sword"), success, error));
+		Wait((success, error) => vault.Give(Buy("potion", "potion"), success, error));
+
+		Assert.Equal(40, vault.Coins);
+		Assert.True(vault.Has("sword"));
+		Assert.False(vault.Has("shield"));
+		Assert.Equal(1, vault.Count("sword"));
+		Assert.Equal(2, vault.Count("potion"));
+		Assert.Same(vault.Items[1], vault.First("potion"));
+		Assert.Null(vault.First("shield"));
+	}
+
+	[Fact]
+	public void ConsumeTakesTheNamedItemOut()
+	{
+		var vault = new ChannelPayVault(Connect("consume-user"));
+		Wait((success, error) => vault.Give(Buy("potion", "potion"), success, error));
+		var second = vault.Items[1];
+
+		Wait((success, error) => vault.Consume(new[] { vault.First("potion") }, success, error));
+
+		Assert.Equal(second.Id, vault.Items.Single().Id);
+	}
+
+	[Fact]
+	public void TheHistoryPagesThroughTheChangesNewestFirst()
+	{
+		var vault = new ChannelPayVault(Connect("history-user"));
+		Wait((success, error) => vault.Credit(10, "bonus", success, error));
+		Wait((success, error) => vault.Give(Buy("potion"), success, error));
+		Wait((success, error) => vault.Debit(4, "fee", success, error));
+
+		var newest = Wait<PayVaultHistoryEntry[]>((success, error) => vault.ReadHistory(0, 2, success, error));
+		var older = Wait<PayVaultHistoryEntry[]>((success, error) => vault.ReadHistory(1, 2, success, error));
+
+		Assert.Equal(new[] { "debit", "give" }, newest.Select(entry => entry.Type));
+		Assert.Equal(new[] { "fee", null }, newest.Select(entry => entry.Reason));
+		Assert.Equal(new[] { "potion" }, newest[1].ItemKeys);
+		Assert.Equal(new[] { 10 }, older.Select(entry => entry.Amount));
+	}
+
+	[Fact]
+	public void RefreshTakesWhatAnotherClientChanged()
+	{
+		var vault = new ChannelPayVault(Connect("shared-user"));
+		var other = new ChannelPayVault(Connect("shared-user"));
+		Wait((success, error) => vault.Refresh(success, error));
+
+		Wait((success, error) => other.Credit(15, "gift", success, error));
+		Wait((success, error) => other.Give(Buy("potion"), success, error));
+		Wait((success, error) => vault.Refresh(success, error));
+
+		Assert.Equal(15, vault.Coins);
+		Assert.True(vault.Has("potion"));
+	}
+
+	[Fact]
+	public void TheProviderInfoComesBackAndUsingItIsUnpaid()
+	{
+		var vault = new ChannelPayVault(Connect("paying-user"));
+		Wait((success, error) => vault.Credit(5, "bonus", success, error));
+		var arguments = new Dictionary<string, string> { { "coinamount", "100" } };
+
+		var coinsInfo = Wait<Dictionary<string, string>>((success, error) => vault.GetBuyCoinsInfo("provider", arguments, success, error));
+		var directInfo = Wait<Dictionary<string, string>>((success, error) => vault.GetBuyDirectInfo("provider", arguments, Buy("sword"), success, error));
+		var used = Assert.Throws<PlayerIOError>(() => Wait<Dictionary<string, string>>((success, error) => vault.UseBuyInfo("provider", coinsInfo, success, error)));
+		Wait((success, error) => vault.Refresh(success, error));
+
+		Assert.Equal(arguments, coinsInfo);
+		Assert.Equal(arguments, directInfo);
+		Assert.Equal(ErrorCode.AccessDenied, used.ErrorCode);
+		Assert.Equal(5, vault.Coins);
+		Assert.Empty(vault.Items);
 	}
 
 	[Fact]
@@ -97,22 +172,6 @@ public class PlayerIOVaultTests : BackendTest
 		Assert.Equal(ErrorCode.UnknownItem, buy.ErrorCode);
 		Assert.Equal(ErrorCode.UnknownItem, consume.ErrorCode);
 		Assert.Equal(given.Items[0].Id, channel.PayVaultRefresh(null).Items.Single().Id);
-	}
-
-	[Fact]
-	public void PaymentProviderCallsAnswerUnpaidAndLeaveTheVaultAlone()
-	{
-		var channel = Connect("paying-user");
-		var credited = channel.PayVaultCredit(5, "bonus");
-		var arguments = new Dictionary<string, string> { { "coinamount", "100" } };
-
-		var info = channel.PayVaultPaymentInfo("provider", arguments, new List<identifier117.LoadPaidItemsMessage> { Item("sword"), Item("shield") });
-		var used = channel.PayVaultUsePaymentInfo("provider", arguments);
-
-		Assert.Equal("unpaid", info["status"]);
-		Assert.Equal("unpaid", identifier29.Convert(used.ProviderResults)["status"]);
-		Assert.Equal(5, used.VaultContents.Coins);
-		Assert.Equal(credited.Version, channel.PayVaultRefresh(null).Version);
 	}
 
 	[Fact]

@@ -1,5 +1,6 @@
 // The vault calls (each connected user's coins, items, version and history), the payment-provider
-// calls, which always answer unpaid because billing is not rebuilt here, and the partner-pay calls.
+// calls, which hand back the provider arguments they were given and answer every use of them
+// as unpaid because billing is not rebuilt here, and the partner-pay calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -89,11 +90,12 @@ static partial class Backend
 		On<identifier117.CloudPaymentMessage, identifier117.CloudPaymentResultMessage>(181, args =>
 		{
 			VaultOfCaller();
-			return new identifier117.CloudPaymentResultMessage { ProviderArguments = UnpaidResult() };
+			return new identifier117.CloudPaymentResultMessage { ProviderArguments = args.PurchaseArguments };
 		});
 		On<identifier117.CloudDataMessage, identifier117.CloudDataResultMessage>(184, args =>
 		{
-			return new identifier117.CloudDataResultMessage { ProviderResults = UnpaidResult(), VaultContents = VaultContentsOf(VaultOfCaller()) };
+			VaultOfCaller();
+			throw Error(ErrorCode.AccessDenied, "The purchase is unpaid.");
 		});
 		On<identifier117.IncItemCountMessage, identifier117.IncItemCountResultMessage>(200, args =>
 		{
@@ -157,13 +159,5 @@ static partial class Backend
 		var price = Table("VaultItems").TryGetValue(itemKey ?? "", out definition) && definition.Properties != null ? definition.Properties.FirstOrDefault(property => property.Name == "price") : null;
 		if (price == null) throw Error(ErrorCode.UnknownItem, "No price is set for item " + itemKey + ".");
 		return price.Value.Int;
-	}
-
-	/// <summary>
-	/// Billing is not rebuilt here, so every purchase stays unpaid.
-	/// </summary>
-	private static List<identifier117.KeyValuePair> UnpaidResult()
-	{
-		return new List<identifier117.KeyValuePair> { new identifier117.KeyValuePair { Key = "status", Value = "unpaid" } };
 	}
 }
