@@ -82,7 +82,7 @@ static class PlayerIOExample
 			Console.WriteLine("Game requests: bob has {0} from {1}", waiting.Requests[0].Type, waiting.Requests[0].SenderUserId);
 
 			var progress = channel.AchievementsProgressAdd("first-win", 3);
-			Console.WriteLine("Achievements: first-win at {0}/{1}, completed now: {2}", progress.achievement.identifier488, progress.achievement.identifier489, progress.completedNow);
+			Console.WriteLine("Achievements: first-win at {0}/{1}, completed now: {2}", progress.achievement.identifier489, progress.achievement.identifier488, progress.completedNow);
 
 			var insight = channel.PlayerInsightSetSegments(new List<string> { "level=3" });
 			Console.WriteLine("Player insight: {0} online, segments {1}", insight.PlayersOnline, string.Join(", ", insight.Segments.Select(segment => segment.Key + "=" + segment.Value)));

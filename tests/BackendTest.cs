@@ -1,3 +1,6 @@
+using System;
+using System.Threading.Tasks;
+using PlayerIOClient;
 using PlayerIOClient.Internal;
 using Xunit;
 
@@ -23,5 +26,22 @@ public abstract class BackendTest : IClassFixture<ServerProcess>
 		var channel = Channel();
 		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
 		return channel;
+	}
+
+	/// <summary>
+	/// Runs the callback form of a call and waits for its callback; an error callback's error is
+	/// thrown.
+	/// </summary>
+	protected static T Wait<T>(Action<Callback<T>, Callback<PlayerIOError>> call)
+	{
+		var result = new TaskCompletionSource<T>();
+		call(value => result.SetResult(value), error => result.SetException(error));
+		Assert.Equal(0, Task.WaitAny(new Task[] { result.Task }, 5000));
+		return result.Task.GetAwaiter().GetResult();
+	}
+
+	protected static void Wait(Action<Callback, Callback<PlayerIOError>> call)
+	{
+		Wait<bool>((success, error) => call(() => success(true), error));
 	}
 }

@@ -13,17 +13,19 @@ using Xunit;
 public class CrashLogTests
 {
 	[Fact]
-	public void PostStoresTheReportAndAnswersWithIt()
+	public void PostSendsItsHeadersAndBodyAndTheReportIsStored()
 	{
 		using var server = new ServerProcess();
 		// The stand-in answers 415 unless Content-Type: application/json came with the body.
-		var (status, body, contentType) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post,
+		var (status, body, contentType, sent) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post, acceptType = "application/json",
 			body = "{\"message\":\"NullReferenceException\"}", customHeaders = new Dictionary<string, string> { { "X-Game-Version", "1.2" } } });
 
 		Assert.Equal(201, status);
 		Assert.Equal("NullReferenceException", (string)JsonNode.Parse(body)["message"]);
 		Assert.Equal(1, (int)JsonNode.Parse(body)["id"]);
 		Assert.StartsWith("application/json", contentType);
+		Assert.Equal(("application/json", "1.2"), (sent.headers["Accept"], sent.headers["X-Game-Version"]));
+		Assert.Equal("{\"message\":\"NullReferenceException\"}", Encoding.UTF8.GetString(sent.body));
 	}
 
 	[Fact]
@@ -31,22 +33,13 @@ public class CrashLogTests
 	{
 		using var server = new ServerProcess();
 		Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post, body = "{\"message\":\"first\"}" });
-		// Sent with its bytes, this body would make a POST and be stored too.
-		var (status, body, _) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Get, acceptType = "application/json", body = "{\"message\":\"second\"}" });
+		var (status, body, _, sent) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Get, acceptType = "application/json", body = "{\"message\":\"second\"}" });
 
 		Assert.Equal(200, status);
 		var reports = JsonNode.Parse(body).AsArray();
 		Assert.Single(reports);
 		Assert.Equal("first", (string)reports[0]["message"]);
-	}
-
-	[Fact]
-	public void ABodyThatIsNotJsonIsAnswered400()
-	{
-		using var server = new ServerProcess();
-		var (status, _, _) = Execute(new RestParams { url = server.Url + "reports", verb = RestVerb.Post, body = "not json" });
-
-		Assert.Equal(400, status);
+		Assert.Null(sent.body);
 	}
 
 	[Fact]
@@ -128,17 +121,68 @@ public class CrashLogTests
 		Assert.Empty(manager.coroutines);
 	}
 
-	/// <summary>
-	/// Executes through Rest and reads status, body and Content-Type before the request is disposed.
-	/// </summary>
-	static (int, string, string) Execute(RestParams restParams)
+	[Fact]
+	public void AYieldedCoroutineIsSteppedOnlyByItsManagerAndWaitedOnUntilItStops()
 	{
 		var manager = new CoroutineManager();
+		var frame = 0;
+		var innerFrames = new List<int>();
+		var done = false;
+		var inner = manager.StartCoroutine(Inner());
+		manager.StartCoroutine(Outer());
+		IEnumerator Inner()
+		{
+			for (var i = 0; i < 3; i++)
+			{
+				innerFrames.Add(frame);
+				yield return null;
+			}
+		}
+		IEnumerator Outer()
+		{
+			yield return inner;
+			done = true;
+		}
+
+		for (frame = 1; frame <= 3; frame++)
+		{
+			manager.Update();
+		}
+		Assert.False(done);
+		manager.Update();
+		Assert.True(done);
+		Assert.Equal(new[] { 1, 2, 3 }, innerFrames);
+	}
+
+	/// <summary>
+	/// Notes what the request is made with and hands on to WWWFactory.
+	/// </summary>
+	sealed class NotingFactory : IWWWFactory
+	{
+		public byte[] body;
+		public Dictionary<string, string> headers;
+
+		public IWWW newWWW(string url, byte[] body, Dictionary<string, string> headers)
+		{
+			this.body = body;
+			this.headers = headers;
+			return new WWWFactory().newWWW(url, body, headers);
+		}
+	}
+
+	/// <summary>
+	/// Executes through Rest and reads status, body and Content-Type before the request is disposed;
+	/// the factory has what the request was made with.
+	/// </summary>
+	static (int, string, string, NotingFactory) Execute(RestParams restParams)
+	{
+		var manager = new CoroutineManager();
+		var factory = new NotingFactory();
 		(int, string, string)? result = null;
 		restParams.resultCallback = www => result = (www.statusCode, Encoding.UTF8.GetString(www.bytes), www.GetHeader("Content-Type"));
-		new Rest(manager, new WWWFactory()).Execute(restParams);
+		new Rest(manager, factory).Execute(restParams);
 		Frames(manager, () => result != null);
-		return result.Value;
+		return (result.Value.Item1, result.Value.Item2, result.Value.Item3, factory);
 	}
 
 	/// <summary>

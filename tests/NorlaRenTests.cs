@@ -36,8 +36,13 @@ public class NorlaRenTests
 		Runtime.UserToken = new byte[0];
 		Assert.Equal(ConnectionStatus.Disconnected, Runtime.ConnectionStatus);
 
+		Assert.Contains("Client connected to game 7 with a 5-byte token.", log);
+
 		Runtime.Release();
 		Assert.Equal(new[] { "Terminating NorlaRen driver and service.", "Releasing NorlaRen loader module." }, log.GetRange(log.Count - 2, 2));
+		// The terminated module no longer has the game loaded.
+		Runtime.UserToken = Encoding.UTF8.GetBytes("token");
+		Assert.Equal("Client connected to game 0 with a 5-byte token.", log[log.Count - 1]);
 		Debug.SetOut((TextWriter)null);
 	}
 

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
@@ -55,6 +57,25 @@ public class PlayerIOChannelTests : BackendTest
 
 		Assert.True(done.Wait(5000));
 		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);
+	}
+
+	[Fact]
+	public void ACallThatFailsOnItsWayIsAnInternalErrorInBothForms()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		var channel = new HttpChannel("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/api/");
+		listener.Stop();
+
+		var thrown = Assert.Throws<PlayerIOError>(() => channel.Connect("game", null, "alice", "auth", null, null, "csharp", null));
+		var handed = Assert.Throws<PlayerIOError>(() => Wait<identifier117.ConnectOutput>((success, error) => channel.Connect("game", null, "alice", "auth", null, null, "csharp", null, success, error)));
+		PlayerIORegistrationError registration = null;
+		var done = new ManualResetEventSlim();
+		channel.SimpleRegister("game", "gina", "pw1", null, "key", "text", null, null, null, "csharp", null, output => done.Set(), e => { registration = e; done.Set(); });
+
+		Assert.True(done.Wait(5000));
+		Assert.All(new[] { thrown, handed, registration }, error => Assert.Equal(ErrorCode.InternalError, error.ErrorCode));
+		Assert.Equal(thrown.Message, handed.Message);
 	}
 
 	private sealed class UserIdCall : identifier117.ConnectCall<string>

@@ -62,7 +62,7 @@ public class PlayerIOObjectTests : BackendTest
 
 		var loaded = channel.LoadObjects(new List<identifier117.identifier274> { Ids("cars", "b", "missing", "a"), Ids("boats", "c") });
 		channel.DeleteObjects(new List<identifier117.identifier274> { Ids("cars", "a"), Ids("boats", "c") });
-		var left = channel.LoadObjects(new List<identifier117.identifier274> { Ids("cars", "a", "b"), Ids("boats", "c") });
+		var left = Wait<List<identifier117.PlayerObject_SavedObject>>((success, error) => channel.LoadObjects(new List<identifier117.identifier274> { Ids("cars", "a", "b"), Ids("boats", "c") }, success, error));
 
 		Assert.Equal(new[] { "b", "a", "c" }, loaded.Select(o => o.Key));
 		Assert.Equal(new[] { "speed=7" }, Properties(loaded[0]));
@@ -153,5 +153,17 @@ public class PlayerIOObjectTests : BackendTest
 		Assert.Equal("2", kept.Version);
 		Assert.Equal(new[] { "score=2" }, Properties(kept));
 		Assert.Equal(ErrorCode.AccessDenied, Assert.Throws<PlayerIOError>(() => channel.LoadMyPlayerObject()).ErrorCode);
+	}
+
+	[Fact]
+	public void AnObjectWithoutTableIsAnErrorReplyAndTheNextCallIsServed()
+	{
+		var channel = Channel();
+
+		var error = Assert.Throws<PlayerIOError>(() => channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New(null, "key") }, false));
+		channel.CreateObjects(new List<identifier117.PlayerObject_NewObject> { New("served", "key", Int("score", 1)) }, false);
+
+		Assert.Equal(ErrorCode.InternalError, error.ErrorCode);
+		Assert.Equal("key", channel.LoadObjects(new List<identifier117.identifier274> { Ids("served", "key") }).Single().Key);
 	}
 }

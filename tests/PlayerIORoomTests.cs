@@ -15,13 +15,6 @@ public class PlayerIORoomTests : BackendTest
 	{
 	}
 
-	private HttpChannel Connect(string userId)
-	{
-		var channel = Channel();
-		channel.Connect("game", null, userId, "auth", null, null, "csharp", null);
-		return channel;
-	}
-
 	[Fact]
 	public void CreatedRoomsAreJoinedAtTheirOwnEndpointAndCountTheirUsers()
 	{
@@ -41,7 +34,7 @@ public class PlayerIORoomTests : BackendTest
 		var endpoints = new[] { join.identifier186.Single(), existing.identifier201.Single(), created.identifier201.Single() };
 		Assert.All(endpoints, e => Assert.Equal("127.0.0.1", e.identifier188));
 		Assert.Equal(3, endpoints.Select(e => e.identifier189).Distinct().Count());
-		var rooms = channel.ListRooms("joining", null, 0, 0, false);
+		var rooms = Wait<RoomInfo[]>((success, error) => channel.ListRooms("joining", null, 0, 0, false, success, error));
 		Assert.Equal(new[] { generated, "named", created.identifier199 }, rooms.Select(r => r.Id));
 		Assert.Equal(new[] { 1, 2, 1 }, rooms.Select(r => r.OnlineUsers));
 	}
@@ -75,7 +68,7 @@ public class PlayerIORoomTests : BackendTest
 		channel.CreateRoom("lounge", "serving", true, null, false);
 
 		channel.UserLeftRoom("arena", 4, false);
-		channel.UpdateRoom("arena", 1, new Dictionary<string, string> { { "round", "2" } });
+		Wait((success, error) => channel.UpdateRoom("arena", 1, new Dictionary<string, string> { { "round", "2" } }, success, error));
 		channel.UpdateRoom("lounge", 0, null);
 		var room = channel.ListRooms("serving", null, 0, 0, false).Single();
 		channel.UserLeftRoom("arena", 0, true);

@@ -48,7 +48,7 @@ public class PlayerIOSocialFeatureTests : BackendTest
 			new identifier117.NotificationEnvelope { Recipient = "friend-2", EndpointType = "email" },
 		};
 
-		var registered = channel.NotificationsRegisterEndpoints(null, endpoints);
+		var registered = Wait<identifier117.ClassifyForNamingOutput>((success, error) => channel.NotificationsRegisterEndpoints(null, endpoints, success, error));
 		var toggled = channel.NotificationsToggleEndpoints(registered.Version, new List<identifier117.NotificationsEndpointId> { EndpointId("push", "device-1") }, false);
 		channel.NotificationsSend(notifications);
 		var deleted = channel.NotificationsDeleteEndpoints(toggled.Version, new List<identifier117.NotificationsEndpointId> { EndpointId("email", "player@example.org") });
@@ -62,6 +62,12 @@ public class PlayerIOSocialFeatureTests : BackendTest
 		Assert.Equal(deleted.Version, refreshed.Version);
 		Assert.False(refreshed.Endpoints.Single().Enabled);
 		Assert.Equal(ErrorCode.InvalidArgument, error.ErrorCode);
+
+		var sent = new RecordingChannel();
+		sent.NotificationsSend(notifications);
+		var envelopes = sent.Sent<identifier117.NotificationsSendInput>(0, 219).Notifications;
+		Assert.Equal(new[] { "friend-1 push", "friend-2 email" }, envelopes.Select(envelope => envelope.Recipient + " " + envelope.EndpointType));
+		Assert.Equal("hi", identifier29.Convert(envelopes[0].Data)["message"]);
 	}
 
 	[Fact]
@@ -72,7 +78,7 @@ public class PlayerIOSocialFeatureTests : BackendTest
 		var second = Connect("request-friend-2");
 
 		sender.GameRequestsSend("invite", new Dictionary<string, string> { { "level", "3" } }, new List<string> { "request-friend-1", "request-friend-2" });
-		var waiting = first.GameRequestsRefresh(null).Requests.Single();
+		var waiting = Wait<identifier117.GameRequestsRefreshOutput>((success, error) => first.GameRequestsRefresh(null, success, error)).Requests.Single();
 		var left = first.GameRequestsDelete(new List<string> { waiting.Id });
 
 		Assert.Equal("invite", waiting.Type);
@@ -95,7 +101,7 @@ public class PlayerIOSocialFeatureTests : BackendTest
 		var set = channel.AchievementsProgressSet("collector", 12);
 		var addedPastGoal = channel.AchievementsProgressAdd("collector", 1);
 		var completed = channel.AchievementsProgressComplete("first-win");
-		var refreshed = channel.AchievementsRefresh(null);
+		var refreshed = Wait<identifier117.identifier480>((success, error) => channel.AchievementsRefresh(null, success, error));
 		var loaded = channel.AchievementsLoad(new List<string> { "achiever", "someone-else" });
 
 		Assert.Equal((4u, false), (added.achievement.identifier489, added.completedNow));

@@ -50,7 +50,7 @@ public class PlayerIOUserTests : BackendTest
 		Assert.Equal(registered.token, channel.Token);
 
 		var byName = Channel().SimpleConnect("game", "carol", "pw1", null, "csharp", null);
-		var byEmail = Channel().SimpleConnect("game", "carol@example.com", "pw1", null, "csharp", null);
+		var byEmail = Wait<identifier117.SimpleConnectUserOutput>((success, error) => Channel().SimpleConnect("game", "carol@example.com", "pw1", null, "csharp", null, success, error));
 		Assert.Equal(registered.userId, byName.userId);
 		Assert.Equal(registered.userId, byEmail.userId);
 		Assert.NotEqual(byName.token, byEmail.token);
@@ -82,17 +82,22 @@ public class PlayerIOUserTests : BackendTest
 	}
 
 	[Fact]
-	public void RegisteringATakenUsernameGivesAUsernameError()
+	public void RegisteringATakenUsernameOrAnEmailThatIsNoAddressGivesThatFieldsError()
 	{
 		var channel = Channel();
 		Register(channel, "dave", "pw1", null);
 
-		var error = Assert.Throws<PlayerIORegistrationError>(() => Register(channel, "dave", "pw2", null));
+		var taken = Assert.Throws<PlayerIORegistrationError>(() => Register(channel, "dave", "pw2", null));
+		var email = Assert.Throws<PlayerIORegistrationError>(() => Register(channel, "dave2", "pw2", "dave.example.com"));
 
-		Assert.Equal(ErrorCode.InvalidRegistrationData, error.ErrorCode);
-		Assert.NotNull(error.UsernameError);
-		Assert.Null(error.PasswordError);
-		Assert.Null(error.CaptchaError);
+		Assert.Equal(ErrorCode.InvalidRegistrationData, taken.ErrorCode);
+		Assert.NotNull(taken.UsernameError);
+		Assert.Null(taken.PasswordError);
+		Assert.Null(taken.EmailError);
+		Assert.Null(taken.CaptchaError);
+		Assert.Equal(ErrorCode.InvalidRegistrationData, email.ErrorCode);
+		Assert.NotNull(email.EmailError);
+		Assert.Null(email.UsernameError);
 	}
 
 	[Fact]

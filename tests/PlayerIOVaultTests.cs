@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading.Tasks;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
 using Xunit;
@@ -30,50 +29,25 @@ public class PlayerIOVaultTests : BackendTest
 		return new identifier117.LoadPaidItemsMessage { ItemKey = itemKey };
 	}
 
-	/// <summary>
-	/// Runs a vault call and waits for its callback; an error callback's error is thrown.
-	/// </summary>
-	private static T Wait<T>(Action<Callback<T>, Callback<PlayerIOError>> call)
-	{
-		var result = new TaskCompletionSource<T>();
-		call(value => result.SetResult(value), error => result.SetException(error));
-		Assert.Equal(0, Task.WaitAny(new Task[] { result.Task }, 5000));
-		return result.Task.GetAwaiter().GetResult();
-	}
-
-	private static void Wait(Action<Callback, Callback<PlayerIOError>> call)
-	{
-		Wait<bool>((success, error) => call(() => success(true), error));
-	}
-
 	private static BuyItemInfo[] Buy(params string[] itemKeys)
 	{
 		return itemKeys.Select(itemKey => new BuyItemInfo { ItemKey = itemKey }).ToArray();
 	}
 
 	[Fact]
-	public void CreditAndDebitChangeTheCoins()
+	public void CreditAndDebitChangeTheCoinsAndADebitPastTheBalanceReachesTheErrorCallback()
 	{
 		var vault = new ChannelPayVault(Connect("coin-user"));
-
 		Wait((success, error) => vault.Credit(100, "bonus", success, error));
 		Wait((success, error) => vault.Debit(30, "fee", success, error));
-
 		Assert.Equal(70, vault.Coins);
 		Assert.Empty(vault.Items);
-	}
 
-	[Fact]
-	public void ADebitPastTheBalanceReachesTheErrorCallbackAndChangesNothing()
-	{
-		var vault = new ChannelPayVault(Connect("poor-user"));
-		Wait((success, error) => vault.Credit(25, "bonus", success, error));
-
-		var debit = Assert.Throws<PlayerIOError>(() => Wait((success, error) => vault.Debit(26, "fee", success, error)));
+		var debit = Assert.Throws<PlayerIOError>(() => Wait((success, error) => vault.Debit(71, "fee", success, error)));
 		Wait((success, error) => vault.Refresh(success, error));
 
 		Assert.Equal(ErrorCode.NotEnoughCoins, debit.ErrorCode);
-		Assert.Equal(25, vault.Coins);
+		Assert.Equal(70, vault.Coins);
 	}
 
 	[Fact]
@@ -182,7 +156,13 @@ public class PlayerIOVaultTests : BackendTest
 		var untagged = Assert.Throws<PlayerIOError>(() => channel.PartnerPayTrigger("level-up", 2));
 		channel.PartnerPaySetTag("partner-7");
 		channel.PartnerPayTrigger("level-up", 2);
+		var sent = new RecordingChannel();
+		sent.PartnerPaySetTag("partner-7");
+		sent.PartnerPayTrigger("level-up", 2);
 
 		Assert.Equal(ErrorCode.InvalidArgument, untagged.ErrorCode);
+		Assert.Equal("partner-7", sent.Sent<identifier117.FacebookCreditsGetSettingsMessage>(0, 203).PartnerId);
+		var trigger = sent.Sent<identifier117.IncItemCountMessage>(1, 200);
+		Assert.Equal(("level-up", 2u), (trigger.Key, trigger.Count));
 	}
 }

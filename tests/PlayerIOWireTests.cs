@@ -45,6 +45,17 @@ public class PlayerIOWireTests
 	}
 
 	[Fact]
+	public void FloatAndDoubleAreLittleEndianFixed32AndFixed64()
+	{
+		var value = new identifier117.Value { Float = 1.5f, Double = -2.5 };
+
+		Assert.Equal(new byte[] { 0x3D, 0, 0, 0xC0, 0x3F, 0x41, 0, 0, 0, 0, 0, 0, 0x04, 0xC0 }, Bytes(value));
+		Assert.Equal(14, value.CalculateSize(new object()));
+		var read = Read<identifier117.Value>(Bytes(value));
+		Assert.Equal((1.5f, -2.5), (read.Float, read.Double));
+	}
+
+	[Fact]
 	public void NestedAndRepeatedFieldsReadBackEqual()
 	{
 		var vault = new identifier117.VaultContents
@@ -91,6 +102,8 @@ public class PlayerIOWireTests
 		var error = Assert.Throws<PlayerIOClient.identifier1064.identifier1065>(() => Read<identifier117.identifier142>(bytes));
 		Assert.Contains("1", error.Message);
 		Assert.Contains("ErrorCode", error.Message);
+		var achievements = Assert.Throws<PlayerIOClient.identifier1064.identifier1065>(() => Read<identifier117.identifier494>(Bytes(new identifier117.identifier142 { Code = 5 })));
+		Assert.Contains("UserAchievements", achievements.Message);
 	}
 
 	[Fact]

@@ -42,8 +42,9 @@ namespace UnityEngine.CrashLog
 	}
 
 	/// <summary>
-	/// A task that yields an IEnumerator waits until that one ends; anything else it yields makes
-	/// it resume on the next step.
+	/// A task that yields an IEnumerator waits until that one ends, stepping it itself unless it is
+	/// a coroutine, which its own manager steps; anything else it yields makes it resume on the
+	/// next step.
 	/// </summary>
 	public class Coroutine : ICoroutine
 	{
@@ -85,7 +86,8 @@ namespace UnityEngine.CrashLog
 			{
 				return m_state == CoroutineState.Paused;
 			}
-			if (m_waitingOn != null && m_waitingOn.MoveNext())
+			var waitedCoroutine = m_waitingOn as ICoroutine;
+			if (waitedCoroutine != null ? waitedCoroutine.getState() != CoroutineState.Stopped : m_waitingOn != null && m_waitingOn.MoveNext())
 			{
 				return true;
 			}

@@ -49,10 +49,11 @@ static partial class Backend
 		On<identifier117.SimpleRegisterInput, identifier117.SimpleRegisterUserOutput>(403, args =>
 		{
 			string captchaText;
-			if (string.IsNullOrEmpty(args.username) || simpleUsers.ContainsKey(args.username)) throw RegistrationError("Invalid username.", "The username is missing or taken.", null, null);
-			if (string.IsNullOrEmpty(args.password)) throw RegistrationError("Invalid password.", null, "A password is required.", null);
-			if (args.captchaKey == null || !captchas.TryGetValue(args.captchaKey, out captchaText)) throw RegistrationError("Invalid captcha.", null, null, "Unknown captcha key.");
-			if (args.captchaValue != captchaText) throw RegistrationError("Invalid captcha.", null, null, "The captcha value does not match.");
+			if (string.IsNullOrEmpty(args.username) || simpleUsers.ContainsKey(args.username)) throw RegistrationError("Invalid username.", "The username is missing or taken.", null, null, null);
+			if (string.IsNullOrEmpty(args.password)) throw RegistrationError("Invalid password.", null, "A password is required.", null, null);
+			if (args.email != null && !args.email.Contains('@')) throw RegistrationError("Invalid email.", null, null, "The email is not an address.", null);
+			if (args.captchaKey == null || !captchas.TryGetValue(args.captchaKey, out captchaText)) throw RegistrationError("Invalid captcha.", null, null, null, "Unknown captcha key.");
+			if (args.captchaValue != captchaText) throw RegistrationError("Invalid captcha.", null, null, null, "The captcha value does not match.");
 			captchas.Remove(args.captchaKey);
 			var user = new SimpleUser { UserId = "simple" + args.username, Username = args.username, Password = args.password, Email = args.email };
 			simpleUsers[user.Username] = user;
@@ -106,8 +107,8 @@ static partial class Backend
 		throw Error(ErrorCode.UnknownUser, "No user " + usernameOrEmail + ".");
 	}
 
-	private static BackendError RegistrationError(string message, string usernameError, string passwordError, string captchaError)
+	private static BackendError RegistrationError(string message, string usernameError, string passwordError, string emailError, string captchaError)
 	{
-		return new BackendError(new identifier117.identifier617 { identifier618 = (int)ErrorCode.InvalidRegistrationData, identifier619 = message, identifier620 = usernameError, identifier621 = passwordError, identifier623 = captchaError });
+		return new BackendError(new identifier117.identifier617 { identifier618 = (int)ErrorCode.InvalidRegistrationData, identifier619 = message, identifier620 = usernameError, identifier621 = passwordError, identifier622 = emailError, identifier623 = captchaError });
 	}
 }

@@ -100,11 +100,12 @@ static partial class Backend
 			reply.WriteByte(1);
 			identifier1072.Serialize(reply, output);
 		}
-		catch (BackendError e)
+		catch (Exception e)
 		{
+			// A request it can't handle otherwise is answered as an internal error.
 			reply.SetLength(0);
 			reply.WriteByte(0);
-			identifier1072.Serialize(reply, e.Reply);
+			identifier1072.Serialize(reply, (e as BackendError ?? Error(ErrorCode.InternalError, e.Message)).Reply);
 		}
 		if (issuedToken != null) context.Response.Headers["playertoken"] = issuedToken;
 		context.Response.OutputStream.Write(reply.ToArray());

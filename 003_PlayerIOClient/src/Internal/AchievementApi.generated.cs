@@ -876,7 +876,7 @@ namespace PlayerIOClient.Internal
                 }
                 else
                 {
-                  throw new pb.identifier1065(1, "identifier496");
+                  throw new pb.identifier1065(1, "UserAchievements");
                 }
                 break;
               }

@@ -16,12 +16,21 @@ namespace PlayerIOClient.Internal
         public override string identifier118 { get; set; }
 
         /// <summary>
-        /// Throws the E that GetError decodes from an error reply.
+        /// Throws the E that GetError decodes from an error reply, or an E with code InternalError
+        /// when the call fails on its way.
         /// </summary>
         public override O Call<A, O, E>(int methodId, A args)
         {
             bool isError;
-            var reply = Send(methodId, args, out isError);
+            System.IO.Stream reply;
+            try
+            {
+                reply = Send(methodId, args, out isError);
+            }
+            catch (System.Net.Http.HttpRequestException e)
+            {
+                throw (E)(System.Exception)(typeof(E) == typeof(PlayerIORegistrationError) ? new PlayerIORegistrationError(ErrorCode.InternalError, e.Message, null, null, null, null) : new PlayerIOError(ErrorCode.InternalError, e.Message));
+            }
             if (isError) throw GetError<E>(reply);
             return identifier1072.Deserialize<O>(reply);
         }
