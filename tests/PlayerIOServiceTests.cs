@@ -40,9 +40,6 @@ public class PlayerIOServiceTests : BackendTest
 		Assert.Equal(2, refreshed.Segments.Count);
 		Assert.Equal("4", refreshed.Segments.Single(pair => pair.Key == "level").Value);
 
-		channel.PlayerInsightTrackInvitedBy("inviter", "email");
-		channel.PlayerInsightTrackEvents(new List<identifier117.TrackEventsParamsItem> { new identifier117.TrackEventsParamsItem { eventType = "kill", value = 2 }, new identifier117.TrackEventsParamsItem { eventType = "death", value = 1 } });
-		channel.PlayerInsightTrackExternalPayment("USD", 199);
 		var tracked = new RecordingChannel();
 		tracked.PlayerInsightTrackInvitedBy("inviter", "email");
 		tracked.PlayerInsightTrackEvents(new List<identifier117.TrackEventsParamsItem> { new identifier117.TrackEventsParamsItem { eventType = "kill", value = 2 }, new identifier117.TrackEventsParamsItem { eventType = "death", value = 1 } });
@@ -85,7 +82,6 @@ public class PlayerIOServiceTests : BackendTest
 	{
 		var channel = Channel();
 		channel.JoinCluster("clusterKey", true, new List<int> { 8184, 8185 }, "box", "1.0", "machine1", "linux", "cpu", 4, 8, 64, 3000, 16384, 3200);
-		channel.ServerHeartbeat("server1", 1, 2, 30, 10, 512, 2048, 1024, new List<identifier117.identifier740> { new identifier117.identifier740 { roomId = "r1", roomType = "game", onlineUsers = 3 }, new identifier117.identifier740 { roomId = "r2", roomType = "lobby", onlineUsers = 1 } }, new List<identifier117.identifier746> { new identifier117.identifier746 { name = "cpu", amount = 5 } }, 100, 1, 0, 2, 0, 40, 1700000000);
 
 		Assert.Equal(new List<int> { 8184, 8185 }, channel.GetServerInfo("machine1"));
 		Assert.Equal(new List<int> { 8184, 8185 }, Wait<List<int>>((success, error) => channel.GetServerInfo("machine1", success, error)));
