@@ -46,12 +46,14 @@ public class NorlaRenTests
 		Debug.SetOut((TextWriter)null);
 	}
 
-	[Fact]
-	public void LoaderReportsLoadingErrorForGameZero()
+	[Theory]
+	[InlineData(true)]
+	[InlineData(false)]
+	public void LoaderReportsLoadingErrorForGameZeroOrNoGame(bool withGame)
 	{
 		LoadCompletedEventArgs completed = null;
 		var done = new ManualResetEventSlim();
-		using (var loader = new Loader(0, null))
+		using (var loader = withGame ? new Loader(0, null) : new Loader())
 		{
 			loader.Completed += (s, e) => { completed = e; done.Set(); };
 			loader.BeginLoad();

@@ -61,11 +61,11 @@ namespace NorlaRen.Client
 		/// <summary>
 		/// The game ID is shifted left by 8 bits and bit 0 carries the install permission, for
 		/// example ID 5 with install allowed gives 0x501. IDs of 2^23 or more overflow into the
-		/// sign bit.
+		/// sign bit. Options made without a game count as game 0.
 		/// </summary>
 		internal int GetRealm(bool allowInstallation)
 		{
-			return (Game.Id << 8) | (allowInstallation ? 1 : 0);
+			return ((Game != null ? Game.Id : 0) << 8) | (allowInstallation ? 1 : 0);
 		}
 	}
 }

@@ -79,6 +79,7 @@ namespace NorlaRen.Client
 			NativeModule.Release();
 
 			eventContext.Dispose();
+			waitHandle.Dispose();
 		}
 
 		/// <summary>

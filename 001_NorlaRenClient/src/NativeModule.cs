@@ -68,9 +68,10 @@ namespace NorlaRen.Client
 			{
 				try
 				{
-					// A zero pointer means the export was not found; any exception is also turned
-					// into null.
-					var funcPtr = NativeWindows.GetProcAddress(new IntPtr(3756), "SetUserToken");
+					// The export is looked up in the NorlaRen module already loaded in this process.
+					// A zero pointer means the module or the export was not found; any exception is
+					// also turned into null.
+					var funcPtr = NativeWindows.GetProcAddress(NativeWindows.GetModuleHandle(Is32bit() ? "NorlaRen_x86.dll" : "NorlaRen_x64.dll"), "SetUserToken");
 					// Callers treat a null result as protection not being present in this process.
 					return funcPtr != IntPtr.Zero
 						? (SetUserToken)Marshal.GetDelegateForFunctionPointer(funcPtr, typeof(SetUserToken))

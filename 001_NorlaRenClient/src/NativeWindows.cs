@@ -12,6 +12,9 @@ namespace NorlaRen.Client
 		[DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
 		public static extern IntPtr GetProcAddress(IntPtr hModule, string procName);
 
+		[DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+		public static extern IntPtr GetModuleHandle(string lpModuleName);
+
 		[DllImport("ole32.dll")]
 		public static extern int CoInitializeEx(IntPtr pvReserved, int dwCoInit);
 

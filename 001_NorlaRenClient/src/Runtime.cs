@@ -63,9 +63,9 @@ namespace NorlaRen.Client
 
 		public static void Initialize(int gameId, EventHandler<LoadCompletedEventArgs> onCompleted = null, EventHandler<LoadProgressEventArgs> onProgress = null)
 		{
-			// The first check is a quick path. Interlocked.Exchange makes sure only one racing
-			// caller gets through.
-			if (gameInfo != null || Interlocked.Exchange(ref gameInfo, new GameInfo(gameId)) != null)
+			// The first check is a quick path. Interlocked.CompareExchange makes sure only one
+			// racing caller gets through, and a losing caller leaves the winner's game info.
+			if (gameInfo != null || Interlocked.CompareExchange(ref gameInfo, new GameInfo(gameId), null) != null)
 				throw new ApplicationException("Anti-cheat module can be initialized only once.");
 
 			// Wrap the event just to set the initialized flag

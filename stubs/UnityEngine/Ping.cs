@@ -14,11 +14,19 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// True once an echo reply came back; an address that can't be pinged never gets done.
+		/// True once the ping has ended, whether or not a reply came back.
 		/// </summary>
 		public bool isDone
 		{
-			get { return m_reply.IsCompletedSuccessfully && m_reply.Result.Status == IPStatus.Success; }
+			get { return m_reply.IsCompleted; }
+		}
+
+		/// <summary>
+		/// The round trip in milliseconds once a reply came back; -1 while running or when none came.
+		/// </summary>
+		public int time
+		{
+			get { return m_reply.IsCompletedSuccessfully && m_reply.Result.Status == IPStatus.Success ? (int)m_reply.Result.RoundtripTime : -1; }
 		}
 	}
 }

@@ -49,9 +49,10 @@ namespace UnityEngine.CrashLog.Util
 			var ping = new Ping(pingAddress);
 			while (true)
 			{
+				// A finished ping whose time is negative got no reply.
 				if (ping.isDone)
 				{
-					InternetConnectivityResult(true);
+					InternetConnectivityResult(ping.time >= 0);
 					break;
 				}
 
