@@ -26,6 +26,6 @@ namespace NorlaRen.Client
 		/// <summary>
 		/// Reads the version resource of the installer; the file must exist at FullPath.
 		/// </summary>
-		internal int MajorVersion { get { FileVersionInfo.GetVersionInfo(FullPath); return FileVersionInfo.GetVersionInfo(FullPath).FileMajorPart; } }
+		internal int MajorVersion { get { return FileVersionInfo.GetVersionInfo(FullPath).FileMajorPart; } }
 	}
 }

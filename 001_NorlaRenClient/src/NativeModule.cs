@@ -30,8 +30,8 @@ namespace NorlaRen.Client
 
 			public SetUserToken GetSetUserToken()
 			{
-				return new SetUserToken((callback, o, b, c, d) => 
-					dotSetUserToken(callback, o, b, c, d)
+				return new SetUserToken((callback, lParam, reserved, userToken, sizeOfToken) => 
+					dotSetUserToken(callback, lParam, reserved, userToken, sizeOfToken)
 				);
 			}
 
@@ -212,7 +212,7 @@ namespace NorlaRen.Client
 			{
 				// IntPtr.Size tells whether the process is 32-bit, so the DLL loaded matches the
 				// process bitness.
-				module = (Is32bit() ? (INativeModule)new Windows32Module() : new Windows64Module());
+				module = Is32bit() ? new Windows32Module() : new Windows64Module();
 			}
 			else
 			{

@@ -118,8 +118,7 @@ namespace NorlaRen.Client
 			var sb = new StringBuilder(128);
 			NativeWindows.GetModuleBaseName(process.Handle, IntPtr.Zero, sb, sb.Capacity);
 			var lastError = Marshal.GetLastWin32Error();
-			// Error 5 is ERROR_ACCESS_DENIED, which the inline comment treats as a sign of
-			// protection.
+			// Error 5 is ERROR_ACCESS_DENIED.
 			return lastError == 5;
 		}
 
