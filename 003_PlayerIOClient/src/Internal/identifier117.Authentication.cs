@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using PlayerIOClient;
 using PlayerIOClient.Internal;
 
-using ProtocolConverter = PlayerIOClient.Internal.identifier29;
+using Converter = PlayerIOClient.Internal.identifier29;
 using IMessage = PlayerIOClient.Internal.identifier1045;
-using ProtoReader = PlayerIOClient.Internal.identifier1069;
-using ProtoWriter = PlayerIOClient.Internal.identifier1071;
-using ProtoSize = PlayerIOClient.Internal.identifier1070;
+using MessageReader = PlayerIOClient.Internal.identifier1069;
+using MessageWriter = PlayerIOClient.Internal.identifier1071;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
 using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
 
@@ -20,7 +20,7 @@ namespace PlayerIOClient.Internal {
             /// reader. A known tag with the wrong wire type throws instead of being skipped.
             /// Code and Message are overwritten, so if a tag repeats, the last value wins.
             /// </summary>
-            public void Deserialize(ProtoReader reader) {
+            public void Deserialize(MessageReader reader) {
                 int tag; WireType type;
                 while (reader.ReadHeader(out tag, out type)) {
                     switch (tag) {
@@ -56,12 +56,12 @@ namespace PlayerIOClient.Internal {
                 // Zero is the protobuf default and is left out, so a reader sees an absent field
                 // as 0. A negative code still counts, as a ten-byte varint.
                 if (Code != 0) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetInt32Size(Code);
+                    _size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetInt32Size(Code);
                 }
                 // An empty string is still counted, as one tag byte plus one length byte of 0.
                 // Only null leaves the field out.
                 if (Message != null) {
-                    _size += ProtoSize.GetTagSize(2) + ProtoSize.GetStringSize(Message);
+                    _size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Message);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = _size;
@@ -110,7 +110,7 @@ namespace PlayerIOClient.Internal {
                     PartnerId = PartnerId,
                     PlayerInsightSegments = PlayerInsightSegments,
                     ClientAPI = ClientAPI,
-                    ClientInfo = ProtocolConverter.Convert(ClientInfo),
+                    ClientInfo = Converter.Convert(ClientInfo),
                 }));
             }
 
@@ -132,7 +132,7 @@ namespace PlayerIOClient.Internal {
                         PartnerId = PartnerId,
                         PlayerInsightSegments = PlayerInsightSegments,
                         ClientAPI = ClientAPI,
-                        ClientInfo = ProtocolConverter.Convert(ClientInfo),
+                        ClientInfo = Converter.Convert(ClientInfo),
                     }, success, onError);
                 } else {
                     throw new Exception("Caller already in use");
@@ -202,7 +202,7 @@ namespace PlayerIOClient.Internal {
             /// Fields are written in tag order. Every condition here must match CalculateSize, or
             /// the length prefix written by an enclosing WriteMessage would not match the bytes.
             /// </summary>
-            public void Serialize(ProtoWriter writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if (GameId != null) {
                     writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(GameId);
@@ -258,7 +258,7 @@ namespace PlayerIOClient.Internal {
             /// Repeated fields append to any list already present. Reading into a used instance
             /// therefore adds to its lists, while scalar fields are replaced.
             /// </summary>
-            public void Deserialize(ProtoReader reader) {
+            public void Deserialize(MessageReader reader) {
                 int tag; WireType type;
                 while (reader.ReadHeader(out tag, out type)) {
                     switch (tag) {
@@ -333,40 +333,40 @@ namespace PlayerIOClient.Internal {
                 if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
                 int _size = 0;
                 if (GameId != null) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(GameId);
+                    _size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(GameId);
                 }
                 if (ConnectionId != null) {
-                    _size += ProtoSize.GetTagSize(2) + ProtoSize.GetStringSize(ConnectionId);
+                    _size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(ConnectionId);
                 }
                 // This must skip null lists and null elements exactly as Serialize does.
                 if (AuthenticationArguments != null && AuthenticationArguments.Count > 0) {
                     foreach (KeyValuePair Elem in AuthenticationArguments) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(3) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                            _size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetMessageSize(Elem, sizeCacheId);
                         }
                     }
                 }
                 if (PlayerInsightSegments != null && PlayerInsightSegments.Count > 0) {
                     foreach (string Elem in PlayerInsightSegments) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(4) + ProtoSize.GetStringSize(Elem);
+                            _size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetStringSize(Elem);
                         }
                     }
                 }
                 if (ClientAPI != null) {
-                    _size += ProtoSize.GetTagSize(5) + ProtoSize.GetStringSize(ClientAPI);
+                    _size += SizeCalculator.GetTagSize(5) + SizeCalculator.GetStringSize(ClientAPI);
                 }
                 if (ClientInfo != null && ClientInfo.Count > 0) {
                     foreach (KeyValuePair Elem in ClientInfo) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(6) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                            _size += SizeCalculator.GetTagSize(6) + SizeCalculator.GetMessageSize(Elem, sizeCacheId);
                         }
                     }
                 }
                 if (PlayCodes != null && PlayCodes.Count > 0) {
                     foreach (string Elem in PlayCodes) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(7) + ProtoSize.GetStringSize(Elem);
+                            _size += SizeCalculator.GetTagSize(7) + SizeCalculator.GetStringSize(Elem);
                         }
                     }
                 }
@@ -448,7 +448,7 @@ namespace PlayerIOClient.Internal {
             /// The order follows the tag numbers 1 to 12. Any new field needs the same condition in
             /// Serialize and CalculateSize.
             /// </summary>
-            public void Serialize(ProtoWriter writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if (Token != null) {
                     writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Token);
@@ -518,7 +518,7 @@ namespace PlayerIOClient.Internal {
             /// Unknown tags are skipped, so fields added later by the server do not break older
             /// clients. A wrong wire type on a known tag throws.
             /// </summary>
-            public void Deserialize(ProtoReader reader) {
+            public void Deserialize(MessageReader reader) {
                 int tag; WireType type;
                 while (reader.ReadHeader(out tag, out type)) {
                     switch (tag) {
@@ -629,54 +629,54 @@ namespace PlayerIOClient.Internal {
                 if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
                 int _size = 0;
                 if (Token != null) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(Token);
+                    _size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Token);
                 }
                 if (UserId != null) {
-                    _size += ProtoSize.GetTagSize(2) + ProtoSize.GetStringSize(UserId);
+                    _size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(UserId);
                 }
                 // The condition must mirror Serialize's check on ShowBranding, or the computed
                 // size and the written bytes would differ.
                 if (ShowBranding != false) {
-                    _size += ProtoSize.GetTagSize(3) + ProtoSize.GetBoolSize(ShowBranding);
+                    _size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetBoolSize(ShowBranding);
                 }
                 if (GameFSRedirectMap != null) {
-                    _size += ProtoSize.GetTagSize(4) + ProtoSize.GetStringSize(GameFSRedirectMap);
+                    _size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetStringSize(GameFSRedirectMap);
                 }
                 if (PlayerInsightState != null) {
-                    _size += ProtoSize.GetTagSize(5) + ProtoSize.GetMessageSize(PlayerInsightState, sizeCacheId);
+                    _size += SizeCalculator.GetTagSize(5) + SizeCalculator.GetMessageSize(PlayerInsightState, sizeCacheId);
                 }
                 if (StartDialogs != null && StartDialogs.Count > 0) {
                     foreach (StartDialog Elem in StartDialogs) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(6) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                            _size += SizeCalculator.GetTagSize(6) + SizeCalculator.GetMessageSize(Elem, sizeCacheId);
                         }
                     }
                 }
                 if (IsSocialNetworkUser != false) {
-                    _size += ProtoSize.GetTagSize(7) + ProtoSize.GetBoolSize(IsSocialNetworkUser);
+                    _size += SizeCalculator.GetTagSize(7) + SizeCalculator.GetBoolSize(IsSocialNetworkUser);
                 }
                 if (NewPlayCodes != null && NewPlayCodes.Count > 0) {
                     foreach (string Elem in NewPlayCodes) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(8) + ProtoSize.GetStringSize(Elem);
+                            _size += SizeCalculator.GetTagSize(8) + SizeCalculator.GetStringSize(Elem);
                         }
                     }
                 }
                 if (NotificationClickPayload != null) {
-                    _size += ProtoSize.GetTagSize(9) + ProtoSize.GetStringSize(NotificationClickPayload);
+                    _size += SizeCalculator.GetTagSize(9) + SizeCalculator.GetStringSize(NotificationClickPayload);
                 }
                 if (IsInstalledByYahoo != false) {
-                    _size += ProtoSize.GetTagSize(10) + ProtoSize.GetBoolSize(IsInstalledByYahoo);
+                    _size += SizeCalculator.GetTagSize(10) + SizeCalculator.GetBoolSize(IsInstalledByYahoo);
                 }
                 if (ApiEndPoints != null && ApiEndPoints.Count > 0) {
                     foreach (string Elem in ApiEndPoints) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(11) + ProtoSize.GetStringSize(Elem);
+                            _size += SizeCalculator.GetTagSize(11) + SizeCalculator.GetStringSize(Elem);
                         }
                     }
                 }
                 if (ApiSecurity != 0) {
-                    _size += ProtoSize.GetTagSize(12) + ProtoSize.GetInt32Size(ApiSecurity);
+                    _size += SizeCalculator.GetTagSize(12) + SizeCalculator.GetInt32Size(ApiSecurity);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = _size;
@@ -701,7 +701,7 @@ namespace PlayerIOClient.Internal {
                 set { _Arguments = value; }
             }
             private List<KeyValuePair> _Arguments = null;
-            public void Serialize(ProtoWriter writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if (Name != null) {
                     writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Name);
@@ -720,7 +720,7 @@ namespace PlayerIOClient.Internal {
             /// <summary>
             /// Arguments accumulate across repeated tag 2 entries. Name takes the last value seen.
             /// </summary>
-            public void Deserialize(ProtoReader reader) {
+            public void Deserialize(MessageReader reader) {
                 int tag; WireType type;
                 while (reader.ReadHeader(out tag, out type)) {
                     switch (tag) {
@@ -753,12 +753,12 @@ namespace PlayerIOClient.Internal {
                 if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
                 int _size = 0;
                 if (Name != null) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(Name);
+                    _size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Name);
                 }
                 if (Arguments != null && Arguments.Count > 0) {
                     foreach (KeyValuePair Elem in Arguments) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(2) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                            _size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(Elem, sizeCacheId);
                         }
                     }
                 }
@@ -800,10 +800,10 @@ namespace PlayerIOClient.Internal {
                 return Convert(Channel.Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs() {
                     GameId = GameId,
                     ConnectionId = ConnectionId,
-                    AuthenticationArguments = ProtocolConverter.Convert(AuthenticationArguments),
+                    AuthenticationArguments = Converter.Convert(AuthenticationArguments),
                     PlayerInsightSegments = PlayerInsightSegments,
                     ClientAPI = ClientAPI,
-                    ClientInfo = ProtocolConverter.Convert(ClientInfo),
+                    ClientInfo = Converter.Convert(ClientInfo),
                     PlayCodes = PlayCodes,
                 }));
             }
@@ -817,10 +817,10 @@ namespace PlayerIOClient.Internal {
                     Channel.Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs() {
                         GameId = GameId,
                         ConnectionId = ConnectionId,
-                        AuthenticationArguments = ProtocolConverter.Convert(AuthenticationArguments),
+                        AuthenticationArguments = Converter.Convert(AuthenticationArguments),
                         PlayerInsightSegments = PlayerInsightSegments,
                         ClientAPI = ClientAPI,
-                        ClientInfo = ProtocolConverter.Convert(ClientInfo),
+                        ClientInfo = Converter.Convert(ClientInfo),
                         PlayCodes = PlayCodes,
                     }, success, onError);
                 } else {
@@ -871,7 +871,7 @@ namespace PlayerIOClient.Internal {
             /// Only writing is handled here. Fields are written in tag order, and false booleans
             /// are left out, as is the protobuf default.
             /// </summary>
-            public void Serialize(ProtoWriter writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if (Name != null) {
                     writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Name);
@@ -901,7 +901,7 @@ namespace PlayerIOClient.Internal {
         }
 
         public partial class DialogNotice {
-            public void Deserialize(ProtoReader reader) {
+            public void Deserialize(MessageReader reader) {
                 int tag; WireType type;
                 while (reader.ReadHeader(out tag, out type)) {
                     switch (tag) {
@@ -951,23 +951,23 @@ namespace PlayerIOClient.Internal {
                 if (this.cachedSizeId == sizeCacheId) return this.cachedSize;
                 int _size = 0;
                 if (Name != null) {
-                    _size += ProtoSize.GetTagSize(1) + ProtoSize.GetStringSize(Name);
+                    _size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Name);
                 }
                 if (Title != null) {
-                    _size += ProtoSize.GetTagSize(2) + ProtoSize.GetStringSize(Title);
+                    _size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Title);
                 }
                 if (Blocking != false) {
-                    _size += ProtoSize.GetTagSize(3) + ProtoSize.GetBoolSize(Blocking);
+                    _size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetBoolSize(Blocking);
                 }
                 if (Arguments != null && Arguments.Count > 0) {
                     foreach (KeyValuePair Elem in Arguments) {
                         if (Elem != null) {
-                            _size += ProtoSize.GetTagSize(4) + ProtoSize.GetMessageSize(Elem, sizeCacheId);
+                            _size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetMessageSize(Elem, sizeCacheId);
                         }
                     }
                 }
                 if (Dismissable != false) {
-                    _size += ProtoSize.GetTagSize(5) + ProtoSize.GetBoolSize(Dismissable);
+                    _size += SizeCalculator.GetTagSize(5) + SizeCalculator.GetBoolSize(Dismissable);
                 }
                 this.cachedSizeId = sizeCacheId;
                 this.cachedSize = _size;

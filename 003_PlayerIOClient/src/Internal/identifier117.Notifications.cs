@@ -2,7 +2,7 @@ using IMessage = PlayerIOClient.Internal.identifier1045;
 using MessageReader = PlayerIOClient.Internal.identifier1069;
 using MessageWriter = PlayerIOClient.Internal.identifier1071;
 using SizeCalculator = PlayerIOClient.Internal.identifier1070;
-using WireFormatType = PlayerIOClient.Internal.identifier1049;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal
 {
     public abstract partial class identifier117
@@ -69,7 +69,7 @@ namespace PlayerIOClient.Internal
             {
                 if (LastVersion != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(LastVersion);
                 }
             }
@@ -77,13 +77,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 // If tag 1 appears more than once, the last value read wins.
                                 LastVersion = reader.ReadString();
@@ -146,7 +146,7 @@ namespace PlayerIOClient.Internal
             {
                 if (Version != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Version);
                 }
                 // An empty list writes nothing, the same as a null one. After a round trip,
@@ -160,7 +160,7 @@ namespace PlayerIOClient.Internal
                         // goes out as two elements.
                         if (i != null)
                         {
-                            writer.WriteTag(2, WireFormatType.LengthDelimited);
+                            writer.WriteTag(2, WireType.LengthDelimited);
                             // The same sizeCacheId is passed down so the nested size, already
                             // computed for this message's length, is reused for the element's own
                             // length prefix and not recomputed.
@@ -173,13 +173,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 Version = reader.ReadString();
                             }
@@ -187,7 +187,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "Version");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 // Each tag-2 record appends one element. The list is created only
                                 // when the first element arrives, so a message with no endpoints
@@ -265,12 +265,12 @@ namespace PlayerIOClient.Internal
             {
                 if (Type != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Type);
                 }
                 if (Identifier != null)
                 {
-                    writer.WriteTag(2, WireFormatType.LengthDelimited);
+                    writer.WriteTag(2, WireType.LengthDelimited);
                     writer.WriteString(Identifier);
                 }
                 if (Configuration != null && Configuration.Count > 0)
@@ -279,7 +279,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(3, WireFormatType.LengthDelimited);
+                            writer.WriteTag(3, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -288,7 +288,7 @@ namespace PlayerIOClient.Internal
                 // leaves the default false, so both states survive a round trip.
                 if (Enabled)
                 {
-                    writer.WriteTag(4, WireFormatType.Varint);
+                    writer.WriteTag(4, WireType.Varint);
                     writer.WriteBool(Enabled);
                 }
             }
@@ -296,13 +296,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 Type = reader.ReadString();
                             }
@@ -310,7 +310,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "Type");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 Identifier = reader.ReadString();
                             }
@@ -318,7 +318,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(2, "Identifier");
                             break;
                         case 3:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Configuration == null)
                                 {
@@ -332,7 +332,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(3, "Configuration");
                             break;
                         case 4:
-                            if (fieldType == WireFormatType.Varint)
+                            if (fieldType == WireType.Varint)
                             {
                                 // Tag 4 is accepted only as a varint. Any other wire type throws,
                                 // naming the field.
@@ -480,7 +480,7 @@ namespace PlayerIOClient.Internal
             {
                 if (LastVersion != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(LastVersion);
                 }
                 // Null endpoints in the caller's list are dropped from the request, not sent as
@@ -491,7 +491,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(2, WireFormatType.LengthDelimited);
+                            writer.WriteTag(2, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -501,13 +501,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 LastVersion = reader.ReadString();
                             }
@@ -515,7 +515,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "LastVersion");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Endpoints == null)
                                 {
@@ -583,7 +583,7 @@ namespace PlayerIOClient.Internal
             {
                 if (Version != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Version);
                 }
                 if (Endpoints != null && Endpoints.Count > 0)
@@ -592,7 +592,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(2, WireFormatType.LengthDelimited);
+                            writer.WriteTag(2, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -602,13 +602,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 Version = reader.ReadString();
                             }
@@ -616,7 +616,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "Version");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Endpoints == null)
                                 {
@@ -763,7 +763,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(1, WireFormatType.LengthDelimited);
+                            writer.WriteTag(1, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -773,13 +773,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Notifications == null)
                                 {
@@ -847,12 +847,12 @@ namespace PlayerIOClient.Internal
             {
                 if (Recipient != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Recipient);
                 }
                 if (EndpointType != null)
                 {
-                    writer.WriteTag(2, WireFormatType.LengthDelimited);
+                    writer.WriteTag(2, WireType.LengthDelimited);
                     writer.WriteString(EndpointType);
                 }
                 // Tags 3 and 4 are independent repeated fields. Either one may be present without
@@ -863,7 +863,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(3, WireFormatType.LengthDelimited);
+                            writer.WriteTag(3, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -874,7 +874,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(4, WireFormatType.LengthDelimited);
+                            writer.WriteTag(4, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -884,13 +884,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 Recipient = reader.ReadString();
                             }
@@ -898,7 +898,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "Recipient");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 EndpointType = reader.ReadString();
                             }
@@ -906,7 +906,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(2, "EndpointType");
                             break;
                         case 3:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (OldKeyValueData == null)
                                 {
@@ -918,7 +918,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(3, "OldKeyValueData");
                             break;
                         case 4:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Data == null)
                                 {
@@ -1002,7 +1002,7 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 // Every field present is consumed and ignored, so a reply carrying data still
                 // reads without error.
                 while (reader.ReadHeader(out tag, out fieldType))
@@ -1108,7 +1108,7 @@ namespace PlayerIOClient.Internal
             {
                 if (LastVersion != null)
                 {
-                    writer.WriteTag(1, WireFormatType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(LastVersion);
                 }
                 if (Endpoints != null && Endpoints.Count > 0)
@@ -1117,7 +1117,7 @@ namespace PlayerIOClient.Internal
                     {
                         if (i != null)
                         {
-                            writer.WriteTag(2, WireFormatType.LengthDelimited);
+                            writer.WriteTag(2, WireType.LengthDelimited);
                             writer.WriteMessage(i, sizeCacheId);
                         }
                     }
@@ -1126,7 +1126,7 @@ namespace PlayerIOClient.Internal
                 // read back.
                 if (Enabled)
                 {
-                    writer.WriteTag(3, WireFormatType.Varint);
+                    writer.WriteTag(3, WireType.Varint);
                     writer.WriteBool(Enabled);
                 }
             }
@@ -1134,13 +1134,13 @@ namespace PlayerIOClient.Internal
             public void Deserialize(MessageReader reader)
             {
                 int tag;
-                WireFormatType fieldType;
+                WireType fieldType;
                 while (reader.ReadHeader(out tag, out fieldType))
                 {
                     switch (tag)
                     {
                         case 1:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 LastVersion = reader.ReadString();
                             }
@@ -1148,7 +1148,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(1, "LastVersion");
                             break;
                         case 2:
-                            if (fieldType == WireFormatType.LengthDelimited)
+                            if (fieldType == WireType.LengthDelimited)
                             {
                                 if (Endpoints == null)
                                 {
@@ -1162,7 +1162,7 @@ namespace PlayerIOClient.Internal
                                 throw new identifier1064.identifier1065(2, "Endpoints");
                             break;
                         case 3:
-                            if (fieldType == WireFormatType.Varint)
+                            if (fieldType == WireType.Varint)
                             {
                                 Enabled = reader.ReadBool();
                             }

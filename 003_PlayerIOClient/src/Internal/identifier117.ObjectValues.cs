@@ -1,13 +1,13 @@
-using IProtocolMessage = PlayerIOClient.Internal.identifier1045;
-using ICodedInputStream = PlayerIOClient.Internal.identifier1069;
-using ICodedOutputStream = PlayerIOClient.Internal.identifier1071;
-using CodedSize = PlayerIOClient.Internal.identifier1070;
+using IMessage = PlayerIOClient.Internal.identifier1045;
+using MessageReader = PlayerIOClient.Internal.identifier1069;
+using MessageWriter = PlayerIOClient.Internal.identifier1071;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
 using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal
 {
 	public abstract partial class identifier117
 	{
-		public partial class identifier237 : IProtocolMessage
+		public partial class identifier237 : IMessage
 		{
 			/// <summary>
 			/// The size is cached per sizeCacheId object: a call with the same id returns the
@@ -27,14 +27,14 @@ namespace PlayerIOClient.Internal
 				if (identifier238 != null && identifier238.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_NewObject element in identifier238) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
 				// LoadExisting counts only when true, so a false flag costs no bytes. For example,
 				// true adds one tag byte plus one bool byte, which is 2 bytes.
 				if (identifier239) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetBoolSize(identifier239);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetBoolSize(identifier239);
 				}
 				// The id is stored only after the sum is complete, so a nested call during the
 				// walk cannot pick up a partial total.
@@ -48,7 +48,7 @@ namespace PlayerIOClient.Internal
 		/// field is written only when it is non-null, so an empty string is still sent, but a null
 		/// is left out entirely.
 		/// </summary>
-		public class PlayerObject_NewObject : IProtocolMessage
+		public class PlayerObject_NewObject : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -83,7 +83,7 @@ namespace PlayerIOClient.Internal
 			/// Fields are written in tag order 1, 2, 3. CalculateSize must include exactly the
 			/// fields written here, because the enclosing length prefix comes from that size.
 			/// </summary>
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_Table != null) {
 					writer.WriteTag(1, WireType.LengthDelimited);
@@ -110,7 +110,7 @@ namespace PlayerIOClient.Internal
 			/// newer senders can add fields. A known field with the wrong wire type throws instead
 			/// of being skipped.
 			/// </summary>
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -164,15 +164,15 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_Table != null) {
-					size += CodedSize.GetTagSize(1) + CodedSize.GetStringSize(Table);
+					size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Table);
 				}
 				if (_Key != null) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetStringSize(Key);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Key);
 				}
 				if (_Properties != null && _Properties.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(3) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
@@ -185,7 +185,7 @@ namespace PlayerIOClient.Internal
 		/// A named property. A null Name or a null Value is omitted from the wire, and Deserialize
 		/// then leaves that side null.
 		/// </summary>
-		public class Pair : IProtocolMessage
+		public class Pair : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -212,7 +212,7 @@ namespace PlayerIOClient.Internal
 			/// filled under the same sizeCacheId, so CalculateSize must run with that id before
 			/// this.
 			/// </summary>
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_Name != null) {
 					writer.WriteTag(1, WireType.LengthDelimited);
@@ -223,7 +223,7 @@ namespace PlayerIOClient.Internal
 					writer.WriteMessage(Value, sizeCacheId);
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -259,10 +259,10 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_Name != null) {
-					size += CodedSize.GetTagSize(1) + CodedSize.GetStringSize(Name);
+					size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Name);
 				}
 				if (Value != null) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetMessageSize(Value, sizeCacheId);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(Value, sizeCacheId);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = size;
@@ -274,7 +274,7 @@ namespace PlayerIOClient.Internal
 		/// hold their defaults. Numeric and bool members equal to zero or false are never written,
 		/// so a zero Int and an unset Int are indistinguishable after a round trip.
 		/// </summary>
-		public class Value : IProtocolMessage
+		public class Value : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -387,7 +387,7 @@ namespace PlayerIOClient.Internal
 			/// Every scalar field is skipped at its default value, so the receiver rebuilds it from
 			/// its own default. Fields are emitted in tag order 1 through 12.
 			/// </summary>
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				// A ValueType of 0 is left off the wire, so the enum member whose value is 0
 				// travels as no bytes at all.
@@ -455,7 +455,7 @@ namespace PlayerIOClient.Internal
 					}
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -586,46 +586,46 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_ValueType != 0) {
-					size += CodedSize.GetTagSize(1) + CodedSize.GetInt32Size((int) ValueType);
+					size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetInt32Size((int) ValueType);
 				}
 				if (_String != null) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetStringSize(String);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(String);
 				}
 				if (_Int != 0) {
-					size += CodedSize.GetTagSize(3) + CodedSize.GetInt32Size(Int);
+					size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetInt32Size(Int);
 				}
 				if (_UInt != 0) {
-					size += CodedSize.GetTagSize(4) + CodedSize.GetUInt32Size(UInt);
+					size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetUInt32Size(UInt);
 				}
 				if (_Long != 0) {
-					size += CodedSize.GetTagSize(5) + CodedSize.GetInt64Size(Long);
+					size += SizeCalculator.GetTagSize(5) + SizeCalculator.GetInt64Size(Long);
 				}
 				if (_Bool != false) {
-					size += CodedSize.GetTagSize(6) + CodedSize.GetBoolSize(Bool);
+					size += SizeCalculator.GetTagSize(6) + SizeCalculator.GetBoolSize(Bool);
 				}
 				if (_Float != 0) {
-					size += CodedSize.GetTagSize(7) + CodedSize.GetFloatSize(Float);
+					size += SizeCalculator.GetTagSize(7) + SizeCalculator.GetFloatSize(Float);
 				}
 				if (_Double != 0) {
-					size += CodedSize.GetTagSize(8) + CodedSize.GetDoubleSize(Double);
+					size += SizeCalculator.GetTagSize(8) + SizeCalculator.GetDoubleSize(Double);
 				}
 				if (_ByteArray != null) {
-					size += CodedSize.GetTagSize(9) + CodedSize.GetBytesSize(ByteArray);
+					size += SizeCalculator.GetTagSize(9) + SizeCalculator.GetBytesSize(ByteArray);
 				}
 				if (_DateTime != 0) {
-					size += CodedSize.GetTagSize(10) + CodedSize.GetInt64Size(DateTime);
+					size += SizeCalculator.GetTagSize(10) + SizeCalculator.GetInt64Size(DateTime);
 				}
 				if (_ArrayProperties != null && _ArrayProperties.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.Value_ValueArrayPair element in _ArrayProperties) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(11) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(11) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
 				if (_ObjectProperties != null && _ObjectProperties.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.Pair element in _ObjectProperties) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(12) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(12) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
@@ -638,7 +638,7 @@ namespace PlayerIOClient.Internal
 		/// One entry of an array value: its position and its element. An Index of 0 is not written
 		/// and decodes back to 0.
 		/// </summary>
-		public class Value_ValueArrayPair : IProtocolMessage
+		public class Value_ValueArrayPair : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -660,7 +660,7 @@ namespace PlayerIOClient.Internal
 					_Value = value;
 				}
 			}
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_Index != 0) {
 					writer.WriteTag(1, WireType.Varint);
@@ -671,7 +671,7 @@ namespace PlayerIOClient.Internal
 					writer.WriteMessage(Value, sizeCacheId);
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -707,10 +707,10 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_Index != 0) {
-					size += CodedSize.GetTagSize(1) + CodedSize.GetInt32Size(Index);
+					size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetInt32Size(Index);
 				}
 				if (Value != null) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetMessageSize(Value, sizeCacheId);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(Value, sizeCacheId);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = size;
@@ -721,7 +721,7 @@ namespace PlayerIOClient.Internal
 		/// The server's reply to a save: one SavedObject record for each object it stored, as
 		/// repeated tag-1 entries.
 		/// </summary>
-		public class PlayerObject_ObjectSavedMessage : IProtocolMessage
+		public class PlayerObject_ObjectSavedMessage : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -730,7 +730,7 @@ namespace PlayerIOClient.Internal
 				get { return _Objects; }
 				set { _Objects = value; }
 			}
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_Objects != null && _Objects.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject element in _Objects) {
@@ -741,7 +741,7 @@ namespace PlayerIOClient.Internal
 					}
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -774,7 +774,7 @@ namespace PlayerIOClient.Internal
 				if (_Objects != null && _Objects.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.PlayerObject_SavedObject element in _Objects) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
@@ -787,7 +787,7 @@ namespace PlayerIOClient.Internal
 		/// A stored object as returned: key, version string, properties and a creator number. A
 		/// Creator of 0 is not written, and it reads back as 0 when absent.
 		/// </summary>
-		public class PlayerObject_SavedObject : IProtocolMessage
+		public class PlayerObject_SavedObject : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -827,7 +827,7 @@ namespace PlayerIOClient.Internal
 					_Creator = value;
 				}
 			}
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_Key != null) {
 					writer.WriteTag(1, WireType.LengthDelimited);
@@ -850,7 +850,7 @@ namespace PlayerIOClient.Internal
 					writer.WriteUInt32(Creator);
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -905,20 +905,20 @@ namespace PlayerIOClient.Internal
 				}
 				int size = 0;
 				if (_Key != null) {
-					size += CodedSize.GetTagSize(1) + CodedSize.GetStringSize(Key);
+					size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Key);
 				}
 				if (_Version != null) {
-					size += CodedSize.GetTagSize(2) + CodedSize.GetStringSize(Version);
+					size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Version);
 				}
 				if (_Properties != null && _Properties.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.Pair element in _Properties) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(3) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}
 				if (_Creator != 0) {
-					size += CodedSize.GetTagSize(4) + CodedSize.GetUInt32Size(Creator);
+					size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetUInt32Size(Creator);
 				}
 				cachedSizeId = sizeCacheId;
 				cachedSize = size;
@@ -982,7 +982,7 @@ namespace PlayerIOClient.Internal
 		/// A list of object ids, sent as repeated tag-1 records. Null ids are skipped when writing
 		/// and when sizing.
 		/// </summary>
-		public class PlayerObject_ObjectKey : IProtocolMessage
+		public class PlayerObject_ObjectKey : IMessage
 		{
 			private object cachedSizeId;
 			private int cachedSize;
@@ -991,7 +991,7 @@ namespace PlayerIOClient.Internal
 				get { return _ObjectIds; }
 				set { _ObjectIds = value; }
 			}
-			public void Serialize(ICodedOutputStream writer, object sizeCacheId)
+			public void Serialize(MessageWriter writer, object sizeCacheId)
 			{
 				if (_ObjectIds != null && _ObjectIds.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.identifier274 element in _ObjectIds) {
@@ -1002,7 +1002,7 @@ namespace PlayerIOClient.Internal
 					}
 				}
 			}
-			public void Deserialize(ICodedInputStream reader)
+			public void Deserialize(MessageReader reader)
 			{
 				int fieldNumber;
 				WireType wireType;
@@ -1035,7 +1035,7 @@ namespace PlayerIOClient.Internal
 				if (_ObjectIds != null && _ObjectIds.Count > 0) {
 					foreach (PlayerIOClient.Internal.identifier117.identifier274 element in _ObjectIds) {
 						if (element != null) {
-							size += CodedSize.GetTagSize(1) + CodedSize.GetMessageSize(element, sizeCacheId);
+							size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 						}
 					}
 				}

@@ -1,10 +1,10 @@
 using System;
 
-using PETImpl = PlayerIOClient.Internal.identifier1045;
-using PETInputStream = PlayerIOClient.Internal.identifier1069;
-using PETOutputStream = PlayerIOClient.Internal.identifier1071;
-using PETStream = PlayerIOClient.Internal.identifier1070;
-using PETWireType = PlayerIOClient.Internal.identifier1049;
+using IMessage = PlayerIOClient.Internal.identifier1045;
+using MessageReader = PlayerIOClient.Internal.identifier1069;
+using MessageWriter = PlayerIOClient.Internal.identifier1071;
+using SizeCalculator = PlayerIOClient.Internal.identifier1070;
+using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
     public abstract partial class identifier117 {
 
@@ -12,7 +12,7 @@ namespace PlayerIOClient.Internal {
         /// <summary>
         /// This is the request for a vault fetch. LastVersion is the only field and is optional.
         /// </summary>
-        public class PlayerVault : PETImpl {
+        public class PlayerVault : IMessage {
 
             private object cachedSizeId;
 
@@ -29,24 +29,24 @@ namespace PlayerIOClient.Internal {
             /// A null LastVersion writes nothing. An empty string is still written as a tag with a
             /// zero length, so null and empty stay distinct on the wire.
             /// </summary>
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(LastVersion != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(LastVersion);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 // Fields can arrive in any order. A field that comes more than once keeps the last
                 // value, except repeated fields, which collect every value.
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     LastVersion = (string)reader.ReadString();
                                 }
                                 else {
@@ -78,7 +78,7 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(LastVersion != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetStringSize(LastVersion);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(LastVersion);
                 }
 
 
@@ -92,7 +92,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.VaultData
-        public class VaultData : PETImpl {
+        public class VaultData : IMessage {
 
             private object cachedSizeId;
 
@@ -109,22 +109,22 @@ namespace PlayerIOClient.Internal {
             /// The nested message is written with the same sizeCacheId, so its length prefix uses
             /// the size cached in the matching CalculateSize pass.
             /// </summary>
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(VaultContents != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteMessage(VaultContents, sizeCacheId);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
@@ -150,7 +150,7 @@ namespace PlayerIOClient.Internal {
                 if(VaultContents != null) {
                     // Passing the same sizeCacheId down lets the nested size be reused when
                     // Serialize writes the length prefix, instead of walking the whole tree again.
-                    size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(VaultContents, sizeCacheId);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(VaultContents, sizeCacheId);
                 }
 
 
@@ -168,7 +168,7 @@ namespace PlayerIOClient.Internal {
         /// These are the vault contents: a version, a coin balance and a list of items. The
         /// purchase, consume and fetch replies all carry them.
         /// </summary>
-        public class VaultContents : PETImpl {
+        public class VaultContents : IMessage {
 
             private object cachedSizeId;
 
@@ -193,16 +193,16 @@ namespace PlayerIOClient.Internal {
                 set { _Items = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(Version != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Version);
                 }
 
                 // A zero value is never written, so a reader cannot tell an explicit 0 from a
                 // missing field; both decode as 0 because Coins starts at 0.
                 if(Coins != 0) {
-                    writer.WriteTag(2, PETWireType.Varint);
+                    writer.WriteTag(2, WireType.Varint);
                     writer.WriteInt32(Coins);
                 }
 
@@ -211,7 +211,7 @@ namespace PlayerIOClient.Internal {
                 if(Items != null && Items.Count > 0) {
                     foreach(identifier117.VaultItem item in Items) {
                         if(item != null) {
-                            writer.WriteTag(3, PETWireType.LengthDelimited);
+                            writer.WriteTag(3, WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
@@ -219,14 +219,14 @@ namespace PlayerIOClient.Internal {
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     Version = (string)reader.ReadString();
                                 }
                                 else {
@@ -235,7 +235,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 2:
-                                if(fieldType == PETWireType.Varint) {
+                                if(fieldType == WireType.Varint) {
                                     // The value is written with WriteInt32 as a varint, so a
                                     // negative balance takes more bytes than a small positive one;
                                     // GetInt32Size has to measure it the same way.
@@ -247,7 +247,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 3:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     // Repeated fields arrive as one tag per element. The list is
                                     // created on the first element, so a message with no items
                                     // leaves Items null rather than empty.
@@ -280,17 +280,17 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(Version != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetStringSize(Version);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Version);
                 }
 
                 if(Coins != 0) {
-                    size += PETStream.GetTagSize(2) + PETStream.GetInt32Size(Coins);
+                    size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetInt32Size(Coins);
                 }
 
                 if(Items != null && Items.Count > 0) {
                     foreach(identifier117.VaultItem item in Items) {
                         if(item != null) {
-                            size += PETStream.GetTagSize(3) + PETStream.GetMessageSize(item, sizeCacheId);
+                            size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -310,7 +310,7 @@ namespace PlayerIOClient.Internal {
         /// This is one stored item. Its properties are a list of Slot messages, each written as its
         /// own field 4 entry.
         /// </summary>
-        public class VaultItem : PETImpl {
+        public class VaultItem : IMessage {
 
             private object cachedSizeId;
 
@@ -341,20 +341,20 @@ namespace PlayerIOClient.Internal {
                 set { _Properties = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(Id != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteString(Id);
                 }
 
                 if(ItemKey != null) {
-                    writer.WriteTag(2, PETWireType.LengthDelimited);
+                    writer.WriteTag(2, WireType.LengthDelimited);
                     writer.WriteString(ItemKey);
                 }
 
                 // PurchaseDate of 0 is treated as unset and never sent.
                 if(PurchaseDate != 0) {
-                    writer.WriteTag(3, PETWireType.Varint);
+                    writer.WriteTag(3, WireType.Varint);
                     writer.WriteInt64(PurchaseDate);
                 }
 
@@ -363,7 +363,7 @@ namespace PlayerIOClient.Internal {
                 if(Properties != null && Properties.Count > 0) {
                     foreach(identifier117.Pair item in Properties) {
                         if(item != null) {
-                            writer.WriteTag(4, PETWireType.LengthDelimited);
+                            writer.WriteTag(4, WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
@@ -371,14 +371,14 @@ namespace PlayerIOClient.Internal {
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     Id = (string)reader.ReadString();
                                 }
                                 else {
@@ -387,7 +387,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 2:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     ItemKey = (string)reader.ReadString();
                                 }
                                 else {
@@ -396,7 +396,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 3:
-                                if(fieldType == PETWireType.Varint) {
+                                if(fieldType == WireType.Varint) {
                                     PurchaseDate = (long)reader.ReadInt64();
                                 }
                                 else {
@@ -405,7 +405,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 4:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     if(Properties == null) {
                                         Properties = new System.Collections.Generic.List<identifier117.Pair>();
                                     }
@@ -433,21 +433,21 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(Id != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetStringSize(Id);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(Id);
                 }
 
                 if(ItemKey != null) {
-                    size += PETStream.GetTagSize(2) + PETStream.GetStringSize(ItemKey);
+                    size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(ItemKey);
                 }
 
                 if(PurchaseDate != 0) {
-                    size += PETStream.GetTagSize(3) + PETStream.GetInt64Size(PurchaseDate);
+                    size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetInt64Size(PurchaseDate);
                 }
 
                 if(Properties != null && Properties.Count > 0) {
                     foreach(identifier117.Pair item in Properties) {
                         if(item != null) {
-                            size += PETStream.GetTagSize(4) + PETStream.GetMessageSize(item, sizeCacheId);
+                            size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -514,7 +514,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.PlayerVaultContents
-        public class PlayerVaultContents : PETImpl {
+        public class PlayerVaultContents : IMessage {
 
             private object cachedSizeId;
 
@@ -527,13 +527,13 @@ namespace PlayerIOClient.Internal {
                 set { _Ids = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 // Each id is written as its own field 1 entry; null ids are dropped, so the server
                 // may receive fewer ids than the list holds.
                 if(Ids != null && Ids.Count > 0) {
                     foreach(string item in Ids) {
                         if(item != null) {
-                            writer.WriteTag(1, PETWireType.LengthDelimited);
+                            writer.WriteTag(1, WireType.LengthDelimited);
                             writer.WriteString(item);
                         }
                     }
@@ -541,14 +541,14 @@ namespace PlayerIOClient.Internal {
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     if(Ids == null) {
                                         Ids = new System.Collections.Generic.List<string>();
                                     }
@@ -579,7 +579,7 @@ namespace PlayerIOClient.Internal {
                 if(Ids != null && Ids.Count > 0) {
                     foreach(string item in Ids) {
                         if(item != null) {
-                            size += PETStream.GetTagSize(1) + PETStream.GetStringSize(item);
+                            size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(item);
                         }
                     }
                 }
@@ -595,7 +595,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.PlayerVaultContentsData
-        public class PlayerVaultContentsData : PETImpl {
+        public class PlayerVaultContentsData : IMessage {
 
             private object cachedSizeId;
 
@@ -608,22 +608,22 @@ namespace PlayerIOClient.Internal {
                 set { _VaultContents = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(VaultContents != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteMessage(VaultContents, sizeCacheId);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
@@ -647,7 +647,7 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(VaultContents != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(VaultContents, sizeCacheId);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(VaultContents, sizeCacheId);
                 }
 
 
@@ -699,7 +699,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.CoinPurchase
-        public class CoinPurchase : PETImpl {
+        public class CoinPurchase : IMessage {
 
             private object cachedSizeId;
 
@@ -718,29 +718,29 @@ namespace PlayerIOClient.Internal {
                 set { _Reason = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 // Amount is unsigned, so negative values can't be expressed. 0 is not sent and
                 // reads back as 0.
                 if(Amount != 0) {
-                    writer.WriteTag(1, PETWireType.Varint);
+                    writer.WriteTag(1, WireType.Varint);
                     writer.WriteUInt32(Amount);
                 }
 
                 if(Reason != null) {
-                    writer.WriteTag(2, PETWireType.LengthDelimited);
+                    writer.WriteTag(2, WireType.LengthDelimited);
                     writer.WriteString(Reason);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.Varint) {
+                                if(fieldType == WireType.Varint) {
                                     Amount = reader.ReadUInt32();
                                 }
                                 else {
@@ -749,7 +749,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 2:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     Reason = reader.ReadString();
                                 }
                                 else {
@@ -773,11 +773,11 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(Amount != 0) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetUInt32Size(Amount);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetUInt32Size(Amount);
                 }
 
                 if(Reason != null) {
-                    size += PETStream.GetTagSize(2) + PETStream.GetStringSize(Reason);
+                    size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Reason);
                 }
 
 
@@ -791,7 +791,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.CoinPurchaseData
-        public class CoinPurchaseData : PETImpl {
+        public class CoinPurchaseData : IMessage {
 
             private object cachedSizeId;
 
@@ -804,22 +804,22 @@ namespace PlayerIOClient.Internal {
                 set { _VaultContents = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(VaultContents != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteMessage(VaultContents, sizeCacheId);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
@@ -843,7 +843,7 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(VaultContents != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(VaultContents, sizeCacheId);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(VaultContents, sizeCacheId);
                 }
 
 
@@ -896,7 +896,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.CoinConsume
-        public class CoinConsume : PETImpl {
+        public class CoinConsume : IMessage {
 
             private object cachedSizeId;
 
@@ -915,27 +915,27 @@ namespace PlayerIOClient.Internal {
                 set { _Reason = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(Amount != 0) {
-                    writer.WriteTag(1, PETWireType.Varint);
+                    writer.WriteTag(1, WireType.Varint);
                     writer.WriteUInt32(Amount);
                 }
 
                 if(Reason != null) {
-                    writer.WriteTag(2, PETWireType.LengthDelimited);
+                    writer.WriteTag(2, WireType.LengthDelimited);
                     writer.WriteString(Reason);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.Varint) {
+                                if(fieldType == WireType.Varint) {
                                     Amount = reader.ReadUInt32();
                                 }
                                 else {
@@ -944,7 +944,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 2:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     Reason = reader.ReadString();
                                 }
                                 else {
@@ -968,11 +968,11 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(Amount != 0) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetUInt32Size(Amount);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetUInt32Size(Amount);
                 }
 
                 if(Reason != null) {
-                    size += PETStream.GetTagSize(2) + PETStream.GetStringSize(Reason);
+                    size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(Reason);
                 }
 
 
@@ -986,7 +986,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.CoinConsumeData
-        public class CoinConsumeData : PETImpl {
+        public class CoinConsumeData : IMessage {
 
             private object cachedSizeId;
 
@@ -999,22 +999,22 @@ namespace PlayerIOClient.Internal {
                 set { _VaultContents = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(VaultContents != null) {
-                    writer.WriteTag(1, PETWireType.LengthDelimited);
+                    writer.WriteTag(1, WireType.LengthDelimited);
                     writer.WriteMessage(VaultContents, sizeCacheId);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     VaultContents = reader.ReadMessage<identifier117.VaultContents>(new identifier117.VaultContents());
                                 }
                                 else {
@@ -1038,7 +1038,7 @@ namespace PlayerIOClient.Internal {
                 int size = 0;
 
                 if(VaultContents != null) {
-                    size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(VaultContents, sizeCacheId);
+                    size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(VaultContents, sizeCacheId);
                 }
 
 
@@ -1094,7 +1094,7 @@ namespace PlayerIOClient.Internal {
         /// <summary>
         /// This is the request to buy items. StoreItems is sent only when it is true.
         /// </summary>
-        public class ItemPurchase : PETImpl {
+        public class ItemPurchase : IMessage {
 
             private object cachedSizeId;
 
@@ -1113,11 +1113,11 @@ namespace PlayerIOClient.Internal {
                 set { _StoreItems = value; }
             }
 
-            public void Serialize(PETOutputStream writer, object sizeCacheId) {
+            public void Serialize(MessageWriter writer, object sizeCacheId) {
                 if(Items != null && Items.Count > 0) {
                     foreach(identifier117.LoadPaidItemsMessage item in Items) {
                         if(item != null) {
-                            writer.WriteTag(1, PETWireType.LengthDelimited);
+                            writer.WriteTag(1, WireType.LengthDelimited);
                             writer.WriteMessage(item, sizeCacheId);
                         }
                     }
@@ -1126,20 +1126,20 @@ namespace PlayerIOClient.Internal {
                 // Only true is written, and false is the default when the field is absent, so
                 // false costs no bytes.
                 if(StoreItems) {
-                    writer.WriteTag(2, PETWireType.Varint);
+                    writer.WriteTag(2, WireType.Varint);
                     writer.WriteBool(StoreItems);
                 }
 
             }
 
-            public void Deserialize(PETInputStream reader) {
+            public void Deserialize(MessageReader reader) {
                 int fieldIndex;
-                PETWireType fieldType;
+                WireType fieldType;
                 while(reader.ReadHeader(out fieldIndex, out fieldType)) {
 
                     switch(fieldIndex) {
                         case 1:
-                                if(fieldType == PETWireType.LengthDelimited) {
+                                if(fieldType == WireType.LengthDelimited) {
                                     if(Items == null) {
                                         Items = new System.Collections.Generic.List<identifier117.LoadPaidItemsMessage>();
                                     }
@@ -1152,7 +1152,7 @@ namespace PlayerIOClient.Internal {
 
                                 break;
                         case 2:
-                                if(fieldType == PETWireType.Varint) {
+                                if(fieldType == WireType.Varint) {
                                     StoreItems = reader.ReadBool();
                                 }
                                 else {
@@ -1178,7 +1178,7 @@ namespace PlayerIOClient.Internal {
                 if(Items != null && Items.Count > 0) {
                     foreach(identifier117.LoadPaidItemsMessage item in Items) {
                         if(item != null) {
-                            size += PETStream.GetTagSize(1) + PETStream.GetMessageSize(item, sizeCacheId);
+                            size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(item, sizeCacheId);
                         }
                     }
                 }
@@ -1186,7 +1186,7 @@ namespace PlayerIOClient.Internal {
                 // This matches the Serialize check; if the two conditions drift apart, the length
                 // prefix will not match the bytes written.
                 if(StoreItems) {
-                    size += PETStream.GetTagSize(2) + PETStream.GetBoolSize(StoreItems);
+                    size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetBoolSize(StoreItems);
                 }
 
 
@@ -1200,7 +1200,7 @@ namespace PlayerIOClient.Internal {
         #endregion
 
         #region Message ItemVault.LoadPaidItemsMessage
-        public partial class LoadPaidItemsMessage : PETImpl {
+        public partial class LoadPaidItemsMessage : IMessage {
 
             private object cachedSizeId;
 

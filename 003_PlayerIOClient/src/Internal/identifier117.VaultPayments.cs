@@ -1,13 +1,13 @@
 using Converter = PlayerIOClient.Internal.identifier29;
-using WireMessage = PlayerIOClient.Internal.identifier1045;
-using ReadBuffer = PlayerIOClient.Internal.identifier1069;
-using WriteBuffer = PlayerIOClient.Internal.identifier1071;
+using IMessage = PlayerIOClient.Internal.identifier1045;
+using MessageReader = PlayerIOClient.Internal.identifier1069;
+using MessageWriter = PlayerIOClient.Internal.identifier1071;
 using SizeCalculator = PlayerIOClient.Internal.identifier1070;
 using WireType = PlayerIOClient.Internal.identifier1049;
 namespace PlayerIOClient.Internal {
   public abstract partial class identifier117 {
     #region unknown.proto
-	public class PagePaidContent : WireMessage {
+	public class PagePaidContent : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private System.Collections.Generic.List<identifier117.LoadPaidItemsMessage> items;
@@ -20,7 +20,7 @@ namespace PlayerIOClient.Internal {
       /// per item. Null entries are skipped here and in CalculateSize alike, which keeps the
       /// written bytes equal to the computed length.
       /// </summary>
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (Items != null && Items.Count > 0) {
           foreach (LoadPaidItemsMessage value in this.Items) {
             if (value != null) {
@@ -34,7 +34,7 @@ namespace PlayerIOClient.Internal {
       /// Records are read until ReadHeader reports no more input. Unknown keys are skipped, so
       /// fields added later by the server do not break reading.
       /// </summary>
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -83,12 +83,12 @@ namespace PlayerIOClient.Internal {
     #endregion
 
     #region unknown.proto
-	public partial class LoadPaidItemsMessage : WireMessage {
+	public partial class LoadPaidItemsMessage : IMessage {
       /// <summary>
       /// ItemKey is left out entirely when null. An empty string is still written, as a tag plus a
       /// zero length prefix, which is two bytes.
       /// </summary>
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (ItemKey != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteString(ItemKey);
@@ -108,7 +108,7 @@ namespace PlayerIOClient.Internal {
       /// Reading a string field twice keeps the last value. Payload records are appended in arrival
       /// order.
       /// </summary>
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -160,7 +160,7 @@ namespace PlayerIOClient.Internal {
     #endregion
 
     #region unknown.proto
-	public class LoadPaidItemsResultMessage : WireMessage {
+	public class LoadPaidItemsResultMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private VaultContents vaultContents;
@@ -172,13 +172,13 @@ namespace PlayerIOClient.Internal {
       /// When VaultContents is null no bytes are written, and the reader will see the property as
       /// null.
       /// </summary>
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (VaultContents != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteMessage(VaultContents, sizeCacheId);
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -251,7 +251,7 @@ namespace PlayerIOClient.Internal {
     #endregion
 
     #region unknown.proto
-	public class GetItemsMessage : WireMessage {
+	public class GetItemsMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private VaultContents vaultContents;
@@ -259,13 +259,13 @@ namespace PlayerIOClient.Internal {
         get { return this.vaultContents; }
         set { this.vaultContents = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (VaultContents != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteMessage(VaultContents, sizeCacheId);
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -331,7 +331,7 @@ namespace PlayerIOClient.Internal {
 	/// properties in field 2, and the items in field 3. The fields are written in ascending number
 	/// order.
 	/// </summary>
-	public class CloudPaymentMessage : WireMessage {
+	public class CloudPaymentMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private string provider;
@@ -353,7 +353,7 @@ namespace PlayerIOClient.Internal {
       /// Each null field or null list entry is omitted, and the same rule is applied in
       /// CalculateSize.
       /// </summary>
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (Provider != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteString(Provider);
@@ -375,7 +375,7 @@ namespace PlayerIOClient.Internal {
           }
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -443,7 +443,7 @@ namespace PlayerIOClient.Internal {
 	/// The reply holds only the provider's arguments, as repeated field-1 properties. An empty
 	/// reply leaves ProviderArguments null.
 	/// </summary>
-	public class CloudPaymentResultMessage : WireMessage {
+	public class CloudPaymentResultMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private System.Collections.Generic.List<identifier117.KeyValuePair> providerArguments;
@@ -451,7 +451,7 @@ namespace PlayerIOClient.Internal {
         get { return this.providerArguments; }
         set { this.providerArguments = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (ProviderArguments != null && ProviderArguments.Count > 0) {
           foreach (KeyValuePair value in this.ProviderArguments) {
             if (value != null) {
@@ -461,7 +461,7 @@ namespace PlayerIOClient.Internal {
           }
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -533,7 +533,7 @@ namespace PlayerIOClient.Internal {
 	/// This request has the same provider and argument layout as the payment request, but without
 	/// items.
 	/// </summary>
-	public class CloudDataMessage : WireMessage {
+	public class CloudDataMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private string provider;
@@ -546,7 +546,7 @@ namespace PlayerIOClient.Internal {
         get { return this.providerArguments; }
         set { this.providerArguments = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (Provider != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteString(Provider);
@@ -560,7 +560,7 @@ namespace PlayerIOClient.Internal {
           }
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -609,7 +609,7 @@ namespace PlayerIOClient.Internal {
 	/// The reply can carry both provider results in field 1 and vault contents in field 2. Either
 	/// one may be absent, leaving its property null.
 	/// </summary>
-	public class CloudDataResultMessage : WireMessage {
+	public class CloudDataResultMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private System.Collections.Generic.List<identifier117.KeyValuePair> providerResults;
@@ -622,7 +622,7 @@ namespace PlayerIOClient.Internal {
         get { return this.vaultContents; }
         set { this.vaultContents = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (ProviderResults != null && ProviderResults.Count > 0) {
           foreach (KeyValuePair value in this.ProviderResults) {
             if (value != null) {
@@ -639,7 +639,7 @@ namespace PlayerIOClient.Internal {
       /// <summary>
       /// If field 2 appears more than once, the last copy replaces the earlier ones.
       /// </summary>
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -715,7 +715,7 @@ namespace PlayerIOClient.Internal {
 	/// <summary>
 	/// The key is written as a string in field 1, and the count as an unsigned varint in field 2.
 	/// </summary>
-	public class IncItemCountMessage : WireMessage {
+	public class IncItemCountMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private string key;
@@ -728,7 +728,7 @@ namespace PlayerIOClient.Internal {
         get { return this.count; }
         set { this.count = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (Key != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteString(Key);
@@ -740,7 +740,7 @@ namespace PlayerIOClient.Internal {
           writer.WriteUInt32(Count);
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -787,12 +787,12 @@ namespace PlayerIOClient.Internal {
 	/// The reply has no fields. Deserialize skips whatever records arrive, and the size is always
 	/// 0.
 	/// </summary>
-	public class IncItemCountResultMessage : WireMessage {
+	public class IncItemCountResultMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -844,7 +844,7 @@ namespace PlayerIOClient.Internal {
 	/// <summary>
 	/// Only PartnerId is sent. It is left out when null.
 	/// </summary>
-	public class FacebookCreditsGetSettingsMessage : WireMessage {
+	public class FacebookCreditsGetSettingsMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
       private string partnerId;
@@ -852,13 +852,13 @@ namespace PlayerIOClient.Internal {
         get { return this.partnerId; }
         set { this.partnerId = value; }
       }
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
         if (PartnerId != null) {
           writer.WriteTag(1, WireType.LengthDelimited);
           writer.WriteString(PartnerId);
         }
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
@@ -891,12 +891,12 @@ namespace PlayerIOClient.Internal {
 	/// <summary>
 	/// This reply also has no fields, so all incoming records are skipped.
 	/// </summary>
-	public class FacebookCreditsGetSettingsResultMessage : WireMessage {
+	public class FacebookCreditsGetSettingsResultMessage : IMessage {
       private object cachedSizeId = null;
       private int cachedSize = 0;
-      public void Serialize(WriteBuffer writer, object sizeCacheId) {
+      public void Serialize(MessageWriter writer, object sizeCacheId) {
       }
-      public void Deserialize(ReadBuffer reader) {
+      public void Deserialize(MessageReader reader) {
         int key; WireType type;
         while (reader.ReadHeader(out key, out type)) {
           switch (key) {
