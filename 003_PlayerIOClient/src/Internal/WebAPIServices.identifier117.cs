@@ -8,8 +8,7 @@ namespace PlayerIOClient.Internal {
     public identifier703 JoinCluster(string clusterAccessKey, bool isDevelopmentServer, List<int> ports, string machineName, string version, string machineId, string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed) {
       // Blocking overload: sends the request under method id 504 and returns the decoded reply; a
       // failure comes back as PlayerIOError, not as a return value.
-      identifier703 result = Call<identifier688, identifier703, PlayerIOError>(504, new identifier688 { identifier689 = clusterAccessKey, identifier690 = isDevelopmentServer, identifier691 = ports, identifier692 = machineName, identifier693 = version, identifier694 = machineId, identifier695 = os, identifier696 = cpu, identifier697 = cpuCores, identifier698 = cpuLogicalCores, identifier699 = cpuAddressWidth, identifier700 = cpuMaxClockSpeed, identifier701 = ramMegabytes, identifier702 = ramSpeed });
-      return result;
+      return Call<identifier688, identifier703, PlayerIOError>(504, new identifier688 { identifier689 = clusterAccessKey, identifier690 = isDevelopmentServer, identifier691 = ports, identifier692 = machineName, identifier693 = version, identifier694 = machineId, identifier695 = os, identifier696 = cpu, identifier697 = cpuCores, identifier698 = cpuLogicalCores, identifier699 = cpuAddressWidth, identifier700 = cpuMaxClockSpeed, identifier701 = ramMegabytes, identifier702 = ramSpeed });
     }
 
     public void JoinCluster(string clusterAccessKey, bool isDevelopmentServer, List<int> ports, string machineName, string version, string machineId, string os, string cpu, uint cpuCores, uint cpuLogicalCores, uint cpuAddressWidth, uint cpuMaxClockSpeed, uint ramMegabytes, uint ramSpeed, Callback<identifier703> onSuccess, Callback<PlayerIOError> onError) {
@@ -21,8 +20,7 @@ namespace PlayerIOClient.Internal {
     }
 
     public identifier763 ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime, long serverUnixTimeUtc) {
-      identifier763 result = Call<identifier722, identifier763, PlayerIOError>(510, new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = avaliableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = aPIRequests, identifier734 = aPIRequestsError, identifier735 = aPIRequestsFailed, identifier736 = aPIRequestsExecuting, identifier737 = aPIRequestsQueued, identifier738 = aPIRequestsTime, identifier739 = serverUnixTimeUtc });
-      return result;
+      return Call<identifier722, identifier763, PlayerIOError>(510, new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = avaliableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = aPIRequests, identifier734 = aPIRequestsError, identifier735 = aPIRequestsFailed, identifier736 = aPIRequestsExecuting, identifier737 = aPIRequestsQueued, identifier738 = aPIRequestsTime, identifier739 = serverUnixTimeUtc });
     }
 
     public void ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime, long serverUnixTimeUtc, Callback<identifier763> onSuccess, Callback<PlayerIOError> onError) {
@@ -44,8 +42,7 @@ namespace PlayerIOClient.Internal {
     }
 
     public identifier777 DevServerLogin(string username, string password) {
-      identifier777 result = Call<identifier774, identifier777, PlayerIOError>(524, new identifier774 { identifier775 = username, identifier776 = password });
-      return result;
+      return Call<identifier774, identifier777, PlayerIOError>(524, new identifier774 { identifier775 = username, identifier776 = password });
     }
 
     public void DevServerLogin(string username, string password, Callback<identifier777> onSuccess, Callback<PlayerIOError> onError) {
@@ -75,8 +72,7 @@ namespace PlayerIOClient.Internal {
     }
 
     public identifier791 SocialRefresh() {
-      identifier791 result = Call<identifier790, identifier791, PlayerIOError>(601, new identifier790());
-      return result;
+      return Call<identifier790, identifier791, PlayerIOError>(601, new identifier790());
     }
 
     public void SocialRefresh(Callback<identifier791> onSuccess, Callback<PlayerIOError> onError) {

@@ -62,7 +62,7 @@ namespace PlayerIOClient.Internal
             if (element != null)
             {
               writer.WriteTag(1, identifier1049.LengthDelimited);
-              writer.WriteString((System.String)element);
+              writer.WriteString(element);
             }
           }
       }
@@ -114,7 +114,7 @@ namespace PlayerIOClient.Internal
             {
               // Each string costs its tag plus its length-prefixed bytes. For example, a 3-byte
               // ASCII id under tag 1 costs 1 + 1 + 3 = 5 bytes.
-              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize((System.String)element);
+              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
             }
           }
         cachedSizeId = sizeCacheId;
@@ -773,7 +773,7 @@ namespace PlayerIOClient.Internal
             if (element != null)
             {
               writer.WriteTag(1, identifier1049.LengthDelimited);
-              writer.WriteString((System.String)element);
+              writer.WriteString(element);
             }
           }
       }
@@ -818,7 +818,7 @@ namespace PlayerIOClient.Internal
           {
             if (element != null)
             {
-              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize((System.String)element);
+              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
             }
           }
         cachedSizeId = sizeCacheId;

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Collections.Generic;
 using PlayerIOClient;
 using PlayerIOClient.Internal;

@@ -1,7 +1,3 @@
-using UnityEngine;
-
-using PlayerIOClient;
-
 namespace PlayerIOClient.Internal {
 public abstract partial class identifier117 {
 	/// <summary>

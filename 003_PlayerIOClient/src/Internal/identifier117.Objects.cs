@@ -1,5 +1,4 @@
 using System;
-using System.Net.Sockets;
 using System.Collections.Generic;
 
 #pragma warning disable 1591
@@ -1218,7 +1217,7 @@ namespace PlayerIOClient.Internal
 			private object cachedSizeId;
 			private int cachedSize;
 			/// <summary>
-			/// These fields are declared here, but this part has no serialization code for them.
+			/// Backing fields of the index-range properties, which are declared with the serialization code.
 			/// </summary>
 			private System.Collections.Generic.List<identifier117.Value> startIndexValue;
 			private System.Collections.Generic.List<identifier117.Value> stopIndexValue;

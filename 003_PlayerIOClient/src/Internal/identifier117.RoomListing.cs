@@ -40,8 +40,7 @@ namespace PlayerIOClient.Internal
                             // Each occurrence of field 2 carries one length-delimited element and
                             // is appended in arrival order. Repeating the field builds the list
                             // rather than replacing it.
-                            var searchCriteria_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
-                            identifier205.Add(searchCriteria_);
+                            identifier205.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
                             break;
                         case 3:
                             if(wireType != identifier1049.Varint)
@@ -78,14 +77,13 @@ namespace PlayerIOClient.Internal
                 {
                     return cachedSize;
                 }
-                // Each field adds one tag byte plus its payload size. A single tag byte holds
-                // because every field number here is below 16, which fits in one varint byte.
+                // Each field adds its tag plus its payload size.
                 var calculatedSize = 0;
                 if(identifier204 != null)
                 {
                     // The size test must match the write condition. A null string is left out of
                     // the size here and is never written.
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier204);
+                    calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier204);
                 }
                 if(identifier205 != null && identifier205.Count > 0)
                 {
@@ -95,7 +93,7 @@ namespace PlayerIOClient.Internal
                         {
                             // Null elements add nothing, matching the writer, which skips null
                             // elements. Every non-null element adds its own tag.
-                            calculatedSize += 1 + identifier1070.GetMessageSize(searchCriteria, sizeCacheId);
+                            calculatedSize += identifier1070.GetTagSize(2) + identifier1070.GetMessageSize(searchCriteria, sizeCacheId);
                         }
                     }
                 }
@@ -104,16 +102,16 @@ namespace PlayerIOClient.Internal
                 // takes two varint bytes, 3 in total.
                 if(identifier206 != 0)
                 {
-                    calculatedSize += 1 + identifier1070.GetInt32Size(identifier206);
+                    calculatedSize += identifier1070.GetTagSize(3) + identifier1070.GetInt32Size(identifier206);
                 }
                 if(identifier207 != 0)
                 {
-                    calculatedSize += 1 + identifier1070.GetInt32Size(identifier207);
+                    calculatedSize += identifier1070.GetTagSize(4) + identifier1070.GetInt32Size(identifier207);
                 }
                 // False is the default and is left out. Only true adds bytes.
                 if(identifier208 != false)
                 {
-                    calculatedSize += 1 + identifier1070.GetBoolSize(identifier208);
+                    calculatedSize += identifier1070.GetTagSize(5) + identifier1070.GetBoolSize(identifier208);
                 }
                 // The cache is stored only after a full computation, so a hit always returns a
                 // complete total for that cache object.
@@ -149,12 +147,12 @@ namespace PlayerIOClient.Internal
             {
                 if(identifier210 != null && identifier210.Count > 0)
                 {
-                    foreach(var rooms in identifier210)
+                    foreach(var room in identifier210)
                     {
-                        if(rooms != null)
+                        if(room != null)
                         {
                             writer.WriteTag(1, identifier1049.LengthDelimited);
-                            writer.WriteMessage(rooms, sizeCacheId);
+                            writer.WriteMessage(room, sizeCacheId);
                         }
                     }
                 }
@@ -175,8 +173,7 @@ namespace PlayerIOClient.Internal
                             {
                                 identifier210 = new List<identifier117.identifier211>();
                             }
-                            var rooms_ = reader.ReadMessage<identifier117.identifier211>(new identifier117.identifier211());
-                            identifier210.Add(rooms_);
+                            identifier210.Add(reader.ReadMessage<identifier117.identifier211>(new identifier117.identifier211()));
                             break;
                         default:
                             reader.Skip(fieldNumber, wireType);
@@ -194,13 +191,11 @@ namespace PlayerIOClient.Internal
                 var calculatedSize = 0;
                 if(identifier210 != null && identifier210.Count > 0)
                 {
-                    foreach(var rooms in identifier210)
+                    foreach(var room in identifier210)
                     {
-                        if(rooms != null)
+                        if(room != null)
                         {
-                            // GetTagSize(1) is used here where the other classes use the literal
-                            // 1. For field number 1 both give one byte.
-                            calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(rooms, sizeCacheId);
+                            calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(room, sizeCacheId);
                         }
                     }
                 }
@@ -326,8 +321,7 @@ namespace PlayerIOClient.Internal
                             {
                                 identifier215 = new List<identifier117.KeyValuePair>();
                             }
-                            var roomData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
-                            identifier215.Add(roomData_);
+                            identifier215.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
                             break;
                         default:
                             reader.Skip(fieldNumber, wireType);
@@ -345,15 +339,15 @@ namespace PlayerIOClient.Internal
                 var calculatedSize = 0;
                 if(identifier212 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier212);
+                    calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier212);
                 }
                 if(identifier213 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier213);
+                    calculatedSize += identifier1070.GetTagSize(2) + identifier1070.GetStringSize(identifier213);
                 }
                 if(identifier214 != 0)
                 {
-                    calculatedSize += 1 + identifier1070.GetInt32Size(identifier214);
+                    calculatedSize += identifier1070.GetTagSize(3) + identifier1070.GetInt32Size(identifier214);
                 }
                 if(identifier215 != null && identifier215.Count > 0)
                 {
@@ -361,7 +355,7 @@ namespace PlayerIOClient.Internal
                     {
                         if(roomData != null)
                         {
-                            calculatedSize += 1 + identifier1070.GetMessageSize(roomData, sizeCacheId);
+                            calculatedSize += identifier1070.GetTagSize(4) + identifier1070.GetMessageSize(roomData, sizeCacheId);
                         }
                     }
                 }
@@ -413,8 +407,8 @@ namespace PlayerIOClient.Internal
             }
             
             /// <summary>
-            /// An instance accepts only one asynchronous call. inUse is never cleared in the code
-            /// shown, so a second CallAsync on the same instance throws even after the first has
+            /// An instance accepts only one asynchronous call. inUse is never cleared, so
+            /// a second CallAsync on the same instance throws even after the first has
             /// completed.
             /// </summary>
             public void CallAsync(Callback<T> onSuccess, Callback<PlayerIOError> onError)
@@ -549,15 +543,15 @@ namespace PlayerIOClient.Internal
                 var calculatedSize = 0;
                 if(identifier218 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier218);
+                    calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier218);
                 }
                 if(identifier219 != 0)
                 {
-                    calculatedSize += 1 + identifier1070.GetInt32Size(identifier219);
+                    calculatedSize += identifier1070.GetTagSize(2) + identifier1070.GetInt32Size(identifier219);
                 }
                 if(identifier220 != false)
                 {
-                    calculatedSize += 1 + identifier1070.GetBoolSize(identifier220);
+                    calculatedSize += identifier1070.GetTagSize(3) + identifier1070.GetBoolSize(identifier220);
                 }
                 cachedSizeId = sizeCacheId;
                 cachedSize = calculatedSize;
@@ -791,8 +785,7 @@ namespace PlayerIOClient.Internal
                             {
                                 identifier228 = new List<identifier117.KeyValuePair>();
                             }
-                            var extraData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
-                            identifier228.Add(extraData_);
+                            identifier228.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
                             break;
                         default:
                             reader.Skip(fieldNumber, wireType);
@@ -814,19 +807,19 @@ namespace PlayerIOClient.Internal
                 var calculatedSize = 0;
                 if(identifier224 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier224);
+                    calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier224);
                 }
                 if(identifier225 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier225);
+                    calculatedSize += identifier1070.GetTagSize(2) + identifier1070.GetStringSize(identifier225);
                 }
                 if(identifier226 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier226);
+                    calculatedSize += identifier1070.GetTagSize(3) + identifier1070.GetStringSize(identifier226);
                 }
                 if(identifier227 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier227);
+                    calculatedSize += identifier1070.GetTagSize(4) + identifier1070.GetStringSize(identifier227);
                 }
                 if(identifier228 != null && identifier228.Count > 0)
                 {
@@ -834,7 +827,7 @@ namespace PlayerIOClient.Internal
                     {
                         if(extraData != null)
                         {
-                            calculatedSize += 1 + identifier1070.GetMessageSize(extraData, sizeCacheId);
+                            calculatedSize += identifier1070.GetTagSize(5) + identifier1070.GetMessageSize(extraData, sizeCacheId);
                         }
                     }
                 }
@@ -1033,8 +1026,7 @@ namespace PlayerIOClient.Internal
                             {
                                 identifier234 = new List<identifier117.KeyValuePair>();
                             }
-                            var roomData_ = reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair());
-                            identifier234.Add(roomData_);
+                            identifier234.Add(reader.ReadMessage<identifier117.KeyValuePair>(new identifier117.KeyValuePair()));
                             break;
                         default:
                             reader.Skip(fieldNumber, wireType);
@@ -1052,11 +1044,11 @@ namespace PlayerIOClient.Internal
                 var calculatedSize = 0;
                 if(identifier232 != null)
                 {
-                    calculatedSize += 1 + identifier1070.GetStringSize(identifier232);
+                    calculatedSize += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier232);
                 }
                 if(identifier233 != 0)
                 {
-                    calculatedSize += 1 + identifier1070.GetInt32Size(identifier233);
+                    calculatedSize += identifier1070.GetTagSize(2) + identifier1070.GetInt32Size(identifier233);
                 }
                 if(identifier234 != null && identifier234.Count > 0)
                 {
@@ -1064,7 +1056,7 @@ namespace PlayerIOClient.Internal
                     {
                         if(roomData != null)
                         {
-                            calculatedSize += 1 + identifier1070.GetMessageSize(roomData, sizeCacheId);
+                            calculatedSize += identifier1070.GetTagSize(3) + identifier1070.GetMessageSize(roomData, sizeCacheId);
                         }
                     }
                 }
@@ -1202,12 +1194,12 @@ namespace PlayerIOClient.Internal
             {
                 if(identifier238 != null && identifier238.Count > 0)
                 {
-                    foreach(var objects in identifier238)
+                    foreach(var newObject in identifier238)
                     {
-                        if(objects != null)
+                        if(newObject != null)
                         {
                             writer.WriteTag(1, identifier1049.LengthDelimited);
-                            writer.WriteMessage(objects, sizeCacheId);
+                            writer.WriteMessage(newObject, sizeCacheId);
                         }
                     }
                 }
@@ -1227,14 +1219,13 @@ namespace PlayerIOClient.Internal
                         case 1:
                             if(wireType != identifier1049.LengthDelimited)
                                 throw new identifier1064.identifier1065(1, "Objects");
-                            // The list is created only when the first object arrives. A response
+                            // The list is created only when the first object arrives. A request
                             // with no objects leaves it null.
                             if(identifier238 == null)
                             {
                                 identifier238 = new List<identifier117.PlayerObject_NewObject>();
                             }
-                            var objects_ = reader.ReadMessage<identifier117.PlayerObject_NewObject>(new identifier117.PlayerObject_NewObject());
-                            identifier238.Add(objects_);
+                            identifier238.Add(reader.ReadMessage<identifier117.PlayerObject_NewObject>(new identifier117.PlayerObject_NewObject()));
                             break;
                         case 2:
                             if(wireType != identifier1049.Varint)

@@ -47,7 +47,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == WireType.LengthDelimited) {
-                                    LastVersion = (string)reader.ReadString();
+                                    LastVersion = reader.ReadString();
                                 }
                                 else {
                                     // A known field index with the wrong wire type is treated as
@@ -227,7 +227,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == WireType.LengthDelimited) {
-                                    Version = (string)reader.ReadString();
+                                    Version = reader.ReadString();
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "Version");
@@ -239,7 +239,7 @@ namespace PlayerIOClient.Internal {
                                     // The value is written with WriteInt32 as a varint, so a
                                     // negative balance takes more bytes than a small positive one;
                                     // GetInt32Size has to measure it the same way.
-                                    Coins = (int)reader.ReadInt32();
+                                    Coins = reader.ReadInt32();
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(2, "Coins");
@@ -379,7 +379,7 @@ namespace PlayerIOClient.Internal {
                     switch(fieldIndex) {
                         case 1:
                                 if(fieldType == WireType.LengthDelimited) {
-                                    Id = (string)reader.ReadString();
+                                    Id = reader.ReadString();
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(1, "Id");
@@ -388,7 +388,7 @@ namespace PlayerIOClient.Internal {
                                 break;
                         case 2:
                                 if(fieldType == WireType.LengthDelimited) {
-                                    ItemKey = (string)reader.ReadString();
+                                    ItemKey = reader.ReadString();
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(2, "ItemKey");
@@ -397,7 +397,7 @@ namespace PlayerIOClient.Internal {
                                 break;
                         case 3:
                                 if(fieldType == WireType.Varint) {
-                                    PurchaseDate = (long)reader.ReadInt64();
+                                    PurchaseDate = reader.ReadInt64();
                                 }
                                 else {
                                     throw new identifier1064.identifier1065(3, "PurchaseDate");
@@ -553,7 +553,6 @@ namespace PlayerIOClient.Internal {
                                         Ids = new System.Collections.Generic.List<string>();
                                     }
 
-                                    // Unlike the other string fields there is no cast here.
                                     Ids.Add(reader.ReadString());
                                 }
                                 else {

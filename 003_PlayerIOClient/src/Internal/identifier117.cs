@@ -65,10 +65,9 @@ namespace PlayerIOClient.Internal
             // or the two forms would reach different server methods. clientInfo goes through
             // identifier29.Convert rather than being sent as a dictionary, as every dictionary
             // argument in this class does.
-            ConnectOutput output = Call<ConnectArgs, ConnectOutput, PlayerIOError>(10, new ConnectArgs{GameId = gameId, ConnectionId = connectionId, UserId = userId, Auth = auth, PartnerId = partnerId, PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo)});
             // The whole reply object is returned, not a single field, unlike CreateRoom or the
             // object store calls.
-            return output;
+            return Call<ConnectArgs, ConnectOutput, PlayerIOError>(10, new ConnectArgs{GameId = gameId, ConnectionId = connectionId, UserId = userId, Auth = auth, PartnerId = partnerId, PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo)});
         }
         
         public void Connect(string gameId, string connectionId, string userId, string auth, string partnerId, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, Callback<ConnectOutput> onSuccess, Callback<PlayerIOError> onError)
@@ -83,8 +82,7 @@ namespace PlayerIOClient.Internal
         {
             // Method 13. authenticationArguments and clientInfo are converted, but the two string
             // lists, playerInsightSegments and playCodes, are sent as they are.
-            AuthenticateOutput output = Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs{GameId = gameId, ConnectionId = connectionId, AuthenticationArguments = identifier29.Convert(authenticationArguments), PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo), PlayCodes = playCodes});
-            return output;
+            return Call<AuthenticateArgs, AuthenticateOutput, PlayerIOError>(13, new AuthenticateArgs{GameId = gameId, ConnectionId = connectionId, AuthenticationArguments = identifier29.Convert(authenticationArguments), PlayerInsightSegments = playerInsightSegments, ClientAPI = clientAPI, ClientInfo = identifier29.Convert(clientInfo), PlayCodes = playCodes});
         }
         
         public void Authenticate(string gameId, string connectionId, System.Collections.Generic.Dictionary<string, string> authenticationArguments, System.Collections.Generic.List<string> playerInsightSegments, string clientAPI, System.Collections.Generic.Dictionary<string, string> clientInfo, System.Collections.Generic.List<string> playCodes, Callback<AuthenticateOutput> onSuccess, Callback<PlayerIOError> onError)
@@ -116,8 +114,7 @@ namespace PlayerIOClient.Internal
         public identifier184 JoinRoom(string roomId, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom)
         {
             // Method 24. The full reply is returned, so callers read its fields themselves.
-            identifier184 output = Call<identifier180, identifier184, PlayerIOError>(24, new identifier180{identifier181 = roomId, identifier182 = identifier29.Convert(joinData), identifier183 = isDevRoom});
-            return output;
+            return Call<identifier180, identifier184, PlayerIOError>(24, new identifier180{identifier181 = roomId, identifier182 = identifier29.Convert(joinData), identifier183 = isDevRoom});
         }
         
         public void JoinRoom(string roomId, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier184> onSuccess, Callback<PlayerIOError> onError)
@@ -131,8 +128,7 @@ namespace PlayerIOClient.Internal
         {
             // Method 27 carries both roomData and joinData, each converted separately. A null for
             // one converts independently of the other.
-            identifier198 output = Call<identifier191, identifier198, PlayerIOError>(27, new identifier191{identifier192 = roomId, identifier193 = roomType, identifier194 = visible, identifier195 = identifier29.Convert(roomData), identifier196 = identifier29.Convert(joinData), identifier197 = isDevRoom});
-            return output;
+            return Call<identifier191, identifier198, PlayerIOError>(27, new identifier191{identifier192 = roomId, identifier193 = roomType, identifier194 = visible, identifier195 = identifier29.Convert(roomData), identifier196 = identifier29.Convert(joinData), identifier197 = isDevRoom});
         }
         
         public void CreateJoinRoom(string roomId, string roomType, bool visible, System.Collections.Generic.Dictionary<string, string> roomData, System.Collections.Generic.Dictionary<string, string> joinData, bool isDevRoom, Callback<identifier198> onSuccess, Callback<PlayerIOError> onError)
@@ -494,8 +490,7 @@ namespace PlayerIOClient.Internal
         {
             // Method 213. It follows the same lastVersion pattern as PayVaultRefresh but returns
             // the full reply object.
-            ClassifyOutput output = Call<ClassifyInput, ClassifyOutput, PlayerIOError>(213, new ClassifyInput{LastVersion = lastVersion});
-            return output;
+            return Call<ClassifyInput, ClassifyOutput, PlayerIOError>(213, new ClassifyInput{LastVersion = lastVersion});
         }
 
         public void NotificationsRefresh(string lastVersion, Callback<ClassifyOutput> onSuccess, Callback<PlayerIOError> onError)
