@@ -76,9 +76,9 @@ static class PlayerIOExample
 			Console.WriteLine("Notifications: version {0}, {1} endpoint(s)", endpoints.Version, endpoints.Endpoints.Count);
 
 			channel.GameRequestsSend("invite", new Dictionary<string, string> { { "room", roomId } }, new List<string> { "bob" });
-			var requests = new HttpChannel(api);
-			requests.Connect("game", null, "bob", "auth", null, null, "csharp", null);
-			var waiting = requests.GameRequestsRefresh(null);
+			var bobChannel = new HttpChannel(api);
+			bobChannel.Connect("game", null, "bob", "auth", null, null, "csharp", null);
+			var waiting = bobChannel.GameRequestsRefresh(null);
 			Console.WriteLine("Game requests: bob has {0} from {1}", waiting.Requests[0].Type, waiting.Requests[0].SenderUserId);
 
 			var progress = channel.AchievementsProgressAdd("first-win", 3);
@@ -90,11 +90,11 @@ static class PlayerIOExample
 			var score = channel.OneScoreAdd(250);
 			Console.WriteLine("One-score: {0} has {1}", score.userId, score.score);
 
-			var users = new HttpChannel(api);
-			var captcha = users.SimpleGetCaptcha("game", 120, 40);
+			var carolChannel = new HttpChannel(api);
+			var captcha = carolChannel.SimpleGetCaptcha("game", 120, 40);
 			var captchaText = captcha.captchaImageUrl.Substring(captcha.captchaImageUrl.IndexOf("text=") + 5);
-			users.SimpleRegister("game", "carol", "secret", "carol@example.org", captcha.captchaKey, captchaText, null, null, null, "csharp", null);
-			var simple = users.SimpleConnect("game", "carol@example.org", "secret", null, "csharp", null);
+			carolChannel.SimpleRegister("game", "carol", "secret", "carol@example.org", captcha.captchaKey, captchaText, null, null, null, "csharp", null);
+			var simple = carolChannel.SimpleConnect("game", "carol@example.org", "secret", null, "csharp", null);
 			Console.WriteLine("Simple users: registered and connected {0}", simple.userId);
 
 			var social = new HttpChannel(api).SteamConnect("game", "480", "ticket-1234", null, "csharp", null);

@@ -37,7 +37,7 @@ namespace PlayerIOClient.Internal {
       return Call<NamingEndpointsMessage,NotificationsToggleEndpointsOutput,PlayerIOError>(222, new NamingEndpointsMessage() { LastVersion = lastVersion, Endpoints = endpoints, Enabled = enabled });
     }
     /// <summary>
-    /// Callback form of method 222; the full ToggleOutput reaches onSuccess unchanged.
+    /// Callback form of method 222; the full reply reaches onSuccess unchanged.
     /// </summary>
     public void NotificationsToggleEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints, bool enabled, Callback<NotificationsToggleEndpointsOutput> onSuccess, Callback<PlayerIOError> onError) {
       Call<NamingEndpointsMessage,NotificationsToggleEndpointsOutput,PlayerIOError>(222, new NamingEndpointsMessage() { LastVersion = lastVersion, Endpoints = endpoints, Enabled = enabled }, onSuccess == null ? null : new Callback<NotificationsToggleEndpointsOutput>(result => onSuccess(result)), onError);
@@ -50,7 +50,7 @@ namespace PlayerIOClient.Internal {
       return Call<NotificationsDeleteEndpointsArgs,NotificationsDeleteEndpointsOutput,PlayerIOError>(225, new NotificationsDeleteEndpointsArgs() { LastVersion = lastVersion, Endpoints = endpoints });
     }
     /// <summary>
-    /// Callback form of method 225; the DeleteOutput is passed through whole.
+    /// Callback form of method 225; the reply is passed through whole.
     /// </summary>
     public void NotificationsDeleteEndpoints(string lastVersion, System.Collections.Generic.List<NotificationsEndpointId> endpoints, Callback<NotificationsDeleteEndpointsOutput> onSuccess, Callback<PlayerIOError> onError) {
       Call<NotificationsDeleteEndpointsArgs,NotificationsDeleteEndpointsOutput,PlayerIOError>(225, new NotificationsDeleteEndpointsArgs() { LastVersion = lastVersion, Endpoints = endpoints }, onSuccess == null ? null : new Callback<NotificationsDeleteEndpointsOutput>(result => onSuccess(result)), onError);
@@ -76,7 +76,7 @@ namespace PlayerIOClient.Internal {
       return Call<GameRequestsRefreshArgs,GameRequestsRefreshOutput,PlayerIOError>(244, new GameRequestsRefreshArgs() { PlayCodes = playCodes });
     }
     /// <summary>
-    /// Callback form of method 244; the GetRequestsOutput is passed through whole.
+    /// Callback form of method 244; the reply is passed through whole.
     /// </summary>
     public void GameRequestsRefresh(System.Collections.Generic.List<string> playCodes, Callback<GameRequestsRefreshOutput> onSuccess, Callback<PlayerIOError> onError) {
       Call<GameRequestsRefreshArgs,GameRequestsRefreshOutput,PlayerIOError>(244, new GameRequestsRefreshArgs() { PlayCodes = playCodes }, onSuccess == null ? null : new Callback<GameRequestsRefreshOutput>(result => onSuccess(result)), onError);
@@ -95,7 +95,7 @@ namespace PlayerIOClient.Internal {
     }
     /// <summary>
     /// Method 271. lastVersion is sent so the backend can compare it with its own state; the full
-    /// RefreshOutput is returned.
+    /// reply is returned.
     /// </summary>
     public identifier480 AchievementsRefresh(string lastVersion) {
       return Call<identifier478,identifier480,PlayerIOError>(271, new identifier478() { identifier479 = lastVersion });
@@ -107,15 +107,15 @@ namespace PlayerIOClient.Internal {
       Call<identifier478,identifier480,PlayerIOError>(271, new identifier478() { identifier479 = lastVersion }, onSuccess == null ? null : new Callback<identifier480>(result => onSuccess(result)), onError);
     }
     /// <summary>
-    /// Method 274. Unlike most wrappers this unwraps the reply and returns only results, so the
-    /// rest of LoadOutput never reaches the caller.
+    /// Method 274. Unlike most wrappers this unwraps the reply and returns only the per-user list, so
+    /// the rest of the reply never reaches the caller.
     /// </summary>
     public System.Collections.Generic.List<identifier496> AchievementsLoad(System.Collections.Generic.List<string> userIds) {
       var output = Call<identifier492,identifier494,PlayerIOError>(274, new identifier492() { identifier493 = userIds });
       return output.identifier495;
     }
     /// <summary>
-    /// The callback receives only results, matching the blocking form, so both variants give
+    /// The callback receives only that list, matching the blocking form, so both variants give
     /// callers the same list type.
     /// </summary>
     public void AchievementsLoad(System.Collections.Generic.List<string> userIds, Callback<System.Collections.Generic.List<identifier496>> onSuccess, Callback<PlayerIOError> onError) {

@@ -88,11 +88,11 @@ namespace PlayerIOClient.Internal
 		/// Any array is accepted, so a foreign or wrong-sized buffer joins the pool and later
 		/// checkouts may get it.
 		/// </summary>
-		public void ReturnBuffer (byte[] buffers)
+		public void ReturnBuffer (byte[] buffer)
 		{
 			lock (this) {
 				checkin++;
-				bufferStack.Push (buffers);
+				bufferStack.Push (buffer);
 			}
 		}
 	}

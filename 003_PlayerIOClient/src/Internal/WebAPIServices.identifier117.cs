@@ -19,12 +19,12 @@ namespace PlayerIOClient.Internal {
       Call<identifier688, identifier703, PlayerIOError>(504, args, onSuccess == null ? null : new Callback<identifier703>(result => onSuccess(result)), onError);
     }
 
-    public identifier763 ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime, long serverUnixTimeUtc) {
-      return Call<identifier722, identifier763, PlayerIOError>(510, new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = avaliableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = aPIRequests, identifier734 = aPIRequestsError, identifier735 = aPIRequestsFailed, identifier736 = aPIRequestsExecuting, identifier737 = aPIRequestsQueued, identifier738 = aPIRequestsTime, identifier739 = serverUnixTimeUtc });
+    public identifier763 ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int availableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint apiRequests, uint apiRequestsError, uint apiRequestsFailed, uint apiRequestsExecuting, uint apiRequestsQueued, uint apiRequestsTime, long serverUnixTimeUtc) {
+      return Call<identifier722, identifier763, PlayerIOError>(510, new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = availableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = apiRequests, identifier734 = apiRequestsError, identifier735 = apiRequestsFailed, identifier736 = apiRequestsExecuting, identifier737 = apiRequestsQueued, identifier738 = apiRequestsTime, identifier739 = serverUnixTimeUtc });
     }
 
-    public void ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int avaliableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint aPIRequests, uint aPIRequestsError, uint aPIRequestsFailed, uint aPIRequestsExecuting, uint aPIRequestsQueued, uint aPIRequestsTime, long serverUnixTimeUtc, Callback<identifier763> onSuccess, Callback<PlayerIOError> onError) {
-      identifier722 args = new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = avaliableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = aPIRequests, identifier734 = aPIRequestsError, identifier735 = aPIRequestsFailed, identifier736 = aPIRequestsExecuting, identifier737 = aPIRequestsQueued, identifier738 = aPIRequestsTime, identifier739 = serverUnixTimeUtc };
+    public void ServerHeartbeat(string serverId, int appDomains, int serverTypes, int machineCPU, int processCPU, int memoryUsage, int availableMemory, int freeMemory, List<identifier740> runningRooms, List<identifier746> usedResources, uint apiRequests, uint apiRequestsError, uint apiRequestsFailed, uint apiRequestsExecuting, uint apiRequestsQueued, uint apiRequestsTime, long serverUnixTimeUtc, Callback<identifier763> onSuccess, Callback<PlayerIOError> onError) {
+      identifier722 args = new identifier722 { identifier723 = serverId, identifier724 = appDomains, identifier725 = serverTypes, identifier726 = machineCPU, identifier727 = processCPU, identifier728 = memoryUsage, identifier729 = availableMemory, identifier730 = freeMemory, identifier731 = runningRooms, identifier732 = usedResources, identifier733 = apiRequests, identifier734 = apiRequestsError, identifier735 = apiRequestsFailed, identifier736 = apiRequestsExecuting, identifier737 = apiRequestsQueued, identifier738 = apiRequestsTime, identifier739 = serverUnixTimeUtc };
       Call<identifier722, identifier763, PlayerIOError>(510, args, onSuccess == null ? null : new Callback<identifier763>(result => onSuccess(result)), onError);
     }
 
@@ -89,15 +89,15 @@ namespace PlayerIOClient.Internal {
       Call<identifier802, identifier804, PlayerIOError>(604, args, onSuccess == null ? null : new Callback<identifier804>(result => onSuccess(result.identifier805)), onError);
     }
 
-    private string dj;
+    private string token;
 
     /// <summary>
     /// Read by code inside the assembly; the private setter means only this class changes the
-    /// stored value in dj.
+    /// stored value.
     /// </summary>
     internal string Token {
-      get { return dj; }
-      private set { dj = value; }
+      get { return token; }
+      private set { token = value; }
     }
 
     /// <summary>
@@ -613,7 +613,7 @@ namespace PlayerIOClient.Internal {
     }
 
     /// <summary>
-    /// Nested in AuthenticateOutput as field 6; Segments is a repeated KeyValuePair under tag 2.
+    /// Nested in ConnectOutput as field 6 and in AuthenticateOutput as field 5; Segments is a repeated KeyValuePair under tag 2.
     /// </summary>
     public class PlayerInsightState : identifier1045
     {

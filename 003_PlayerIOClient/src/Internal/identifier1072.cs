@@ -7,10 +7,10 @@ namespace PlayerIOClient.Internal {
 	/// </summary>
 	public static class identifier1072 {
 		public static T Deserialize<T>(Stream stream) where T : identifier1045, new() {
-			var bytes = new MemoryStream();
-			stream.CopyTo(bytes);
+			var buffer = new MemoryStream();
+			stream.CopyTo(buffer);
 			var message = new T();
-			message.Deserialize(new identifier1069(bytes.ToArray()));
+			message.Deserialize(new identifier1069(buffer.ToArray()));
 			return message;
 		}
 

@@ -105,7 +105,7 @@ namespace PlayerIOClient.Internal
         // returns a stale size.
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier473 != null && identifier473.Count > 0)
           foreach (var element in identifier473)
@@ -114,12 +114,12 @@ namespace PlayerIOClient.Internal
             {
               // Each string costs its tag plus its length-prefixed bytes. For example, a 3-byte
               // ASCII id under tag 1 costs 1 + 1 + 3 = 5 bytes.
-              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
+              size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
             }
           }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     public class identifier474 : identifier1045
@@ -208,7 +208,7 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier475 != null && identifier475.Count > 0)
           foreach (var element in identifier475)
@@ -217,20 +217,20 @@ namespace PlayerIOClient.Internal
             {
               // The nested size is computed with the same cache id that Serialize later passes to
               // WriteMessage. This lets each child reuse the value computed here.
-              num += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(element,sizeCacheId);
+              size += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(element,sizeCacheId);
             }
           }
         if (identifier476)
         {
-          num += identifier1070.GetTagSize(2) + identifier1070.GetBoolSize(identifier476);
+          size += identifier1070.GetTagSize(2) + identifier1070.GetBoolSize(identifier476);
         }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
-    /// Caller for the pending-requests call, method 247. An instance allows only one async call in
+    /// Caller for the game-requests delete call, method 247. An instance allows only one async call in
     /// its lifetime: inUse is set and never cleared, so a second CallAsync throws even after the
     /// first completes.
     /// </summary>
@@ -338,15 +338,15 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier479 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier479);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier479);
         }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
@@ -440,23 +440,23 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier481 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier481);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier481);
         }
         if (identifier482 != null && identifier482.Count > 0)
           foreach (var element in identifier482)
           {
             if (element != null)
             {
-              num += identifier1070.GetTagSize(2) + identifier1070.GetMessageSize(element,sizeCacheId);
+              size += identifier1070.GetTagSize(2) + identifier1070.GetMessageSize(element,sizeCacheId);
             }
           }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
@@ -671,39 +671,39 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier484 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier484);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier484);
         }
         if (identifier485 != null)
         {
-          num += identifier1070.GetTagSize(2) + identifier1070.GetStringSize(identifier485);
+          size += identifier1070.GetTagSize(2) + identifier1070.GetStringSize(identifier485);
         }
         if (identifier486 != null)
         {
-          num += identifier1070.GetTagSize(3) + identifier1070.GetStringSize(identifier486);
+          size += identifier1070.GetTagSize(3) + identifier1070.GetStringSize(identifier486);
         }
         if (identifier487 != null)
         {
-          num += identifier1070.GetTagSize(4) + identifier1070.GetStringSize(identifier487);
+          size += identifier1070.GetTagSize(4) + identifier1070.GetStringSize(identifier487);
         }
         if (identifier488 != 0)
         {
-          num += identifier1070.GetTagSize(5) + identifier1070.GetUInt32Size(identifier488);
+          size += identifier1070.GetTagSize(5) + identifier1070.GetUInt32Size(identifier488);
         }
         if (identifier489 != 0)
         {
-          num += identifier1070.GetTagSize(6) + identifier1070.GetUInt32Size(identifier489);
+          size += identifier1070.GetTagSize(6) + identifier1070.GetUInt32Size(identifier489);
         }
         if (identifier490 != 0)
         {
-          num += identifier1070.GetTagSize(7) + identifier1070.GetInt64Size(identifier490);
+          size += identifier1070.GetTagSize(7) + identifier1070.GetInt64Size(identifier490);
         }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
@@ -811,19 +811,19 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier493 != null && identifier493.Count > 0)
           foreach (var element in identifier493)
           {
             if (element != null)
             {
-              num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
+              size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(element);
             }
           }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     public class identifier494 : identifier1045
@@ -887,19 +887,19 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier495 != null && identifier495.Count > 0)
           foreach (var element in identifier495)
           {
             if (element != null)
             {
-              num += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(element,sizeCacheId);
+              size += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(element,sizeCacheId);
             }
           }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
@@ -994,23 +994,23 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier497 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier497);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier497);
         }
         if (identifier498 != null && identifier498.Count > 0)
           foreach (var element in identifier498)
           {
             if (element != null)
             {
-              num += identifier1070.GetTagSize(2) + identifier1070.GetMessageSize(element,sizeCacheId);
+              size += identifier1070.GetTagSize(2) + identifier1070.GetMessageSize(element,sizeCacheId);
             }
           }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     /// <summary>
@@ -1137,19 +1137,19 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier501 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier501);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetStringSize(identifier501);
         }
         if (identifier502 != 0)
         {
-          num += identifier1070.GetTagSize(2) + identifier1070.GetInt32Size(identifier502);
+          size += identifier1070.GetTagSize(2) + identifier1070.GetInt32Size(identifier502);
         }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
     public partial class identifier503 : identifier1045
@@ -1232,19 +1232,19 @@ namespace PlayerIOClient.Internal
       {
         if (cachedSizeId == sizeCacheId)
           return cachedSize;
-        int num = 0;
+        int size = 0;
 
         if (identifier504 != null)
         {
-          num += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(identifier504, sizeCacheId);
+          size += identifier1070.GetTagSize(1) + identifier1070.GetMessageSize(identifier504, sizeCacheId);
         }
         if (identifier505)
         {
-          num += identifier1070.GetTagSize(2) + identifier1070.GetBoolSize(identifier505);
+          size += identifier1070.GetTagSize(2) + identifier1070.GetBoolSize(identifier505);
         }
         cachedSizeId = sizeCacheId;
-        cachedSize = num;
-        return num;
+        cachedSize = size;
+        return size;
       }
     }
   }

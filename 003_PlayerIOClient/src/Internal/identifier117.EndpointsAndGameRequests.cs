@@ -55,18 +55,18 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.Type != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Type);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Type);
 			    }
 			    if (this.Identifier != null) {
-			      sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(this.Identifier);
+			      size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(this.Identifier);
 			    }
 				// Size is cached after counting, so changing Type or Identifier later and sizing
 				// again with the same key returns the old, stale size.
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -161,22 +161,22 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.Version != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.Endpoint element in this.Endpoints) {
 			        	if (element != null) {
 			          		// Each element costs its own tag plus its length-prefixed body, so a
 			          		// list of three endpoints costs three tags.
-			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -307,22 +307,22 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.LastVersion != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.LastVersion);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.LastVersion);
 			    }
 			    // Must count exactly the entries Serialize writes, with the same null skipping, or
 			    // the length prefix would not match the bytes.
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.NotificationsEndpointId element in this.Endpoints) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -401,20 +401,20 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.Version != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Version);
 			    }
 			    if (this.Endpoints != null && this.Endpoints.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.Endpoint element in this.Endpoints) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -564,27 +564,27 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.RequestType != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.RequestType);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.RequestType);
 			    }
 			    if (this.RequestData != null && this.RequestData.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair element in this.RequestData) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 			    if (this.RequestRecipients != null && this.RequestRecipients.Count > 0) {
 			    	foreach (string element in this.RequestRecipients) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(element);
+			          		size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(element);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -625,10 +625,10 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -732,17 +732,17 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.PlayCodes != null && this.PlayCodes.Count > 0) {
 			    	foreach (string element in this.PlayCodes) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(element);
+			          		size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(element);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -849,29 +849,29 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.Requests != null && this.Requests.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.WaitingGameRequest element in this.Requests) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 			    // Counted only when true, matching Serialize; the boolean costs one tag plus its
 			    // varint.
 			    if (this.MoreRequestsWaiting) {
-			      sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetBoolSize(this.MoreRequestsWaiting);
+			      size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetBoolSize(this.MoreRequestsWaiting);
 			    }
 			    if (this.NewPlayCodes != null && this.NewPlayCodes.Count > 0) {
 			    	foreach (string element in this.NewPlayCodes) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(element);
+			          		size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(element);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	
@@ -1008,31 +1008,31 @@ namespace PlayerIOClient.Internal {
 				if (this.cachedSizeId == sizeCacheId) {
 					return this.cachedSize;
 				}
-				int sc = 0;
+				int size = 0;
 			    if (this.Id != null) {
-			      sc += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Id);
+			      size += SizeCalculator.GetTagSize(1) + SizeCalculator.GetStringSize(this.Id);
 			    }
 			    if (this.Type != null) {
-			      sc += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(this.Type);
+			      size += SizeCalculator.GetTagSize(2) + SizeCalculator.GetStringSize(this.Type);
 			    }
 			    if (this.SenderUserId != null) {
-			      sc += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(this.SenderUserId);
+			      size += SizeCalculator.GetTagSize(3) + SizeCalculator.GetStringSize(this.SenderUserId);
 			    }
 			    if (this.Created != 0L) {
 			      // Int64 varint size grows with magnitude, and a negative value takes the full
 			      // maximum width.
-			      sc += SizeCalculator.GetTagSize(4) + SizeCalculator.GetInt64Size(this.Created);
+			      size += SizeCalculator.GetTagSize(4) + SizeCalculator.GetInt64Size(this.Created);
 			    }
 			    if (this.Data != null && this.Data.Count > 0) {
 			    	foreach (global::PlayerIOClient.Internal.identifier117.KeyValuePair element in this.Data) {
 			        	if (element != null) {
-			          		sc += SizeCalculator.GetTagSize(5) + SizeCalculator.GetMessageSize(element, sizeCacheId);
+			          		size += SizeCalculator.GetTagSize(5) + SizeCalculator.GetMessageSize(element, sizeCacheId);
 			        	}
 			    	}
 			    }
 				this.cachedSizeId = sizeCacheId;
-				this.cachedSize = sc;
-				return sc;
+				this.cachedSize = size;
+				return size;
 			}
 		}
 	

@@ -455,9 +455,9 @@ namespace PlayerIOClient.Internal
             {
                 // Convert runs before the callback check, so it runs even when no success callback
                 // was given. An exception thrown from Convert escapes before onSuccess is reached.
-                T error = Convert(output);
+                T result = Convert(output);
                 if (onSuccess != null)
-                    onSuccess(error);
+                    onSuccess(result);
             }
         }
 
@@ -736,9 +736,9 @@ namespace PlayerIOClient.Internal
             private void success(ClassifyForNamingOutput output)
             {
                 // Convert runs even when no success callback was given.
-                T error = Convert(output);
+                T result = Convert(output);
                 if (onSuccess != null)
-                    onSuccess(error);
+                    onSuccess(result);
             }
         }
 
@@ -924,7 +924,7 @@ namespace PlayerIOClient.Internal
                                 {
                                     Data = new System.Collections.Generic.List<KeyValuePair>();
                                 }
-                                // A fresh Notification is filled for each tag-4 record.
+                                // A fresh KeyValuePair is filled for each tag-4 record.
                                 Data.Add(reader.ReadMessage<KeyValuePair>(new KeyValuePair()));
                             }
                             else
@@ -1088,7 +1088,7 @@ namespace PlayerIOClient.Internal
         }
 
         /// <summary>
-        /// Message with the version under tag 1, repeated NamingEndpoint records under tag 2, and
+        /// Message with the version under tag 1, repeated NotificationsEndpointId records under tag 2, and
         /// Enabled under tag 3 as a varint.
         /// </summary>
         public class NamingEndpointsMessage : IMessage
@@ -1154,7 +1154,7 @@ namespace PlayerIOClient.Internal
                                 {
                                     Endpoints = new System.Collections.Generic.List<NotificationsEndpointId>();
                                 }
-                                // A fresh NamingEndpoint is filled for each tag-2 record, and the
+                                // A fresh NotificationsEndpointId is filled for each tag-2 record, and the
                                 // records are appended in wire order.
                                 Endpoints.Add(reader.ReadMessage<NotificationsEndpointId>(new NotificationsEndpointId()));
                             }

@@ -307,7 +307,7 @@ namespace PlayerIOClient.Internal {
 
         #region Message ItemVault.VaultItem
         /// <summary>
-        /// This is one stored item. Its properties are a list of Slot messages, each written as its
+        /// This is one stored item. Its properties are a list of Pair messages, each written as its
         /// own field 4 entry.
         /// </summary>
         public class VaultItem : IMessage {

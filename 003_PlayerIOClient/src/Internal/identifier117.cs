@@ -27,8 +27,8 @@ namespace PlayerIOClient.Internal
             using (var response = http.Send(request))
             {
                 response.EnsureSuccessStatusCode();
-                System.Collections.Generic.IEnumerable<string> token;
-                if (response.Headers.TryGetValues("playertoken", out token)) Token = System.Linq.Enumerable.First(token);
+                System.Collections.Generic.IEnumerable<string> tokens;
+                if (response.Headers.TryGetValues("playertoken", out tokens)) Token = System.Linq.Enumerable.First(tokens);
                 var reply = new System.IO.MemoryStream();
                 response.Content.ReadAsStream().CopyTo(reply);
                 reply.Position = 1;
@@ -39,8 +39,8 @@ namespace PlayerIOClient.Internal
 
         /// <summary>
         /// Blocking form: returns the decoded reply of type O for the numbered remote method, or
-        /// raises E when the call fails. Every wrapper in this class passes PlayerIOError as E, so
-        /// callers of the blocking methods should expect that exception type.
+        /// raises E when the call fails. Every wrapper in this class except SimpleRegister passes
+        /// PlayerIOError as E, so callers of the blocking methods should expect that exception type.
         /// </summary>
         public abstract O Call<A, O, E>(int methodId, A args) where A : identifier1045, new() where O : identifier1045, new() where E : System.Exception;
 
